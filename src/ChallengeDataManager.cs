@@ -1,0 +1,19 @@
+using UnityEngine;
+using Sys;
+
+/// <summary>
+/// Start and Update are empty, so this component does nothing at runtime.
+/// </summary>
+public class ChallengeDataManager : MonoBehaviour {
+	//-------------------------------------------------------------------
+	// Use this for initialization
+	//-------------------------------------------------------------------
+	void Start () {
+	}
+
+	//-------------------------------------------------------------------
+	// Update is called once per frame
+	//-------------------------------------------------------------------
+	void Update () {
+	}
+}

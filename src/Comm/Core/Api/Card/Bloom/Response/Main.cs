@@ -1,0 +1,38 @@
+using Comm;
+using Comm.Core.Api;
+using Comm.Core.Api.Generic;
+using Comm.Core.Api.Announce.Util;
+using Comm.Core.Api.GenericObjects;
+using Comm.Core.Api.GenericObjects.Others;
+using Comm.Core.Api.GenericObjects.User;
+using MsgPack;
+using MsgPack.Serialization;
+namespace Comm.Core.Api.Card.Bloom.Response
+{
+	/// <summary>
+	/// Bloom result body.
+	/// </summary>
+	public class Main
+	{
+		public Main()
+		{}
+
+		///<summary>アイテム増減速報情報
+		//</summary>
+		public Comm.Core.Api.GenericObjects.Others.ItemSaveInfo.ItemSaveInfoObject	item_save_info {
+				// Item change info; null if omitted.
+				get;
+				set;
+		}
+
+		///<summary>ユーザーデッキ
+		///（省略可能）
+		//</summary>
+		public Comm.Core.Api.GenericObjects.User.UDeckTheater.UDeckTheaterObject[]	u_deck_theater {
+				// Optional. The updated decks; null when not returned.
+				get;
+				set;
+		}
+	}
+
+}

@@ -1,0 +1,73 @@
+using Comm;
+using Comm.Core.Api;
+using Comm.Core.Api.Generic;
+using Comm.Core.Api.Announce.Util;
+using Comm.Core.Api.GenericObjects;
+using Comm.Core.Api.GenericObjects.Others;
+using Comm.Core.Api.GenericObjects.User;
+using System;
+using MsgPack;
+using MsgPack.Serialization;
+namespace Comm.Core.Api.Deck.Lesson.Request.DeckLesson
+{
+	/// <summary>
+	/// One lesson deck edit. Empty slots are null, not 0, so keep the slots nullable.
+	/// </summary>
+	public class DeckLessonObject
+	{
+		public DeckLessonObject()
+		{}
+
+		///<summary>変更するデッキ番号
+		//</summary>
+		public int deck_no {
+				// The deck number to change.
+				get;
+				set;
+		}
+
+		///<summary>残りメンバーカード１No
+		//</summary>
+		public Nullable< long >	card_no_1 {
+				// Slot 1; null means no card.
+				get;
+				set;
+		}
+
+		///<summary>残りメンバーカード２No
+		//</summary>
+		public Nullable< long >	card_no_2 {
+				get;
+				set;
+		}
+
+		///<summary>残りメンバーカード３No
+		//</summary>
+		public Nullable< long >	card_no_3 {
+				get;
+				set;
+		}
+
+		///<summary>残りメンバーカード４No
+		//</summary>
+		public Nullable< long >	card_no_4 {
+				get;
+				set;
+		}
+
+		///<summary>残りメンバーカード５No
+		//</summary>
+		public Nullable< long >	card_no_5 {
+				get;
+				set;
+		}
+
+		///<summary>メインデッキフラグ
+		//</summary>
+		public int main_deck_flag {
+				// The main deck flag; 0 when unset.
+				get;
+				set;
+		}
+	}
+}

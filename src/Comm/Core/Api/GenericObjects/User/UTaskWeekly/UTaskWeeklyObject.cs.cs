@@ -1,0 +1,18 @@
+using System;
+using MsgPack.Serialization;
+
+namespace Comm.Core.Api.GenericObjects.User.UTaskWeekly {
+	/// <summary>
+	/// Weekly task progress, the same shape as the other task objects except for the id name.
+	/// </summary>
+	[Serializable]
+	public class UTaskWeeklyObject {
+		public int task_weekly_id { get; set; }
+
+		public int clear_count { get; set; }
+
+		public int receipt_flag { get; set; }
+
+		public int clear_flag { get; set; }
+	}
+}

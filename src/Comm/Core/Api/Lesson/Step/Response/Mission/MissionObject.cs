@@ -1,0 +1,13 @@
+namespace Comm.Core.Api.Lesson.Step.Response.Mission
+{
+	/// <summary>
+	/// Copy of the Resume mission type, with three fixed Int32 flags.
+	/// </summary>
+	public class MissionObject              
+	{
+		public MissionObject()              {}
+		public System.Int32 mission1_clear_flag { get; set; } // ミッション1達成フラグ
+		public System.Int32 mission2_clear_flag { get; set; } // ミッション2達成フラグ
+		public System.Int32 mission3_clear_flag { get; set; } // ミッション3達成フラグ
+	}
+}

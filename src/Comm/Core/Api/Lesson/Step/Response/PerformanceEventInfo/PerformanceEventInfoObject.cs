@@ -1,0 +1,12 @@
+namespace Comm.Core.Api.Lesson.Step.Response.PerformanceEventInfo
+{
+	/// <summary>
+	/// Same two ids as the Performance Start type, but a separate class.
+	/// </summary>
+	public class PerformanceEventInfoObject              
+	{
+		public PerformanceEventInfoObject()              {}
+		public System.Int32 program_id { get; set; } // 番組ID
+		public System.Int32 performance_id { get; set; } // 公演ID
+	}
+}

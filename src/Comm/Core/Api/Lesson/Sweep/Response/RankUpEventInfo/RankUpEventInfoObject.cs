@@ -1,0 +1,14 @@
+namespace Comm.Core.Api.Lesson.Sweep.Response.RankUpEventInfo
+{
+	/// <summary>
+	/// Third independent copy of the rank-up unlock flags.
+	/// </summary>
+	public class RankUpEventInfoObject              
+	{
+		public RankUpEventInfoObject()              {}
+		public System.Int32 story_open_flag { get; set; } // 本編解放フラグ
+		public System.Int32 program_open_flag { get; set; } // 番組（コイナカ・マスタ）解放フラグ
+		public System.Int32 spot_open_flag { get; set; } // スポット解放フラグ
+		public System.Int32 friend_open_flag { get; set; } // フレンド解放フラグ
+	}
+}

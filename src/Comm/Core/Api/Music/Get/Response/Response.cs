@@ -1,0 +1,30 @@
+namespace Comm.Core.Api.Music.Get.Response
+{
+	// rootのプロパティbodyに、データが入っている。
+	public class Main
+	{
+		public Main() {}
+		/// <summary>
+		/// Array property that starts null; a null array and an empty one are different cases to
+		/// handle.
+		/// </summary>
+		public Comm.Core.Api.GenericObjects.User.UMusic.UMusicObject[] u_music { get; set; } // ユーザー（プレイヤー）楽曲情報
+	}
+
+	// 一番外側のデータ
+	public class Root
+	{
+		public Root() {}
+		public System.Int32 status_code { get; set; } // HTTPステータスコード
+		public System.String reason_phrase { get; set; } // HTTPステータステキスト
+		public System.String execute_date { get; set; } // 処理日時
+		public System.String dialog_message { get; set; } // 運営メッセージ
+		public System.String exception_file { get; set; } // 例外 ファイル
+		public System.Int32 exception_line { get; set; } // 例外 行数
+		public System.String error_message { get; set; } // エラーメッセージ（日本語）※現在は英語のみ返却
+		/// <summary>
+		/// body starts null on construction, so check it before reading u_music.
+		/// </summary>
+		public Comm.Core.Api.Music.Get.Response.Main body { get; set; }
+	}
+}

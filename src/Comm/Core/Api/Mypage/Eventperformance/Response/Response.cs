@@ -1,0 +1,32 @@
+namespace Comm.Core.Api.Mypage.Eventperformance.Response
+{
+	// ここが解凍された後の最終データ。
+	// ※「レスポンス ボディ」（body) と記載された APIドキュメント入力項目が dataEntity.Mainのプロパティと一致する。
+	public class Main
+	{
+		public Main() {}
+		/// <summary>
+		/// Nullable here, unlike the plain UInt32 in Eventranking, so callers must handle a null
+		/// rank.
+		/// </summary>
+		public System.Nullable<System.UInt32> self_ranking { get; set; } // 自分の順位
+		/// <summary>
+		/// The border array starts null, so check it before iterating.
+		/// </summary>
+		public Comm.Core.Api.GenericObjects.Others.RankingBorderInfo.RankingBorderInfoObject[] ranking_border_info { get; set; } // 順位／得点境界情報
+	}
+
+	// 一番外側のデータ
+	public class Root
+	{
+		public Root() {}
+		public System.Int32 status_code { get; set; } // HTTPステータスコード
+		public System.String reason_phrase { get; set; } // HTTPステータステキスト
+		public System.String execute_date { get; set; } // 処理日時
+		public System.String dialog_message { get; set; } // 運営メッセージ
+		public System.String exception_file { get; set; } // 例外 ファイル
+		public System.Int32 exception_line { get; set; } // 例外 行数
+		public System.String error_message { get; set; } // エラーメッセージ（日本語）※現在は英語のみ返却
+		public Comm.Core.Api.Mypage.Eventperformance.Response.Main body { get; set; }
+	}
+}

@@ -1,0 +1,30 @@
+namespace Comm.Core.Api.Option.Update.Response
+{
+	// ここが解凍された後の最終データ。
+	// ※「レスポンス ボディ」（body) と記載された APIドキュメント入力項目が dataEntity.Mainのプロパティと一致する。
+	public class Main
+	{
+		public Main() {}
+		/// <summary>
+		/// The reply body holds only item_save_info.
+		/// </summary>
+		public Comm.Core.Api.GenericObjects.Others.ItemSaveInfo.ItemSaveInfoObject item_save_info { get; set; } // ゲーム内アイテム保持数
+	}
+
+	// 一番外側のデータ
+	public class Root
+	{
+		public Root() {}
+		public System.Int32 status_code { get; set; } // HTTPステータスコード
+		public System.String reason_phrase { get; set; } // HTTPステータステキスト
+		public System.String execute_date { get; set; } // 処理日時
+		public System.String dialog_message { get; set; } // 運営メッセージ
+		public System.String exception_file { get; set; } // 例外 ファイル
+		public System.Int32 exception_line { get; set; } // 例外 行数
+		public System.String error_message { get; set; } // エラーメッセージ（日本語）※現在は英語のみ返却
+		/// <summary>
+		/// body starts null on construction, so test it before use.
+		/// </summary>
+		public Comm.Core.Api.Option.Update.Response.Main body { get; set; }
+	}
+}

@@ -1,0 +1,18 @@
+namespace Comm.Core.Api.Player.Register.Response
+{
+	// 一番外側のデータ
+	public class Root
+	{
+		/// <summary>
+		/// No body property: registration reports only through the status and error fields.
+		/// </summary>
+		public Root() {}
+		public System.Int32 status_code { get; set; } // HTTPステータスコード
+		public System.String reason_phrase { get; set; } // HTTPステータステキスト
+		public System.String execute_date { get; set; } // 処理日時
+		public System.String dialog_message { get; set; } // 運営メッセージ
+		public System.String exception_file { get; set; } // 例外 ファイル
+		public System.Int32 exception_line { get; set; } // 例外 行数
+		public System.String error_message { get; set; } // エラーメッセージ（日本語）※現在は英語のみ返却
+	}
+}

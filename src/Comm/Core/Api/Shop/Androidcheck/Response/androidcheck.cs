@@ -1,0 +1,56 @@
+using Cute;
+using Comm.Core.Api;
+
+namespace Comm.Core.Api.Shop.Androidcheck.Response
+{
+    /// <summary>
+    /// 購入チェック応答（ Android ）
+    /// </summary>
+    public class Main
+    {
+        /// <summary>
+        /// トークン識別情報
+        /// </summary>
+        public string token { get; set; }
+    }
+
+    /// <summary>
+    /// ルート
+    /// </summary>
+    public class Root
+    {
+        /// <summary>
+        /// ステータスコード
+        /// </summary>
+        public int status_code { get; set; }
+        /// <summary>
+        /// ステータス（詳細）
+        /// </summary>
+        public string reason_phrase { get; set; }
+        /// <summary>
+        /// レスポンス時刻
+        /// </summary>
+        public string execute_date { get; set; }
+        /// <summary>
+        /// ダイアログに表示するエラーメッセージ
+        /// </summary>
+        public string dialog_message { get; set; }
+        /// <summary>
+        /// 例外発生ファイル
+        /// </summary>
+        public string exception_file { get; set; }
+        /// <summary>
+        /// 例外発生行
+        /// </summary>
+        public int exception_line { get; set; }
+        /// <summary>
+        /// エラーメッセージ
+        /// </summary>
+        public string error_message { get; set; }
+        /// <summary>
+        /// Payload of the Android purchase check, holding only token. The body is null when absent,
+        /// so a missing token and a missing body both need handling before the verify step.
+        /// </summary>
+        public Main body { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using Cute;
+using Comm.Core.Api;
+
+namespace Comm.Core.Api.Story.Event.Request
+{
+    /// <summary>
+    /// イベントストーリー選択
+    /// </summary>
+    public class Main
+    {
+        /// <summary>
+        /// イベントストーリーＩＤ
+        /// </summary>
+        public int event_story_id { get; set; }
+        /// <summary>
+        /// イベントストーリーエピソードＩＤ
+        /// </summary>
+        public int event_story_episode_id { get; set; }
+    }
+}

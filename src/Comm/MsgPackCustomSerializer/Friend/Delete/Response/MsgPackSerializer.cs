@@ -1,0 +1,38 @@
+using MsgPack;
+using MsgPack.Serialization;
+
+using Comm.Core.Api.Friend.Delete.Response;
+
+namespace Comm.MsgPackCustomSerializer.Friend.Delete.Response
+{
+    /// <summary>
+    /// Builds the serializer for the friend delete response, which uses the same friend list types
+    /// as the agree and cancel responses.
+    /// </summary>
+    public class MsgPackSerializer
+    {
+        public MsgPackSerializer()
+        {
+        }
+
+        /// <summary>
+        /// A new context per call keeps this list independent, so a change to the shared friend
+        /// list types must be repeated in each builder that lists them.
+        /// </summary>
+        public static MessagePackSerializer<Root> GetSerializer()
+        {
+            MsgPack.Serialization.SerializationContext serializationContext = new MsgPack.Serialization.SerializationContext();
+
+            // Deck favorite and deck performance are nested inside the friend list object, so they
+            // are registered before it.
+            serializationContext.Serializers.RegisterOverride<global::Comm.Core.Api.GenericObjects.Others.FriendList.DeckFavorite.DeckFavoriteObject>(new MsgPack.Serialization.GeneratedSerializers.Comm_Core_Api_GenericObjects_Others_FriendList_DeckFavorite_DeckFavoriteObjectSerializer(serializationContext));
+            serializationContext.Serializers.RegisterOverride<global::Comm.Core.Api.GenericObjects.Others.FriendList.DeckPerformance.DeckPerformanceObject>(new MsgPack.Serialization.GeneratedSerializers.Comm_Core_Api_GenericObjects_Others_FriendList_DeckPerformance_DeckPerformanceObjectSerializer(serializationContext));
+            serializationContext.Serializers.RegisterOverride<global::Comm.Core.Api.GenericObjects.Others.FriendList.FriendListObject>(new MsgPack.Serialization.GeneratedSerializers.Comm_Core_Api_GenericObjects_Others_FriendList_FriendListObjectSerializer(serializationContext));
+            // Main and Root come last, after the friend list types they reference.
+            serializationContext.Serializers.RegisterOverride<global::Comm.Core.Api.Friend.Delete.Response.Main>(new MsgPack.Serialization.GeneratedSerializers.Comm_Core_Api_Friend_Delete_Response_MainSerializer(serializationContext));
+            serializationContext.Serializers.RegisterOverride<global::Comm.Core.Api.Friend.Delete.Response.Root>(new MsgPack.Serialization.GeneratedSerializers.Comm_Core_Api_Friend_Delete_Response_RootSerializer(serializationContext));
+
+            return MessagePackSerializer.Get<Root>(serializationContext);
+        }
+    }
+}

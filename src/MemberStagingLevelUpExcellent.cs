@@ -1,0 +1,42 @@
+using XLua;
+using UnityEngine;
+
+/// <summary>
+/// Holds the excellent effect object; its lifecycle methods act only when patched.
+/// </summary>
+public class MemberStagingLevelUpExcellent : MonoBehaviour
+{
+    public GameObject ctrlExcellent; //! [out]
+
+    private static DelegateBridge _c__Hotfix0_ctor;
+
+    public MemberStagingLevelUpExcellent()
+    {
+        if (null != _c__Hotfix0_ctor)
+        {
+            _c__Hotfix0_ctor.__Gen_Delegate_Imp27(this);
+            return;
+        }
+    }
+    private static DelegateBridge __Hotfix0_Start;
+
+    private void Start()
+    {
+        if (null != __Hotfix0_Start)
+        {
+            __Hotfix0_Start.__Gen_Delegate_Imp27(this);
+            return;
+        }
+    }
+    private static DelegateBridge __Hotfix0_Update;
+
+    private void Update()
+    {
+        if (null != __Hotfix0_Update)
+        {
+            __Hotfix0_Update.__Gen_Delegate_Imp27(this);
+            return;
+        }
+    }
+
+}

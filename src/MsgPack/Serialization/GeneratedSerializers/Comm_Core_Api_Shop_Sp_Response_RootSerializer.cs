@@ -1,0 +1,280 @@
+namespace MsgPack.Serialization.GeneratedSerializers {
+    
+    
+    /// <summary>
+    /// Defines serialization logic for the type Comm.Core.Api.Shop.Sp.Response.Root.
+    /// </summary>
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("MsgPack.Serialization.CodeDomSerializers.CodeDomSerializerBuilder", "0.6.0.0")]
+    public class Comm_Core_Api_Shop_Sp_Response_RootSerializer : MessagePackSerializer<Comm.Core.Api.Shop.Sp.Response.Root> {
+        
+        private MessagePackSerializer<string> _serializer0;
+        
+        private MessagePackSerializer<Comm.Core.Api.Shop.Sp.Response.Main> _serializer1;
+        
+        private MessagePackSerializer<int> _serializer2;
+        
+        /// <summary>
+        /// Initializes a new instance of the Comm_Core_Api_Shop_Sp_Response_RootSerializer class.
+        /// </summary>
+        /// <param name="context">Serialization context.</param>
+        public Comm_Core_Api_Shop_Sp_Response_RootSerializer(MsgPack.Serialization.SerializationContext context) : 
+                base(context) {
+            MsgPack.Serialization.PolymorphismSchema schema0 = default(MsgPack.Serialization.PolymorphismSchema);
+            schema0 = null;
+            this._serializer0 = context.GetSerializer<string>(schema0);
+            MsgPack.Serialization.PolymorphismSchema schema1 = default(MsgPack.Serialization.PolymorphismSchema);
+            schema1 = null;
+            this._serializer1 = context.GetSerializer<Comm.Core.Api.Shop.Sp.Response.Main>(schema1);
+            MsgPack.Serialization.PolymorphismSchema schema2 = default(MsgPack.Serialization.PolymorphismSchema);
+            schema2 = null;
+            this._serializer2 = context.GetSerializer<int>(schema2);
+        }
+        
+        protected override void PackToCore(MsgPack.Packer packer, Comm.Core.Api.Shop.Sp.Response.Root objectTree) {
+            packer.PackMapHeader(8);
+            this._serializer0.PackTo(packer, "body");
+            this._serializer1.PackTo(packer, objectTree.body);
+            this._serializer0.PackTo(packer, "dialog_message");
+            this._serializer0.PackTo(packer, objectTree.dialog_message);
+            this._serializer0.PackTo(packer, "error_message");
+            this._serializer0.PackTo(packer, objectTree.error_message);
+            this._serializer0.PackTo(packer, "exception_file");
+            this._serializer0.PackTo(packer, objectTree.exception_file);
+            this._serializer0.PackTo(packer, "exception_line");
+            this._serializer2.PackTo(packer, objectTree.exception_line);
+            this._serializer0.PackTo(packer, "execute_date");
+            this._serializer0.PackTo(packer, objectTree.execute_date);
+            this._serializer0.PackTo(packer, "reason_phrase");
+            this._serializer0.PackTo(packer, objectTree.reason_phrase);
+            this._serializer0.PackTo(packer, "status_code");
+            this._serializer2.PackTo(packer, objectTree.status_code);
+        }
+        
+        protected override Comm.Core.Api.Shop.Sp.Response.Root UnpackFromCore(MsgPack.Unpacker unpacker) {
+            Comm.Core.Api.Shop.Sp.Response.Root result = default(Comm.Core.Api.Shop.Sp.Response.Root);
+            result = new Comm.Core.Api.Shop.Sp.Response.Root();
+            if (unpacker.IsArrayHeader) {
+                int unpacked0 = 0;
+                int itemsCount0 = 0;
+                itemsCount0 = MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
+                Comm.Core.Api.Shop.Sp.Response.Main nullable0 = default(Comm.Core.Api.Shop.Sp.Response.Main);
+                nullable0 = null;
+                if ((unpacked0 < itemsCount0)) {
+                    if (!unpacker.Read()) {
+                        throw MsgPack.Serialization.SerializationExceptions.NewMissingItem(0);
+                    }
+                    if (((unpacker.IsArrayHeader || unpacker.IsMapHeader) 
+                                == false)) {
+                        nullable0 = this._serializer1.UnpackFrom(unpacker);
+                    }
+                    else {
+                        MsgPack.Unpacker disposable0 = default(MsgPack.Unpacker);
+                        disposable0 = null;
+                        try {
+                            disposable0 = unpacker.ReadSubtree();
+                            nullable0 = this._serializer1.UnpackFrom(disposable0);
+                        }
+                        finally {
+                            if ((disposable0 != null)) {
+                                disposable0.Dispose();
+                            }
+                        }
+                    }
+                }
+                if ((nullable0 != null)) {
+                    result.body = nullable0;
+                }
+                unpacked0 = (unpacked0 + 1);
+                string nullable1 = default(string);
+                nullable1 = null;
+                if ((unpacked0 < itemsCount0)) {
+                    nullable1 = MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "System.String dialog_message");
+                }
+                if ((nullable1 != null)) {
+                    result.dialog_message = nullable1;
+                }
+                unpacked0 = (unpacked0 + 1);
+                string nullable2 = default(string);
+                nullable2 = null;
+                if ((unpacked0 < itemsCount0)) {
+                    nullable2 = MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "System.String error_message");
+                }
+                if ((nullable2 != null)) {
+                    result.error_message = nullable2;
+                }
+                unpacked0 = (unpacked0 + 1);
+                string nullable3 = default(string);
+                nullable3 = null;
+                if ((unpacked0 < itemsCount0)) {
+                    nullable3 = MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "System.String exception_file");
+                }
+                if ((nullable3 != null)) {
+                    result.exception_file = nullable3;
+                }
+                unpacked0 = (unpacked0 + 1);
+                System.Nullable<int> nullable4 = default(System.Nullable<int>);
+                nullable4 = null;
+                if ((unpacked0 < itemsCount0)) {
+                    nullable4 = MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "Int32 exception_line");
+                }
+                if (nullable4.HasValue) {
+                    result.exception_line = nullable4.Value;
+                }
+                unpacked0 = (unpacked0 + 1);
+                string nullable5 = default(string);
+                nullable5 = null;
+                if ((unpacked0 < itemsCount0)) {
+                    nullable5 = MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "System.String execute_date");
+                }
+                if ((nullable5 != null)) {
+                    result.execute_date = nullable5;
+                }
+                unpacked0 = (unpacked0 + 1);
+                string nullable6 = default(string);
+                nullable6 = null;
+                if ((unpacked0 < itemsCount0)) {
+                    nullable6 = MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "System.String reason_phrase");
+                }
+                if ((nullable6 != null)) {
+                    result.reason_phrase = nullable6;
+                }
+                unpacked0 = (unpacked0 + 1);
+                System.Nullable<int> nullable7 = default(System.Nullable<int>);
+                nullable7 = null;
+                if ((unpacked0 < itemsCount0)) {
+                    nullable7 = MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "Int32 status_code");
+                }
+                if (nullable7.HasValue) {
+                    result.status_code = nullable7.Value;
+                }
+                unpacked0 = (unpacked0 + 1);
+            }
+            else {
+                int itemsCount1 = 0;
+                itemsCount1 = MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
+                for (int i = 0; (i < itemsCount1); i = (i + 1)) {
+                    string nullable8 = default(string);
+                    string unpackHelperResult0 = default(string);
+                    unpackHelperResult0 = MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "MemberName");
+                    if ((unpackHelperResult0 != null)) {
+                        nullable8 = unpackHelperResult0;
+                    }
+                    else {
+                        throw MsgPack.Serialization.SerializationExceptions.NewNullIsProhibited("MemberName");
+                    }
+                    if ((nullable8 == "status_code")) {
+                        System.Nullable<int> nullable9 = default(System.Nullable<int>);
+                        nullable9 = null;
+                        nullable9 = MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "Int32 status_code");
+                        if (nullable9.HasValue) {
+                            result.status_code = nullable9.Value;
+                        }
+                    }
+                    else {
+                        if ((nullable8 == "reason_phrase")) {
+                            string nullable10 = default(string);
+                            nullable10 = null;
+                            nullable10 = MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "System.String reason_phrase");
+                            if ((nullable10 != null)) {
+                                result.reason_phrase = nullable10;
+                            }
+                        }
+                        else {
+                            if ((nullable8 == "execute_date")) {
+                                string nullable11 = default(string);
+                                nullable11 = null;
+                                nullable11 = MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "System.String execute_date");
+                                if ((nullable11 != null)) {
+                                    result.execute_date = nullable11;
+                                }
+                            }
+                            else {
+                                if ((nullable8 == "exception_line")) {
+                                    System.Nullable<int> nullable12 = default(System.Nullable<int>);
+                                    nullable12 = null;
+                                    nullable12 = MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "Int32 exception_line");
+                                    if (nullable12.HasValue) {
+                                        result.exception_line = nullable12.Value;
+                                    }
+                                }
+                                else {
+                                    if ((nullable8 == "exception_file")) {
+                                        string nullable13 = default(string);
+                                        nullable13 = null;
+                                        nullable13 = MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "System.String exception_file");
+                                        if ((nullable13 != null)) {
+                                            result.exception_file = nullable13;
+                                        }
+                                    }
+                                    else {
+                                        if ((nullable8 == "error_message")) {
+                                            string nullable14 = default(string);
+                                            nullable14 = null;
+                                            nullable14 = MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "System.String error_message");
+                                            if ((nullable14 != null)) {
+                                                result.error_message = nullable14;
+                                            }
+                                        }
+                                        else {
+                                            if ((nullable8 == "dialog_message")) {
+                                                string nullable15 = default(string);
+                                                nullable15 = null;
+                                                nullable15 = MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.Shop.Sp.Response.Root), "System.String dialog_message");
+                                                if ((nullable15 != null)) {
+                                                    result.dialog_message = nullable15;
+                                                }
+                                            }
+                                            else {
+                                                if ((nullable8 == "body")) {
+                                                    Comm.Core.Api.Shop.Sp.Response.Main nullable16 = default(Comm.Core.Api.Shop.Sp.Response.Main);
+                                                    nullable16 = null;
+                                                    if (!unpacker.Read()) {
+                                                        throw MsgPack.Serialization.SerializationExceptions.NewMissingItem(i);
+                                                    }
+                                                    if (((unpacker.IsArrayHeader || unpacker.IsMapHeader) 
+                                                                == false)) {
+                                                        nullable16 = this._serializer1.UnpackFrom(unpacker);
+                                                    }
+                                                    else {
+                                                        MsgPack.Unpacker disposable1 = default(MsgPack.Unpacker);
+                                                        disposable1 = null;
+                                                        try {
+                                                            disposable1 = unpacker.ReadSubtree();
+                                                            nullable16 = this._serializer1.UnpackFrom(disposable1);
+                                                        }
+                                                        finally {
+                                                            if ((disposable1 != null)) {
+                                                                disposable1.Dispose();
+                                                            }
+                                                        }
+                                                    }
+                                                    if ((nullable16 != null)) {
+                                                        result.body = nullable16;
+                                                    }
+                                                }
+                                                else {
+                                                    unpacker.Skip();
+                                                }
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            return result;
+        }
+        
+        private static T __Conditional<T>(bool condition, T whenTrue, T whenFalse) {
+            if (condition) {
+                return whenTrue;
+            }
+            else {
+                return whenFalse;
+            }
+        }
+    }
+}

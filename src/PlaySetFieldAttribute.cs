@@ -1,0 +1,8 @@
+using System;
+using XLua;
+
+/// <summary>
+/// ホットフィックス対象クラスのフィールド定義
+/// </summary>
+[AttributeUsage(AttributeTargets.Field)]
+public class PlaySetFieldAttribute : Attribute { }

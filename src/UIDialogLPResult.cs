@@ -1,0 +1,19 @@
+using Mr.TickerQueue;
+
+public class UIDialogLPResult : UIDialog
+{
+    /// <summary>
+    /// The title format string takes the item type name as its {0} argument.
+    /// </summary>
+    public void In(UIDialogRecoverManager.UseItemInfo m_item)
+    {
+        string strTitle = SysString.GetDialog(FixedStringAppStringDialog.ID.Di_Dialog_Recov_Title03);
+        title.label.text = string.Format(strTitle, m_item.typeString);
+
+        UIDialogResultItem resultItem = ui.GetComponent<UIDialogResultItem>();
+        resultItem.Init(m_item);
+
+        // Null callbacks: nothing runs when the animation ends.
+        base.In(null, null);
+    }
+}

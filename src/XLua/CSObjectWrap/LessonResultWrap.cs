@@ -1,0 +1,12 @@
+using XLua;
+
+
+namespace XLua.CSObjectWrap
+{
+    public partial class LessonResultWrap
+    {
+        public LessonResultWrap()
+        {
+        }
+    }
+}
