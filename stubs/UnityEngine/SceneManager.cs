@@ -1,0 +1,64 @@
+// Stand-in for UnityEngine.SceneManagement: scenes are not in the repo, so a load keeps the name, unloads as Unity does and logs.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine.SceneManagement
+{
+    public enum LoadSceneMode { Single, Additive }
+
+    public struct Scene
+    {
+        internal string m_Name;
+
+        public string name { get { return m_Name; } }
+        public bool IsValid() { return m_Name != null; }
+
+        internal static Scene DontDestroyOnLoadScene { get { return new Scene { m_Name = "DontDestroyOnLoad" }; } }
+    }
+
+    public class SceneManager
+    {
+        static string s_ActiveScene = "";
+        static readonly List<KeyValuePair<AsyncOperation, KeyValuePair<string, LoadSceneMode>>> s_Pending = new List<KeyValuePair<AsyncOperation, KeyValuePair<string, LoadSceneMode>>>();
+
+        public static event Action<Scene, LoadSceneMode> sceneLoaded;
+
+        public static Scene GetActiveScene() { return new Scene { m_Name = s_ActiveScene }; }
+
+        // As in Unity, the load happens at the start of the next frame.
+        public static void LoadScene(string sceneName, LoadSceneMode mode = LoadSceneMode.Single) { LoadSceneAsync(sceneName, mode); }
+
+        public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode = LoadSceneMode.Single)
+        {
+            var op = new AsyncOperation();
+            s_Pending.Add(new KeyValuePair<AsyncOperation, KeyValuePair<string, LoadSceneMode>>(op, new KeyValuePair<string, LoadSceneMode>(sceneName, mode)));
+            return op;
+        }
+
+        internal static void ProcessPendingLoads()
+        {
+            var pending = s_Pending.ToArray();
+            s_Pending.Clear();
+            foreach (var load in pending)
+            {
+                string sceneName = load.Value.Key;
+                LoadSceneMode mode = load.Value.Value;
+                if (mode == LoadSceneMode.Single)
+                {
+                    EngineLoop.UnloadSceneObjects();
+                    s_ActiveScene = sceneName;
+                }
+                Debug.Log("Scene '" + sceneName + "' loaded (" + mode + "): its content is not in the repo.");
+                load.Key.Finish();
+                sceneLoaded?.Invoke(new Scene { m_Name = sceneName }, mode);
+            }
+        }
+
+        internal static void Reset()
+        {
+            s_ActiveScene = "";
+            s_Pending.Clear();
+            sceneLoaded = null;
+        }
+    }
+}

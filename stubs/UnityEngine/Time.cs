@@ -1,0 +1,44 @@
+// Stand-in for UnityEngine.Time: game time advanced by EngineLoop.Step.
+namespace UnityEngine
+{
+    public class Time
+    {
+        static float s_TimeScale = 1f;
+
+        public static float time { get; private set; }
+        public static float deltaTime { get; private set; }
+        public static float unscaledTime { get; private set; }
+        public static float unscaledDeltaTime { get; private set; }
+        public static float realtimeSinceStartup { get; private set; }
+        public static int frameCount { get; private set; }
+        public static float fixedDeltaTime { get; set; } = 0.02f;
+
+        public static float timeScale
+        {
+            get { return s_TimeScale; }
+            set { s_TimeScale = value < 0f ? 0f : value; }
+        }
+
+        internal static void BeginFrame(float dt)
+        {
+            frameCount++;
+            unscaledDeltaTime = dt;
+            deltaTime = dt * s_TimeScale;
+        }
+
+        internal static void EndFrame()
+        {
+            time += deltaTime;
+            unscaledTime += unscaledDeltaTime;
+            realtimeSinceStartup += unscaledDeltaTime;
+        }
+
+        internal static void Reset()
+        {
+            time = deltaTime = unscaledTime = unscaledDeltaTime = realtimeSinceStartup = 0f;
+            frameCount = 0;
+            s_TimeScale = 1f;
+            fixedDeltaTime = 0.02f;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+// Stand-in for Unity's uGUI (UnityEngine.UI, UnityEngine.EventSystems) and UnityEngine.Events: components that keep what is set on them.
+namespace UnityEngine.Events
+{
+    public delegate void UnityAction();
+    public delegate void UnityAction<T0>(T0 arg0);
+}
+
+namespace UnityEngine.EventSystems
+{
+    public abstract class UIBehaviour : MonoBehaviour { }
+}
+
+namespace UnityEngine.UI
+{
+    public enum CanvasUpdate { Prelayout, Layout, PostLayout, PreRender, LatePreRender, MaxUpdateValue }
+
+    public abstract class Graphic : EventSystems.UIBehaviour
+    {
+        public virtual Color color { get; set; } = Color.white;
+    }
+
+    public class Image : Graphic
+    {
+        public Sprite sprite { get; set; }
+    }
+
+    public class Text : Graphic
+    {
+        public virtual string text { get; set; } = "";
+        public Font font { get; set; }
+        public int fontSize { get; set; } = 14;
+    }
+
+    public class Toggle : EventSystems.UIBehaviour
+    {
+        public bool isOn { get; set; }
+    }
+
+    public class LayoutElement : EventSystems.UIBehaviour
+    {
+        public virtual float preferredWidth { get; set; } = -1f;
+        public virtual float preferredHeight { get; set; } = -1f;
+    }
+
+    public class InputField : EventSystems.UIBehaviour
+    {
+        public delegate char OnValidateInput(string text, int charIndex, char addedChar);
+    }
+}
