@@ -32,7 +32,17 @@ namespace UnityEngine
 
         public Transform transform { get { return m_Transform; } }
         public GameObject gameObject { get { return this; } }
-        public int layer { get; set; }
+        int m_Layer;
+
+        public int layer
+        {
+            get { return m_Layer; }
+            set
+            {
+                if (value < 0 || value > 31) Debug.LogError("A game object can only be in one layer. The layer needs to be in the range [0...31]");
+                else m_Layer = value;
+            }
+        }
         public bool isStatic { get; set; }
         public Scene scene { get { return m_DontDestroyOnLoad ? Scene.DontDestroyOnLoadScene : SceneManager.GetActiveScene(); } }
 
@@ -87,6 +97,7 @@ namespace UnityEngine
                     if (GetComponent(required.m_Type0) == null) AddComponent(required.m_Type0);
             var c = (Component)Activator.CreateInstance(componentType, true);
             c.m_GameObject = this;
+            if (c is MonoBehaviour) ObjectCloner.InitSerializedFields(c);
             m_Components.Add(c);
             if (c is MonoBehaviour mb) EngineLoop.AddBehaviour(mb);
             return c;

@@ -60,6 +60,28 @@ namespace UnityEngine
             return copy;
         }
 
+        // A new script's serialized fields as Unity's serializer leaves them: strings "", arrays and lists empty, serializable classes created.
+        internal static void InitSerializedFields(object target, int depth = 0)
+        {
+            for (Type t = target.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+            {
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (!IsSerialized(f) || f.GetValue(target) != null) continue;
+                    Type ft = f.FieldType;
+                    if (ft == typeof(string)) f.SetValue(target, "");
+                    else if (ft.IsArray) f.SetValue(target, Array.CreateInstance(ft.GetElementType(), 0));
+                    else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>)) f.SetValue(target, Activator.CreateInstance(ft));
+                    else if (!ft.IsValueType && !typeof(Object).IsAssignableFrom(ft) && depth < MaxDepth)
+                    {
+                        object value = CreateInstance(ft);
+                        InitSerializedFields(value, depth + 1);
+                        f.SetValue(target, value);
+                    }
+                }
+            }
+        }
+
         static void CopyFields(object source, object target, Dictionary<Object, Object> map)
         {
             for (Type t = source.GetType(); t != null && t != typeof(Object); t = t.BaseType)

@@ -119,7 +119,9 @@ namespace UnityEngine
         public float mipMapBias { get; set; }
 
         // Nothing is decoded here: the image's size is read from its PNG or JPEG header and kept.
-        public bool LoadImage(byte[] data)
+        public bool LoadImage(byte[] data) { return LoadImage(data, false); }
+
+        public bool LoadImage(byte[] data, bool markNonReadable)
         {
             if (data == null) return false;
             if (data.Length >= 24 && data[0] == 0x89 && data[1] == 'P' && data[2] == 'N' && data[3] == 'G')
@@ -226,6 +228,12 @@ namespace UnityEngine
 
     public struct LayerMask
     {
+        int m_Mask;
+
+        public int value { get { return m_Mask; } set { m_Mask = value; } }
+        public static implicit operator int(LayerMask mask) { return mask.m_Mask; }
+        public static implicit operator LayerMask(int intVal) { return new LayerMask { m_Mask = intVal }; }
+
         static readonly string[] s_Names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
 
         public static int NameToLayer(string layerName)

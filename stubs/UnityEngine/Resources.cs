@@ -81,6 +81,7 @@ namespace UnityEngine
         {
             var so = (ScriptableObject)Activator.CreateInstance(type, true);
             so.m_Name = "";
+            ObjectCloner.InitSerializedFields(so);
             EngineLoop.SendToScript(so, "Awake");
             EngineLoop.SendToScript(so, "OnEnable");
             return so;
