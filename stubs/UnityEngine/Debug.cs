@@ -68,8 +68,6 @@ namespace UnityEngine
         static readonly Logger s_Logger = new Logger(new ConsoleLogHandler());
 
         public static ILogger logger { get { return s_Logger; } }
-        public static ILogger unityLogger { get { return s_Logger; } }
-        public static bool isDebugBuild { get { return true; } }
 
         static string Text(object message) { return message == null ? "Null" : message.ToString(); }
 
@@ -79,7 +77,6 @@ namespace UnityEngine
         public static void LogFormat(Object context, string format, params object[] args) { s_Logger.LogFormat(LogType.Log, context, format, args); }
         public static void LogWarning(object message) { s_Logger.LogFormat(LogType.Warning, null, "{0}", Text(message)); }
         public static void LogWarning(object message, Object context) { s_Logger.LogFormat(LogType.Warning, context, "{0}", Text(message)); }
-        public static void LogWarningFormat(string format, params object[] args) { s_Logger.LogFormat(LogType.Warning, null, format, args); }
         public static void LogError(object message) { s_Logger.LogFormat(LogType.Error, null, "{0}", Text(message)); }
         public static void LogError(object message, Object context) { s_Logger.LogFormat(LogType.Error, context, "{0}", Text(message)); }
         public static void LogErrorFormat(string format, params object[] args) { s_Logger.LogFormat(LogType.Error, null, format, args); }

@@ -136,19 +136,6 @@ namespace UnityEngine
 
         internal static GameObject[] Roots() { return s_Roots.ToArray(); }
 
-        internal static List<GameObject> AllGameObjects()
-        {
-            var all = new List<GameObject>();
-            foreach (GameObject root in s_Roots) AddDown(root.m_Transform, all);
-            return all;
-        }
-
-        static void AddDown(Transform t, List<GameObject> all)
-        {
-            all.Add(t.m_GameObject);
-            foreach (Transform child in t.m_Children) AddDown(child, all);
-        }
-
         // Brings every script under the object in line with its active state (Awake, OnEnable, OnDisable).
         internal static void RefreshHierarchy(GameObject go)
         {

@@ -52,8 +52,6 @@ namespace UnityEngine
             set { m_Tag = value; }
         }
 
-        public bool CompareTag(string tag) { return m_Tag == tag; }
-
         public bool activeSelf { get { return m_ActiveSelf; } }
 
         public bool activeInHierarchy
@@ -137,7 +135,6 @@ namespace UnityEngine
         public T GetComponentInParent<T>() { return GetComponentInParent<T>(false); }
         public T GetComponentInParent<T>(bool includeInactive) { return (T)(object)GetComponentInParent(typeof(T), includeInactive); }
         public Component GetComponentInParent(Type type, bool includeInactive = false) { return First(Collect(type, false, true, includeInactive)); }
-        public T[] GetComponentsInParent<T>(bool includeInactive = false) { return ToArray<T>(Collect(typeof(T), false, true, includeInactive)); }
 
         static Component First(List<Component> list) { return list.Count > 0 ? list[0] : null; }
 
@@ -259,22 +256,6 @@ namespace UnityEngine
                 if (found != null) return found;
             }
             return null;
-        }
-
-        public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-
-        public static GameObject FindGameObjectWithTag(string tag)
-        {
-            GameObject[] all = FindGameObjectsWithTag(tag);
-            return all.Length > 0 ? all[0] : null;
-        }
-
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            var result = new List<GameObject>();
-            foreach (GameObject go in EngineLoop.AllGameObjects())
-                if (go.m_Tag == tag && go.activeInHierarchy) result.Add(go);
-            return result.ToArray();
         }
 
         internal override void DestroyNow() { EngineLoop.DestroyGameObject(this); }

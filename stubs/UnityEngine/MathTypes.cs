@@ -8,7 +8,6 @@ namespace UnityEngine
         public const float PI = (float)Math.PI;
         public const float Deg2Rad = PI / 180f;
         public const float Rad2Deg = 180f / PI;
-        public const float Epsilon = float.Epsilon;
 
         public static float Abs(float f) { return Math.Abs(f); }
         public static int Abs(int value) { return Math.Abs(value); }
@@ -30,15 +29,13 @@ namespace UnityEngine
 
     public static class Random
     {
-        static System.Random s_Random = new System.Random();
+        static readonly System.Random s_Random = new System.Random();
 
         public static float value { get { return (float)s_Random.NextDouble(); } }
 
         // Unity's int form excludes max; the float form includes it.
         public static int Range(int min, int max) { return min < max ? s_Random.Next(min, max) : min; }
         public static float Range(float min, float max) { return min + (float)s_Random.NextDouble() * (max - min); }
-
-        public static void InitState(int seed) { s_Random = new System.Random(seed); }
     }
 
     [Serializable]
@@ -147,13 +144,6 @@ namespace UnityEngine
 
         public void SetMinMax(Vector3 min, Vector3 max) { m_Extents = (max - min) * 0.5f; m_Center = min + m_Extents; }
 
-        public void Encapsulate(Vector3 point)
-        {
-            Vector3 lo = min, hi = max;
-            SetMinMax(new Vector3(Math.Min(lo.x, point.x), Math.Min(lo.y, point.y), Math.Min(lo.z, point.z)),
-                      new Vector3(Math.Max(hi.x, point.x), Math.Max(hi.y, point.y), Math.Max(hi.z, point.z)));
-        }
-
         public bool Contains(Vector3 point)
         {
             Vector3 lo = min, hi = max;
@@ -174,11 +164,6 @@ namespace UnityEngine
         public float m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33;
 
         public static Matrix4x4 identity { get { return new Matrix4x4 { m00 = 1f, m11 = 1f, m22 = 1f, m33 = 1f }; } }
-
-        public Vector3 MultiplyPoint3x4(Vector3 p)
-        {
-            return new Vector3(m00 * p.x + m01 * p.y + m02 * p.z + m03, m10 * p.x + m11 * p.y + m12 * p.z + m13, m20 * p.x + m21 * p.y + m22 * p.z + m23);
-        }
     }
 
     public struct Ray
@@ -190,7 +175,6 @@ namespace UnityEngine
 
         public Vector3 origin { get { return m_Origin; } set { m_Origin = value; } }
         public Vector3 direction { get { return m_Direction; } set { m_Direction = value.normalized; } }
-        public Vector3 GetPoint(float distance) { return m_Origin + m_Direction * distance; }
     }
 
     public struct Ray2D

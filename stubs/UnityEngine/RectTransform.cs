@@ -1,9 +1,5 @@
-// Stand-in for UnityEngine.RectTransform: a Transform with a rectangle for uGUI layout, kept as set.
+// Stand-in for UnityEngine.RectTransform: the Transform of a uGUI object; src only names the type.
 namespace UnityEngine
 {
-    public sealed class RectTransform : Transform
-    {
-        public Vector2 anchoredPosition { get; set; }
-        public Vector2 sizeDelta { get; set; }
-    }
+    public sealed class RectTransform : Transform { }
 }

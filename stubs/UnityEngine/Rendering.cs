@@ -11,22 +11,6 @@ namespace UnityEngine
 
     public class Camera : Behaviour
     {
-        static readonly List<Camera> s_Cameras = new List<Camera>();
-
-        public Camera() { s_Cameras.Add(this); }
-
-        // The first enabled camera tagged MainCamera, as Unity finds it.
-        public static Camera main
-        {
-            get
-            {
-                s_Cameras.RemoveAll(c => c.m_Destroyed);
-                foreach (Camera c in s_Cameras)
-                    if (c.isActiveAndEnabled && c.CompareTag("MainCamera")) return c;
-                return null;
-            }
-        }
-
         public float depth { get; set; }
         public bool orthographic { get; set; }
         public float fieldOfView { get; set; } = 60f;

@@ -1,15 +1,17 @@
-// Stand-in for UnityEngine.Time: game time advanced by EngineLoop.Step.
+// Stand-in for UnityEngine.Time: game time advanced by EngineLoop.Step; real time from the machine's clock.
+using System.Diagnostics;
+
 namespace UnityEngine
 {
     public class Time
     {
         static float s_TimeScale = 1f;
+        static readonly Stopwatch s_Clock = Stopwatch.StartNew();
 
         public static float time { get; private set; }
         public static float deltaTime { get; private set; }
-        public static float unscaledTime { get; private set; }
         public static float unscaledDeltaTime { get; private set; }
-        public static float realtimeSinceStartup { get; private set; }
+        public static float realtimeSinceStartup { get { return (float)s_Clock.Elapsed.TotalSeconds; } }
         public static int frameCount { get; private set; }
         public static float fixedDeltaTime { get; set; } = 0.02f;
 
@@ -29,13 +31,12 @@ namespace UnityEngine
         internal static void EndFrame()
         {
             time += deltaTime;
-            unscaledTime += unscaledDeltaTime;
-            realtimeSinceStartup += unscaledDeltaTime;
         }
 
         internal static void Reset()
         {
-            time = deltaTime = unscaledTime = unscaledDeltaTime = realtimeSinceStartup = 0f;
+            time = deltaTime = unscaledDeltaTime = 0f;
+            s_Clock.Restart();
             frameCount = 0;
             s_TimeScale = 1f;
             fixedDeltaTime = 0.02f;

@@ -19,16 +19,11 @@ namespace UnityEngine.UI
         public virtual Color color { get; set; } = Color.white;
     }
 
-    public class Image : Graphic
-    {
-        public Sprite sprite { get; set; }
-    }
+    public class Image : Graphic { }
 
     public class Text : Graphic
     {
         public virtual string text { get; set; } = "";
-        public Font font { get; set; }
-        public int fontSize { get; set; } = 14;
     }
 
     public class Toggle : EventSystems.UIBehaviour
@@ -36,11 +31,7 @@ namespace UnityEngine.UI
         public bool isOn { get; set; }
     }
 
-    public class LayoutElement : EventSystems.UIBehaviour
-    {
-        public virtual float preferredWidth { get; set; } = -1f;
-        public virtual float preferredHeight { get; set; } = -1f;
-    }
+    public class LayoutElement : EventSystems.UIBehaviour { }
 
     public class InputField : EventSystems.UIBehaviour
     {
