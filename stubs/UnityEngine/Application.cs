@@ -69,6 +69,14 @@ namespace UnityEngine
         public static bool autorotateToLandscapeLeft { get; set; } = true;
         public static bool autorotateToLandscapeRight { get; set; } = true;
         public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
+
+        // What the game sets; the size stays as the starter set it.
+        internal static void Reset()
+        {
+            orientation = ScreenOrientation.Portrait;
+            autorotateToPortrait = autorotateToPortraitUpsideDown = autorotateToLandscapeLeft = autorotateToLandscapeRight = true;
+            sleepTimeout = SleepTimeout.SystemSetting;
+        }
     }
 
     public sealed class SystemInfo

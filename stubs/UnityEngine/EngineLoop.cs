@@ -13,7 +13,7 @@ namespace UnityEngine
         static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
         static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
         static readonly List<KeyValuePair<Object, float>> s_PendingDestroys = new List<KeyValuePair<Object, float>>();
-        static readonly Dictionary<string, MethodInfo> s_Messages = new Dictionary<string, MethodInfo>();
+        static readonly Dictionary<(Type, string, Type), MethodInfo> s_Messages = new Dictionary<(Type, string, Type), MethodInfo>();
         static int s_Frame;
         static int s_Tick;
         static int s_EndOfFrameTick;
@@ -58,6 +58,7 @@ namespace UnityEngine
             SceneManager.Reset();
             PlayerPrefs.Reset();
             Application.Reset();
+            Screen.Reset();
         }
 
         // Sends OnApplicationPause(paused) and OnApplicationFocus(!paused) to every running script, as a device does on leaving or returning to the app.
@@ -88,7 +89,7 @@ namespace UnityEngine
         // The message method as Unity finds it: public or private, on the class or a base class, the most derived first.
         internal static MethodInfo FindMessage(Type type, string name, object arg)
         {
-            string key = type.FullName + ":" + name + ":" + (arg == null ? "" : arg.GetType().FullName);
+            var key = (type, name, arg?.GetType());
             if (s_Messages.TryGetValue(key, out MethodInfo found)) return found;
             for (Type t = type; t != null && t != typeof(MonoBehaviour) && t != typeof(ScriptableObject); t = t.BaseType)
             {

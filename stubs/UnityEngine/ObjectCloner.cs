@@ -90,10 +90,19 @@ namespace UnityEngine
                 if (engineType && (t == typeof(Component) || t == typeof(Behaviour) || t == typeof(MonoBehaviour) || t == typeof(ScriptableObject))) continue;
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (engineType) f.SetValue(target, Remap(f.GetValue(source), map));
+                    if (engineType) f.SetValue(target, CopyEngineValue(f.GetValue(source), map));
                     else if (IsSerialized(f)) f.SetValue(target, CopyValue(f.GetValue(source), map, 0));
                 }
             }
+        }
+
+        // The engine's own fields are copied as they are, but a dictionary is not shared between the two objects.
+        static object CopyEngineValue(object value, Dictionary<Object, Object> map)
+        {
+            if (!(value is IDictionary dictionary)) return Remap(value, map);
+            var copy = (IDictionary)Activator.CreateInstance(value.GetType());
+            foreach (DictionaryEntry e in dictionary) copy[e.Key] = Remap(e.Value, map);
+            return copy;
         }
 
         static object Remap(object value, Dictionary<Object, Object> map)
