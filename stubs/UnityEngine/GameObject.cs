@@ -1,8 +1,7 @@
-// Stand-in for UnityEngine.GameObject: components, activation, search by name and tag, messages.
+// Stand-in for UnityEngine.GameObject: components, activation, search by name, messages.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using UnityEngine.SceneManagement;
 
 namespace UnityEngine
 {
@@ -13,6 +12,7 @@ namespace UnityEngine
         internal bool m_DontDestroyOnLoad;
         internal Transform m_Transform;
         string m_Tag = "Untagged";
+        int m_Layer;
 
         public GameObject() : this("New Game Object") { }
 
@@ -32,7 +32,6 @@ namespace UnityEngine
 
         public Transform transform { get { return m_Transform; } }
         public GameObject gameObject { get { return this; } }
-        int m_Layer;
 
         public int layer
         {
@@ -43,8 +42,6 @@ namespace UnityEngine
                 else m_Layer = value;
             }
         }
-        public bool isStatic { get; set; }
-        public Scene scene { get { return m_DontDestroyOnLoad ? Scene.DontDestroyOnLoadScene : SceneManager.GetActiveScene(); } }
 
         public string tag
         {

@@ -26,7 +26,6 @@ namespace UnityEngine
             clone.m_ActiveSelf = source.m_ActiveSelf;
             clone.layer = source.layer;
             clone.tag = source.tag;
-            clone.isStatic = source.isStatic;
             clone.hideFlags = source.hideFlags;
             map[source] = clone;
             map[source.m_Transform] = clone.m_Transform;

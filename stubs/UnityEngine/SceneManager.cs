@@ -11,9 +11,6 @@ namespace UnityEngine.SceneManagement
         internal string m_Name;
 
         public string name { get { return m_Name; } }
-        public bool IsValid() { return m_Name != null; }
-
-        internal static Scene DontDestroyOnLoadScene { get { return new Scene { m_Name = "DontDestroyOnLoad" }; } }
     }
 
     public class SceneManager
