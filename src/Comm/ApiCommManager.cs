@@ -1,4 +1,3 @@
-using Communication;
 using LitJson;
 using MsgPack.Serialization;
 using System;
@@ -8,7 +7,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using UnityEngine;
-using Utage;
 
 namespace Comm
 {

@@ -5,7 +5,6 @@ namespace Comm
     using System.Threading.Tasks;
     using Comm.Api;
     using Comm.Core.Api;
-    using Comm.Core.Api.GenericObjects.Others.ProductHistory;
     using Comm.Core.Api.GenericObjects.User;
     using Comm.Core.Api.GenericObjects.User.UBox;
     using Comm.Core.Api.GenericObjects.User.UBoxHistory;

@@ -140,7 +140,7 @@ namespace Comm.Api
         /// Returns the relative server path for a request type, or null for any type with no case
         /// below, so callers must check for null.
         /// </summary>
-        public static string GetApiPath(Comm.enApiType apiType)
+        public static string GetApiPath(enApiType apiType)
         {
             switch (apiType)
             {

@@ -70,11 +70,11 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				int itemsCount0 = default(int);
 				itemsCount0 = 0;
 				int unpacked0 = default(int);
-				unpacked0 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.GetItemsCount(unpacker);
+				unpacked0 = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable0;
-					nullable0 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_boost_id");
+					nullable0 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_boost_id");
 					if (nullable0.HasValue)
 					{
 						result.event_boost_id = nullable0.Value;
@@ -84,7 +84,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					string string0;
-					string0 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.String event_ed_date");
+					string0 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.String event_ed_date");
 					if ((string0 != null))
 					{
 						result.event_ed_date = string0;
@@ -94,7 +94,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable1;
-					nullable1 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_ed_flag");
+					nullable1 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_ed_flag");
 					if (nullable1.HasValue)
 					{
 						result.event_ed_flag = nullable1.Value;
@@ -104,7 +104,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable2;
-					nullable2 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_id");
+					nullable2 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_id");
 					if (nullable2.HasValue)
 					{
 						result.event_id = nullable2.Value;
@@ -114,7 +114,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable3;
-					nullable3 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_name_id");
+					nullable3 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_name_id");
 					if (nullable3.HasValue)
 					{
 						result.event_name_id = nullable3.Value;
@@ -124,7 +124,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable4;
-					nullable4 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] event_point_name_id");
+					nullable4 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] event_point_name_id");
 					if (nullable4.HasValue)
 					{
 						result.event_point_name_id = nullable4;
@@ -134,7 +134,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable5;
-					nullable5 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_resource_no");
+					nullable5 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_resource_no");
 					if (nullable5.HasValue)
 					{
 						result.event_resource_no = nullable5.Value;
@@ -144,7 +144,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable6;
-					nullable6 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_story_id");
+					nullable6 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_story_id");
 					if (nullable6.HasValue)
 					{
 						result.event_story_id = nullable6.Value;
@@ -154,7 +154,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable7;
-					nullable7 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_type");
+					nullable7 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_type");
 					if (nullable7.HasValue)
 					{
 						result.event_type = nullable7.Value;
@@ -164,7 +164,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable8;
-					nullable8 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] item_icon_id");
+					nullable8 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] item_icon_id");
 					if (nullable8.HasValue)
 					{
 						result.item_icon_id = nullable8;
@@ -174,7 +174,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable9;
-					nullable9 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] kamepon_explanation_id");
+					nullable9 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] kamepon_explanation_id");
 					if (nullable9.HasValue)
 					{
 						result.kamepon_explanation_id = nullable9;
@@ -184,7 +184,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable10;
-					nullable10 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] loop_interval_point");
+					nullable10 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] loop_interval_point");
 					if (nullable10.HasValue)
 					{
 						result.loop_interval_point = nullable10;
@@ -194,7 +194,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable11;
-					nullable11 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 program_id");
+					nullable11 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 program_id");
 					if (nullable11.HasValue)
 					{
 						result.program_id = nullable11.Value;
@@ -204,7 +204,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable12;
-					nullable12 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] rival_name_id");
+					nullable12 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] rival_name_id");
 					if (nullable12.HasValue)
 					{
 						result.rival_name_id = nullable12;
@@ -214,7 +214,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable13;
-					nullable13 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] unit_name_id");
+					nullable13 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] unit_name_id");
 					if (nullable13.HasValue)
 					{
 						result.unit_name_id = nullable13;
@@ -226,12 +226,12 @@ namespace MsgPack.Serialization.GeneratedSerializers
 			{
 				// Map
 				int unpacked1 = default(int);
-				unpacked1 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.GetItemsCount(unpacker);
+				unpacked1 = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
 				for (int i = 0; (i < unpacked1); i = (i + 1))
 				{
 					string key0 = default(string);
 					string nullable14 = default(string);
-					nullable14 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "MemberName");
+					nullable14 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "MemberName");
 					if ((nullable14 != null))
 					{
 						key0 = nullable14;
@@ -244,7 +244,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 					{
 						global::System.Nullable<int> nullable15;
 						nullable15 = default(global::System.Nullable<int>);
-						nullable15 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] unit_name_id");
+						nullable15 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] unit_name_id");
 						if (nullable15.HasValue)
 						{
 							result.unit_name_id = nullable15;
@@ -256,7 +256,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 						{
 							global::System.Nullable<int> nullable16;
 							nullable16 = default(global::System.Nullable<int>);
-							nullable16 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] rival_name_id");
+							nullable16 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] rival_name_id");
 							if (nullable16.HasValue)
 							{
 								result.rival_name_id = nullable16;
@@ -268,7 +268,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 							{
 								global::System.Nullable<int> nullable17;
 								nullable17 = default(global::System.Nullable<int>);
-								nullable17 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 program_id");
+								nullable17 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 program_id");
 								if (nullable17.HasValue)
 								{
 									result.program_id = nullable17.Value;
@@ -280,7 +280,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 								{
 									global::System.Nullable<int> nullable18;
 									nullable18 = default(global::System.Nullable<int>);
-									nullable18 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] loop_interval_point");
+									nullable18 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] loop_interval_point");
 									if (nullable18.HasValue)
 									{
 										result.loop_interval_point = nullable18;
@@ -292,7 +292,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 									{
 										global::System.Nullable<int> nullable19;
 										nullable19 = default(global::System.Nullable<int>);
-										nullable19 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] kamepon_explanation_id");
+										nullable19 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] kamepon_explanation_id");
 										if (nullable19.HasValue)
 										{
 											result.kamepon_explanation_id = nullable19;
@@ -304,7 +304,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 										{
 											global::System.Nullable<int> nullable20;
 											nullable20 = default(global::System.Nullable<int>);
-											nullable20 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] item_icon_id");
+											nullable20 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] item_icon_id");
 											if (nullable20.HasValue)
 											{
 												result.item_icon_id = nullable20;
@@ -316,7 +316,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 											{
 												global::System.Nullable<int> nullable21;
 												nullable21 = default(global::System.Nullable<int>);
-												nullable21 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_type");
+												nullable21 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_type");
 												if (nullable21.HasValue)
 												{
 													result.event_type = nullable21.Value;
@@ -328,7 +328,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 												{
 													global::System.Nullable<int> nullable22;
 													nullable22 = default(global::System.Nullable<int>);
-													nullable22 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_story_id");
+													nullable22 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_story_id");
 													if (nullable22.HasValue)
 													{
 														result.event_story_id = nullable22.Value;
@@ -340,7 +340,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 													{
 														global::System.Nullable<int> nullable23;
 														nullable23 = default(global::System.Nullable<int>);
-														nullable23 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_resource_no");
+														nullable23 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_resource_no");
 														if (nullable23.HasValue)
 														{
 															result.event_resource_no = nullable23.Value;
@@ -352,7 +352,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 														{
 															global::System.Nullable<int> nullable24;
 															nullable24 = default(global::System.Nullable<int>);
-															nullable24 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] event_point_name_id");
+															nullable24 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.Nullable`1[System.Int32] event_point_name_id");
 															if (nullable24.HasValue)
 															{
 																result.event_point_name_id = nullable24;
@@ -364,7 +364,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 															{
 																global::System.Nullable<int> nullable25;
 																nullable25 = default(global::System.Nullable<int>);
-																nullable25 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_name_id");
+																nullable25 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_name_id");
 																if (nullable25.HasValue)
 																{
 																	result.event_name_id = nullable25.Value;
@@ -376,7 +376,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 																{
 																	global::System.Nullable<int> nullable26;
 																	nullable26 = default(global::System.Nullable<int>);
-																	nullable26 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_id");
+																	nullable26 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_id");
 																	if (nullable26.HasValue)
 																	{
 																		result.event_id = nullable26.Value;
@@ -388,7 +388,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 																	{
 																		global::System.Nullable<int> nullable27;
 																		nullable27 = default(global::System.Nullable<int>);
-																		nullable27 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_ed_flag");
+																		nullable27 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_ed_flag");
 																		if (nullable27.HasValue)
 																		{
 																			result.event_ed_flag = nullable27.Value;
@@ -400,7 +400,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 																		{
 																			string string1;
 																			string1 = default(string);
-																			string1 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.String event_ed_date");
+																			string1 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "System.String event_ed_date");
 																			if ((string1 != null))
 																			{
 																				result.event_ed_date = string1;
@@ -412,7 +412,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 																			{
 																				global::System.Nullable<int> nullable28;
 																				nullable28 = default(global::System.Nullable<int>);
-																				nullable28 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_boost_id");
+																				nullable28 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MEvent.MEventObject), "Int32 event_boost_id");
 																				if (nullable28.HasValue)
 																				{
 																					result.event_boost_id = nullable28.Value;

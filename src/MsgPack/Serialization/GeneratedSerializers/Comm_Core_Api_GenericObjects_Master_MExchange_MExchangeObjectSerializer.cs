@@ -61,11 +61,11 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				int itemsCount0 = default(int);
 				itemsCount0 = 0;
 				int unpacked0 = default(int);
-				unpacked0 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.GetItemsCount(unpacker);
+				unpacked0 = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
 				if ((itemsCount0 < unpacked0))
 				{
 					string string0;
-					string0 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "System.String ed_date");
+					string0 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "System.String ed_date");
 					if ((string0 != null))
 					{
 						result.ed_date = string0;
@@ -75,7 +75,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<uint> nullable0;
-					nullable0 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableUInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "UInt32 exchange_explanation_id");
+					nullable0 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableUInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "UInt32 exchange_explanation_id");
 					if (nullable0.HasValue)
 					{
 						result.exchange_explanation_id = nullable0.Value;
@@ -85,7 +85,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable1;
-					nullable1 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "Int32 exchange_id");
+					nullable1 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "Int32 exchange_id");
 					if (nullable1.HasValue)
 					{
 						result.exchange_id = nullable1.Value;
@@ -95,7 +95,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable2;
-					nullable2 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "Int32 exchange_type");
+					nullable2 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "Int32 exchange_type");
 					if (nullable2.HasValue)
 					{
 						result.exchange_type = nullable2.Value;
@@ -139,7 +139,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<int> nullable4;
-					nullable4 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "Int32 max_count");
+					nullable4 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "Int32 max_count");
 					if (nullable4.HasValue)
 					{
 						result.max_count = nullable4.Value;
@@ -149,7 +149,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 				if ((itemsCount0 < unpacked0))
 				{
 					global::System.Nullable<uint> nullable5;
-					nullable5 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableUInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "UInt32 sort_no");
+					nullable5 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableUInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "UInt32 sort_no");
 					if (nullable5.HasValue)
 					{
 						result.sort_no = nullable5.Value;
@@ -195,12 +195,12 @@ namespace MsgPack.Serialization.GeneratedSerializers
 			{
 				// Map
 				int unpacked2 = default(int);
-				unpacked2 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.GetItemsCount(unpacker);
+				unpacked2 = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
 				for (int i = 0; (i < unpacked2); i = (i + 1))
 				{
 					string key0 = default(string);
 					string nullable7 = default(string);
-					nullable7 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "MemberName");
+					nullable7 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "MemberName");
 					if ((nullable7 != null))
 					{
 						key0 = nullable7;
@@ -248,7 +248,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 						{
 							global::System.Nullable<uint> nullable9;
 							nullable9 = default(global::System.Nullable<uint>);
-							nullable9 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableUInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "UInt32 sort_no");
+							nullable9 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableUInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "UInt32 sort_no");
 							if (nullable9.HasValue)
 							{
 								result.sort_no = nullable9.Value;
@@ -260,7 +260,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 							{
 								global::System.Nullable<int> nullable10;
 								nullable10 = default(global::System.Nullable<int>);
-								nullable10 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "Int32 max_count");
+								nullable10 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "Int32 max_count");
 								if (nullable10.HasValue)
 								{
 									result.max_count = nullable10.Value;
@@ -307,7 +307,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 									{
 										global::System.Nullable<int> nullable12;
 										nullable12 = default(global::System.Nullable<int>);
-										nullable12 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "Int32 exchange_type");
+										nullable12 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "Int32 exchange_type");
 										if (nullable12.HasValue)
 										{
 											result.exchange_type = nullable12.Value;
@@ -319,7 +319,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 										{
 											global::System.Nullable<int> nullable13;
 											nullable13 = default(global::System.Nullable<int>);
-											nullable13 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "Int32 exchange_id");
+											nullable13 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "Int32 exchange_id");
 											if (nullable13.HasValue)
 											{
 												result.exchange_id = nullable13.Value;
@@ -331,7 +331,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 											{
 												global::System.Nullable<uint> nullable14;
 												nullable14 = default(global::System.Nullable<uint>);
-												nullable14 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackNullableUInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "UInt32 exchange_explanation_id");
+												nullable14 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableUInt32Value(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "UInt32 exchange_explanation_id");
 												if (nullable14.HasValue)
 												{
 													result.exchange_explanation_id = nullable14.Value;
@@ -343,7 +343,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 												{
 													string string1;
 													string1 = default(string);
-													string1 = global::MsgPack.Serialization.GeneratedSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "System.String ed_date");
+													string1 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(Comm.Core.Api.GenericObjects.Master.MExchange.MExchangeObject), "System.String ed_date");
 													if ((string1 != null))
 													{
 														result.ed_date = string1;

@@ -87,7 +87,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
             // error_message, and leaves the rest at their defaults.
             if (unpacker.IsArrayHeader) {
                 int nullablesSpecifiedCount = 0;
-                nullablesSpecifiedCount = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.GetItemsCount(unpacker);
+                nullablesSpecifiedCount = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
                 global::Comm.Core.Api.Info.Low.Response.Main nullable = default(global::Comm.Core.Api.Info.Low.Response.Main);
                 // A nested object is read only when its slot exists. With count 0, body stays as
                 // the constructor left it.
@@ -129,7 +129,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                 nullablesSpecifiedCount = (nullablesSpecifiedCount - 1);
                 string nullable0 = default(string);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable0 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String dialog_message");
+                    nullable0 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String dialog_message");
                 }
                 if ((nullable0 != null)) {
                     result.dialog_message = nullable0;
@@ -137,7 +137,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                 nullablesSpecifiedCount = (nullablesSpecifiedCount - 1);
                 string nullable1 = default(string);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable1 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String error_message");
+                    nullable1 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String error_message");
                 }
                 if ((nullable1 != null)) {
                     result.error_message = nullable1;
@@ -145,7 +145,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                 nullablesSpecifiedCount = (nullablesSpecifiedCount - 1);
                 string nullable2 = default(string);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable2 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String exception_file");
+                    nullable2 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String exception_file");
                 }
                 if ((nullable2 != null)) {
                     result.exception_file = nullable2;
@@ -155,7 +155,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                 // default instead of throwing.
                 global::System.Nullable<int> nullable3 = default(global::System.Nullable<int>);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable3 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "Int32 exception_line");
+                    nullable3 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "Int32 exception_line");
                 }
                 if (nullable3.HasValue) {
                     result.exception_line = nullable3.Value;
@@ -163,7 +163,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                 nullablesSpecifiedCount = (nullablesSpecifiedCount - 1);
                 string nullable4 = default(string);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable4 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String execute_date");
+                    nullable4 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String execute_date");
                 }
                 if ((nullable4 != null)) {
                     result.execute_date = nullable4;
@@ -171,7 +171,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                 nullablesSpecifiedCount = (nullablesSpecifiedCount - 1);
                 string nullable5 = default(string);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable5 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String reason_phrase");
+                    nullable5 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String reason_phrase");
                 }
                 if ((nullable5 != null)) {
                     result.reason_phrase = nullable5;
@@ -179,7 +179,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                 nullablesSpecifiedCount = (nullablesSpecifiedCount - 1);
                 global::System.Nullable<int> nullable6 = default(global::System.Nullable<int>);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable6 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "Int32 status_code");
+                    nullable6 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "Int32 status_code");
                 }
                 if (nullable6.HasValue) {
                     result.status_code = nullable6.Value;
@@ -190,14 +190,14 @@ namespace MsgPack.Serialization.GeneratedSerializers {
             else {
                 // Keyed form. Each of itemsCount entries is a string key followed by its value.
                 int itemsCount = 0;
-                itemsCount = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.GetItemsCount(unpacker);
+                itemsCount = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
                 int i = 0;
                 for (
                 ; (i < itemsCount); i = (i + 1)
                 ) {
                     string memberName = default(string);
                     string nullablemberName = default(string);
-                    nullablemberName = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "MemberName");
+                    nullablemberName = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "MemberName");
                     if ((nullablemberName != null)) {
                         memberName = nullablemberName;
                     }
@@ -210,7 +210,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                     // occurrence wins.
                     if ((memberName == "status_code")) {
                         global::System.Nullable<int> nullable7 = default(global::System.Nullable<int>);
-                        nullable7 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "Int32 status_code");
+                        nullable7 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "Int32 status_code");
                         if (nullable7.HasValue) {
                             result.status_code = nullable7.Value;
                         }
@@ -218,7 +218,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                     else {
                         if ((memberName == "reason_phrase")) {
                             string nullable8 = default(string);
-                            nullable8 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String reason_phrase");
+                            nullable8 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String reason_phrase");
                             if ((nullable8 != null)) {
                                 result.reason_phrase = nullable8;
                             }
@@ -226,7 +226,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                         else {
                             if ((memberName == "execute_date")) {
                                 string nullable9 = default(string);
-                                nullable9 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String execute_date");
+                                nullable9 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String execute_date");
                                 if ((nullable9 != null)) {
                                     result.execute_date = nullable9;
                                 }
@@ -234,7 +234,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                             else {
                                 if ((memberName == "exception_line")) {
                                     global::System.Nullable<int> nullable10 = default(global::System.Nullable<int>);
-                                    nullable10 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "Int32 exception_line");
+                                    nullable10 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "Int32 exception_line");
                                     if (nullable10.HasValue) {
                                         result.exception_line = nullable10.Value;
                                     }
@@ -242,7 +242,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                                 else {
                                     if ((memberName == "exception_file")) {
                                         string nullable11 = default(string);
-                                        nullable11 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String exception_file");
+                                        nullable11 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String exception_file");
                                         if ((nullable11 != null)) {
                                             result.exception_file = nullable11;
                                         }
@@ -250,7 +250,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                                     else {
                                         if ((memberName == "error_message")) {
                                             string nullable12 = default(string);
-                                            nullable12 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String error_message");
+                                            nullable12 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String error_message");
                                             if ((nullable12 != null)) {
                                                 result.error_message = nullable12;
                                             }
@@ -258,7 +258,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                                         else {
                                             if ((memberName == "dialog_message")) {
                                                 string nullable13 = default(string);
-                                                nullable13 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String dialog_message");
+                                                nullable13 = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Root), "System.String dialog_message");
                                                 if ((nullable13 != null)) {
                                                     result.dialog_message = nullable13;
                                                 }

@@ -59,10 +59,10 @@ namespace MsgPack.Serialization.GeneratedSerializers {
             // act_id and episode_id, and section_id stays 0.
             if (unpacker.IsArrayHeader) {
                 int nullablesSpecifiedCount = 0;
-                nullablesSpecifiedCount = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.GetItemsCount(unpacker);
+                nullablesSpecifiedCount = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
                 global::System.Nullable<int> nullable = default(global::System.Nullable<int>);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "Int32 act_id");
+                    nullable = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "Int32 act_id");
                 }
                 if (nullable.HasValue) {
                     result.act_id = nullable.Value;
@@ -72,7 +72,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                 nullablesSpecifiedCount = (nullablesSpecifiedCount - 1);
                 global::System.Nullable<int> nullable0 = default(global::System.Nullable<int>);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable0 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "Int32 episode_id");
+                    nullable0 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "Int32 episode_id");
                 }
                 if (nullable0.HasValue) {
                     result.episode_id = nullable0.Value;
@@ -80,7 +80,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                 nullablesSpecifiedCount = (nullablesSpecifiedCount - 1);
                 global::System.Nullable<int> nullable1 = default(global::System.Nullable<int>);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable1 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "Int32 section_id");
+                    nullable1 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "Int32 section_id");
                 }
                 if (nullable1.HasValue) {
                     result.section_id = nullable1.Value;
@@ -89,14 +89,14 @@ namespace MsgPack.Serialization.GeneratedSerializers {
             }
             else {
                 int itemsCount = 0;
-                itemsCount = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.GetItemsCount(unpacker);
+                itemsCount = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
                 int i = 0;
                 for (
                 ; (i < itemsCount); i = (i + 1)
                 ) {
                     string memberName = default(string);
                     string nullablemberName = default(string);
-                    nullablemberName = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "MemberName");
+                    nullablemberName = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "MemberName");
                     if ((nullablemberName != null)) {
                         memberName = nullablemberName;
                     }
@@ -107,7 +107,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                     // Keys are matched exactly. A repeated key overwrites the earlier value.
                     if ((memberName == "section_id")) {
                         global::System.Nullable<int> nullable2 = default(global::System.Nullable<int>);
-                        nullable2 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "Int32 section_id");
+                        nullable2 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "Int32 section_id");
                         if (nullable2.HasValue) {
                             result.section_id = nullable2.Value;
                         }
@@ -115,7 +115,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                     else {
                         if ((memberName == "episode_id")) {
                             global::System.Nullable<int> nullable3 = default(global::System.Nullable<int>);
-                            nullable3 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "Int32 episode_id");
+                            nullable3 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "Int32 episode_id");
                             if (nullable3.HasValue) {
                                 result.episode_id = nullable3.Value;
                             }
@@ -123,7 +123,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                         else {
                             if ((memberName == "act_id")) {
                                 global::System.Nullable<int> nullable4 = default(global::System.Nullable<int>);
-                                nullable4 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "Int32 act_id");
+                                nullable4 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject), "Int32 act_id");
                                 if (nullable4.HasValue) {
                                     result.act_id = nullable4.Value;
                                 }

@@ -53,7 +53,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
             result = new global::Comm.Core.Api.Info.Low.Response.Story.StoryObject();
             if (unpacker.IsArrayHeader) {
                 int nullablesSpecifiedCount = 0;
-                nullablesSpecifiedCount = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.GetItemsCount(unpacker);
+                nullablesSpecifiedCount = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
                 global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject[] nullable = default(global::Comm.Core.Api.Info.Low.Response.Story.Last.LastObject[]);
                 if ((nullablesSpecifiedCount > 0)) {
                     // The array is a nested value, so the reader must first be advanced to its
@@ -90,14 +90,14 @@ namespace MsgPack.Serialization.GeneratedSerializers {
             }
             else {
                 int itemsCount = 0;
-                itemsCount = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.GetItemsCount(unpacker);
+                itemsCount = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
                 int i = 0;
                 for (
                 ; (i < itemsCount); i = (i + 1)
                 ) {
                     string memberName = default(string);
                     string nullablemberName = default(string);
-                    nullablemberName = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.StoryObject), "MemberName");
+                    nullablemberName = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.Story.StoryObject), "MemberName");
                     if ((nullablemberName != null)) {
                         memberName = nullablemberName;
                     }

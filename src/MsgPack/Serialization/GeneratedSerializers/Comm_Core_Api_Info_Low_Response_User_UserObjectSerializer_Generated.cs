@@ -52,10 +52,10 @@ namespace MsgPack.Serialization.GeneratedSerializers {
             result = new global::Comm.Core.Api.Info.Low.Response.User.UserObject();
             if (unpacker.IsArrayHeader) {
                 int nullablesSpecifiedCount = 0;
-                nullablesSpecifiedCount = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.GetItemsCount(unpacker);
+                nullablesSpecifiedCount = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
                 global::System.Nullable<int> nullable = default(global::System.Nullable<int>);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.User.UserObject), "Int32 card_max_extension");
+                    nullable = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.User.UserObject), "Int32 card_max_extension");
                 }
                 if (nullable.HasValue) {
                     result.card_max_extension = nullable.Value;
@@ -65,7 +65,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
             }
             else {
                 int itemsCount = 0;
-                itemsCount = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.GetItemsCount(unpacker);
+                itemsCount = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
                 // The loop variable is named k here, unlike the other serializers. It only counts
                 // map entries.
                 int k = 0;
@@ -74,7 +74,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                 ) {
                     string memberName = default(string);
                     string nullablemberName = default(string);
-                    nullablemberName = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.User.UserObject), "MemberName");
+                    nullablemberName = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.User.UserObject), "MemberName");
                     if ((nullablemberName != null)) {
                         memberName = nullablemberName;
                     }
@@ -85,7 +85,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                     }
                     if ((memberName == "card_max_extension")) {
                         global::System.Nullable<int> nullable0 = default(global::System.Nullable<int>);
-                        nullable0 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.User.UserObject), "Int32 card_max_extension");
+                        nullable0 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Info.Low.Response.User.UserObject), "Int32 card_max_extension");
                         if (nullable0.HasValue) {
                             result.card_max_extension = nullable0.Value;
                         }

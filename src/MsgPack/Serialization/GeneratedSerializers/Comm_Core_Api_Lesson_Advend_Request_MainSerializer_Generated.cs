@@ -59,10 +59,10 @@ namespace MsgPack.Serialization.GeneratedSerializers {
             // sets only lesson_episode_id.
             if (unpacker.IsArrayHeader) {
                 int nullablesSpecifiedCount = 0;
-                nullablesSpecifiedCount = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.GetItemsCount(unpacker);
+                nullablesSpecifiedCount = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
                 global::System.Nullable<int> nullable = default(global::System.Nullable<int>);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "Int32 lesson_episode_id");
+                    nullable = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "Int32 lesson_episode_id");
                 }
                 if (nullable.HasValue) {
                     result.lesson_episode_id = nullable.Value;
@@ -70,7 +70,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                 nullablesSpecifiedCount = (nullablesSpecifiedCount - 1);
                 global::System.Nullable<int> nullable0 = default(global::System.Nullable<int>);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable0 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "Int32 lesson_id");
+                    nullable0 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "Int32 lesson_id");
                 }
                 if (nullable0.HasValue) {
                     result.lesson_id = nullable0.Value;
@@ -78,7 +78,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                 nullablesSpecifiedCount = (nullablesSpecifiedCount - 1);
                 global::System.Nullable<int> nullable1 = default(global::System.Nullable<int>);
                 if ((nullablesSpecifiedCount > 0)) {
-                    nullable1 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "Int32 program_id");
+                    nullable1 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "Int32 program_id");
                 }
                 if (nullable1.HasValue) {
                     result.program_id = nullable1.Value;
@@ -88,14 +88,14 @@ namespace MsgPack.Serialization.GeneratedSerializers {
             }
             else {
                 int itemsCount = 0;
-                itemsCount = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.GetItemsCount(unpacker);
+                itemsCount = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
                 int i = 0;
                 for (
                 ; (i < itemsCount); i = (i + 1)
                 ) {
                     string memberName = default(string);
                     string nullablemberName = default(string);
-                    nullablemberName = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "MemberName");
+                    nullablemberName = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "MemberName");
                     if ((nullablemberName != null)) {
                         memberName = nullablemberName;
                     }
@@ -106,7 +106,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                     // Keys are matched exactly. If a key repeats, the last value wins.
                     if ((memberName == "program_id")) {
                         global::System.Nullable<int> nullable2 = default(global::System.Nullable<int>);
-                        nullable2 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "Int32 program_id");
+                        nullable2 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "Int32 program_id");
                         if (nullable2.HasValue) {
                             result.program_id = nullable2.Value;
                         }
@@ -114,7 +114,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                     else {
                         if ((memberName == "lesson_id")) {
                             global::System.Nullable<int> nullable3 = default(global::System.Nullable<int>);
-                            nullable3 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "Int32 lesson_id");
+                            nullable3 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "Int32 lesson_id");
                             if (nullable3.HasValue) {
                                 result.lesson_id = nullable3.Value;
                             }
@@ -122,7 +122,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                         else {
                             if ((memberName == "lesson_episode_id")) {
                                 global::System.Nullable<int> nullable4 = default(global::System.Nullable<int>);
-                                nullable4 = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "Int32 lesson_episode_id");
+                                nullable4 = global::MsgPack.Serialization.UnpackHelpers.UnpackNullableInt32Value(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Request.Main), "Int32 lesson_episode_id");
                                 if (nullable4.HasValue) {
                                     result.lesson_episode_id = nullable4.Value;
                                 }

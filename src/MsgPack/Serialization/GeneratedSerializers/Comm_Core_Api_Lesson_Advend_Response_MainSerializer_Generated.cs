@@ -53,7 +53,7 @@ namespace MsgPack.Serialization.GeneratedSerializers {
             result = new global::Comm.Core.Api.Lesson.Advend.Response.Main();
             if (unpacker.IsArrayHeader) {
                 int nullablesSpecifiedCount = 0;
-                nullablesSpecifiedCount = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.GetItemsCount(unpacker);
+                nullablesSpecifiedCount = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
                 global::Comm.Core.Api.GenericObjects.Others.ItemSaveInfo.ItemSaveInfoObject nullable = default(global::Comm.Core.Api.GenericObjects.Others.ItemSaveInfo.ItemSaveInfoObject);
                 if ((nullablesSpecifiedCount > 0)) {
                     // The nested object's header must be read explicitly before it is inspected.
@@ -89,14 +89,14 @@ namespace MsgPack.Serialization.GeneratedSerializers {
             }
             else {
                 int itemsCount = 0;
-                itemsCount = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.GetItemsCount(unpacker);
+                itemsCount = global::MsgPack.Serialization.UnpackHelpers.GetItemsCount(unpacker);
                 int i = 0;
                 for (
                 ; (i < itemsCount); i = (i + 1)
                 ) {
                     string memberName = default(string);
                     string nullablemberName = default(string);
-                    nullablemberName = global::MsgPack.Serialization.AbstractSerializers.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Response.Main), "MemberName");
+                    nullablemberName = global::MsgPack.Serialization.UnpackHelpers.UnpackStringValue(unpacker, typeof(global::Comm.Core.Api.Lesson.Advend.Response.Main), "MemberName");
                     if ((nullablemberName != null)) {
                         memberName = nullablemberName;
                     }

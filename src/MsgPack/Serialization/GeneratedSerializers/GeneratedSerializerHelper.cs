@@ -3,7 +3,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
     /// <summary>
     /// 生成シリアライザ共通処理
     /// </summary>
-    internal static class GeneratedSerializerHelper
+    internal static partial class GeneratedSerializerHelper
     {
         /// <summary>
         /// 入れ子の値を読み込む

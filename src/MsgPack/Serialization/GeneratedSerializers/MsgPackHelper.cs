@@ -10,7 +10,7 @@ namespace MsgPack.Serialization.GeneratedSerializers
 	/// <summary>
 	/// 生成済シリアライザ共通処理
 	/// </summary>
-	internal static class GeneratedSerializerHelper
+	internal static partial class GeneratedSerializerHelper
 	{
 		/// <summary>
 		/// 次の要素を読み込み、配列・マップの場合はサブツリーとして復元する

@@ -2,7 +2,6 @@ using Comm.Core.Api.Box.Get.Response;
 using Comm.Core.Api.GenericObjects.Others.BoxItemList;
 using Comm.Core.Api.GenericObjects.Others.ItemSaveInfo;
 using Comm.Core.Api.GenericObjects.User.UBoxHistory;
-using Comm.Core.Api.GenericObjects.User.UBoxHistory.BonusJson;
 using Comm.Core.Api.GenericObjects.User.UCard;
 using Comm.Core.Api.GenericObjects.User.UCardAlbum;
 using Comm.Core.Api.GenericObjects.User.UCardIntimacy;

@@ -2,7 +2,6 @@ namespace Comm.MsgPackCustomSerializer.Box.History.Response
 {
     using Comm.Core.Api.Box.History.Response;
     using Comm.Core.Api.GenericObjects.User.UBoxHistory;
-    using Comm.Core.Api.GenericObjects.User.UBoxHistory.BonusJson;
     using MsgPack;
     using MsgPack.Serialization;
     using MsgPack.Serialization.GeneratedSerializers;

@@ -1,5 +1,4 @@
 using Comm.Core.Api.Performance.Support.Response;
-using Comm.Core.Api.Performance.Support.Response.PerformanceEventInfo;
 using MsgPack.Serialization;
 
 namespace Comm.MsgPackCustomSerializer.Performance.Support.Response

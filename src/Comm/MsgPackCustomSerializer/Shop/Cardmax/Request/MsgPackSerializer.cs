@@ -1,7 +1,5 @@
 using MsgPack.Serialization;
 using MsgPack;
-using Comm.Core.Api.GenericEnums;
-using Comm.Core.Api.GenericLists;
 using Comm.Core.Api.GenericObjects;
 using Comm.Core.Api.Shop.Cardmax.Request;
 

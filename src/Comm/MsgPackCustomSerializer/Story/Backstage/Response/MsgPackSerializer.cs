@@ -1,9 +1,6 @@
 using MsgPack;
 using MsgPack.Serialization;
-using MsgPack.Serialization.Contexts;
 using MsgPack.Serialization.GeneratedSerializers;
-using MsgPack.Serialization.Metadata;
-using MsgPack.Serialization.Polymorphic;
 using Comm.Core.Api.GenericObjects.Others;
 using Comm.Core.Api.GenericObjects.User;
 using Comm.Core.Api.Story.Backstage.Response;
@@ -102,7 +99,7 @@ namespace Comm.MsgPackCustomSerializer.Story.Backstage.Response
 			ctx.Serializers.RegisterOverride<ItemSaveInfoObject>(new Comm_Core_Api_GenericObjects_Others_ItemSaveInfo_ItemSaveInfoObjectSerializer(ctx));
 			// Main and Root are registered last, after every nested object type, so they are
 			// created only once the types listed above them are already in ctx.
-			ctx.Serializers.RegisterOverride<Main>(new Comm_Core_Api_Story_Backstage_Response_MainSerializer(ctx));
+			ctx.Serializers.RegisterOverride<Comm.Core.Api.Story.Backstage.Response.Main>(new Comm_Core_Api_Story_Backstage_Response_MainSerializer(ctx));
 			ctx.Serializers.RegisterOverride<Root>(new Comm_Core_Api_Story_Backstage_Response_RootSerializer(ctx));
 
 			// Get<Root> returns the serializer registered for Root in ctx, so it is the generated

@@ -1,12 +1,9 @@
 using MsgPack;
 using MsgPack.Serialization;
-using MsgPack.Serialization.Contexts;
 using MsgPack.Serialization.GeneratedSerializers;
-using MsgPack.Serialization.Metadata;
-using MsgPack.Serialization.Polymorphic;
-using Comm.Core.Api.Story.Crossbackstage.Request;
 
 namespace Comm.MsgPackCustomSerializer.Story.Crossbackstage.Request {
+    using Comm.Core.Api.Story.Crossbackstage.Request;
     public class MsgPackSerializer {
         public MsgPackSerializer() {
         }

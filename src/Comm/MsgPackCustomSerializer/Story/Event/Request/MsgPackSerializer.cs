@@ -1,6 +1,5 @@
 using MsgPack.Serialization;
 using MsgPack;
-using MsgPack.Serialization.EmittingSerializers;
 
 namespace Comm.MsgPackCustomSerializer.Story.Event.Request
 {

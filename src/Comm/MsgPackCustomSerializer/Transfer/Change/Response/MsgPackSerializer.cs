@@ -1,7 +1,6 @@
 namespace Comm.MsgPackCustomSerializer.Transfer.Change.Response
 {
     using MsgPack.Serialization;
-    using Comm.MsgPack;
 
     /// <summary>
     /// MsgPackシリアライザークラス

@@ -1,7 +1,6 @@
 namespace Comm.MsgPackCustomSerializer.Transfer.Check.Request
 {
     using MsgPack.Serialization;
-    using Comm.MsgPack;
 
     /// <summary>
     /// MsgPackシリアライザークラス

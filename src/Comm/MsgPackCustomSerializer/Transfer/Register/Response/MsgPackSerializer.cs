@@ -1,7 +1,6 @@
 namespace Comm.MsgPackCustomSerializer.Transfer.Register.Response
 {
     using MsgPack.Serialization;
-    using Comm.MsgPack;
 
     /// <summary>
     /// MsgPackシリアライザークラス

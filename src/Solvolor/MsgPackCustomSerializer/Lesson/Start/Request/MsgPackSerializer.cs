@@ -1,9 +1,9 @@
 #pragma warning disable 2162, 0414, 1591
-using Solvolor.Core.Api;
-using Solvolor.Core.Api.Lesson.Start.Request;
+using Comm.Core.Api;
+using Comm.Core.Api.Lesson.Start.Request;
 using MsgPack.Serialization;
 
-namespace Solvolor.MsgPackCustomSerializer.Lesson.Start.Request
+namespace Comm.MsgPackCustomSerializer.Lesson.Start.Request
 {
     /// <summary>
     /// Builds the serializer that encodes the lesson start request, whose top-level type is Main.
@@ -18,7 +18,7 @@ namespace Solvolor.MsgPackCustomSerializer.Lesson.Start.Request
             SerializationContext context = new SerializationContext();
             // Only Main is overridden here. Any member type it has is left to the library's
             // default handling in this context.
-            context.Serializers.RegisterOverride<Main>(new MsgPack.Serialization.GeneratedSerializers.Solvolor_Core_Api_Lesson_Start_Request_MainSerializer(context));
+            context.Serializers.RegisterOverride<Main>(new MsgPack.Serialization.GeneratedSerializers.Comm_Core_Api_Lesson_Start_Request_MainSerializer(context));
             return MessagePackSerializer.Get<Main>(context);
         }
     }

@@ -1,7 +1,5 @@
 using Comm;
 using Comm.Core.Api;
-using Comm.Core.Api.Generic;
-using Comm.Core.Api.Announce.Util;
 using Comm.Core.Api.GenericObjects;
 using Comm.Core.Api.GenericObjects.Others;
 using Comm.Core.Api.GenericObjects.User;

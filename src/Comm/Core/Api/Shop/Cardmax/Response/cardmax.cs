@@ -1,4 +1,3 @@
-using Cute;
 using Comm.Core.Api;
 
 namespace Comm.Core.Api.Shop.Cardmax.Response

@@ -1,4 +1,3 @@
-using Cute;
 using Comm.Core.Api;
 using Comm.Core.Api.Story.Main.Response.User;
 
