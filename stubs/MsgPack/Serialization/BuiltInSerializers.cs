@@ -52,6 +52,10 @@ namespace MsgPack.Serialization
 			{
 				generic = typeof(DictionarySerializer<,>).MakeGenericType(type.GetGenericArguments());
 			}
+			else if (!type.IsAbstract && !type.IsInterface && (type.IsValueType || type.GetConstructor(Type.EmptyTypes) != null))
+			{
+				generic = typeof(ObjectSerializer<>).MakeGenericType(type);
+			}
 			else
 			{
 				throw SerializationExceptions.NewTypeNotSerializable(type);
