@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Threading;
-using Solvolor.Core.Api.GenericObjects.Master;
+using Comm.Core.Api.GenericObjects.Master;
 using UnityEngine;
 
 /// <summary>
