@@ -143,10 +143,5 @@ namespace MsgPack
 		{
 			return new InvalidOperationException(string.Format("'{0}' cannot be converted to '{1}'.", _value == null ? "nil" : _value.GetType().Name, target));
 		}
-
-		public override string ToString()
-		{
-			return _value == null ? "nil" : _value.ToString();
-		}
 	}
 }

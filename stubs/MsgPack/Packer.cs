@@ -6,7 +6,7 @@ using MessagePack;
 
 namespace MsgPack
 {
-	public class Packer : IDisposable
+	public class Packer
 	{
 		private delegate void WriteAction(ref MessagePackWriter writer);
 
@@ -120,16 +120,6 @@ namespace MsgPack
 		public Packer Pack(double value)
 		{
 			return Write((ref MessagePackWriter w) => w.Write(value));
-		}
-
-		public void Flush()
-		{
-			_stream.Flush();
-		}
-
-		public void Dispose()
-		{
-			Flush();
 		}
 	}
 }

@@ -8,10 +8,6 @@ namespace MsgPack.Serialization
 		public SerializationException(string message) : base(message)
 		{
 		}
-
-		public SerializationException(string message, Exception inner) : base(message, inner)
-		{
-		}
 	}
 
 	public static class SerializationExceptions
