@@ -2021,11 +2021,8 @@ namespace Comm
 							using (var memoryBodyInfoLow = new MemoryStream())
 							{
 								var serializerBodyInfoLow = MsgPackCustomSerializer.Info.Low.MsgPackSerializer_InfoLowBody.GetSerializer();
-								// Packing leaves the stream position at its end. ComputeHash reads
-								// from the current position, so the hash depends on where the
-								// stream stands at this point. The same stream is then handed to
-								// the write action, so reordering these steps changes what is
-								// hashed and what is written.
+								// The same stream is then handed to the write action, which writes
+								// all of it.
 								serializerBodyInfoLow.Pack(memoryBodyInfoLow, m_dataStore.InfoLow.body);
 
 								var md5 = new MD5CryptoServiceProvider();
@@ -2034,7 +2031,7 @@ namespace Comm
 								// re-packed body. startTask compares the file's MD5 with the
 								// stored value. Both sides must hash the same bytes, or the cache
 								// would never match.
-								var hash = md5.ComputeHash(memoryBodyInfoLow);
+								var hash = md5.ComputeHash(memoryBodyInfoLow.ToArray());
 								md5.Clear();
 
 
