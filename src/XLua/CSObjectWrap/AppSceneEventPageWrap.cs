@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using RealStatePtr = System.IntPtr;
 using System.Collections.Generic;
 using XLua;
 

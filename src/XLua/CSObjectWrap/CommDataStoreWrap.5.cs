@@ -51,7 +51,7 @@ namespace XLua.CSObjectWrap
     /// Lua stack slot 1 holds the DataStore instance and slot 2 holds the value to assign. A setter
     /// pushes nothing back, and any managed exception becomes a Lua error.
     /// </summary>
-    public class CommDataStoreWrap 
+    public partial class CommDataStoreWrap 
     {
         /// <summary>
         /// Native Lua calls this static method through a function pointer, so it needs this

@@ -1,4 +1,5 @@
 using System;
+using RealStatePtr = System.IntPtr;
 using XLua;
 
 

@@ -20,19 +20,19 @@ namespace XLua.CSObjectWrap
 			// zeros mean there are no metamethods and no instance methods.
 			Utils.BeginObjectRegister(type, L, translator, 0, 0, 6, 6, -1);
 			
-			Utils.RegisterFunc(L, Utils.INDEX, "mSeq", _g_get_mSeq);
-            Utils.RegisterFunc(L, Utils.INDEX, "mLabel", _g_get_mLabel);
-            Utils.RegisterFunc(L, Utils.INDEX, "mType", _g_get_mType);
-            Utils.RegisterFunc(L, Utils.INDEX, "mCueSheet", _g_get_mCueSheet);
-            Utils.RegisterFunc(L, Utils.INDEX, "mCueName", _g_get_mCueName);
-            Utils.RegisterFunc(L, Utils.INDEX, "mStreaming", _g_get_mStreaming);
+			Utils.RegisterFunc(L, Utils.GETTER_IDX, "mSeq", _g_get_mSeq);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "mLabel", _g_get_mLabel);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "mType", _g_get_mType);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "mCueSheet", _g_get_mCueSheet);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "mCueName", _g_get_mCueName);
+            Utils.RegisterFunc(L, Utils.GETTER_IDX, "mStreaming", _g_get_mStreaming);
             
-			Utils.RegisterFunc(L, Utils.NEWINDEX, "mSeq", _s_set_mSeq);
-            Utils.RegisterFunc(L, Utils.NEWINDEX, "mLabel", _s_set_mLabel);
-            Utils.RegisterFunc(L, Utils.NEWINDEX, "mType", _s_set_mType);
-            Utils.RegisterFunc(L, Utils.NEWINDEX, "mCueSheet", _s_set_mCueSheet);
-            Utils.RegisterFunc(L, Utils.NEWINDEX, "mCueName", _s_set_mCueName);
-            Utils.RegisterFunc(L, Utils.NEWINDEX, "mStreaming", _s_set_mStreaming);
+			Utils.RegisterFunc(L, Utils.SETTER_IDX, "mSeq", _s_set_mSeq);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "mLabel", _s_set_mLabel);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "mType", _s_set_mType);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "mCueSheet", _s_set_mCueSheet);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "mCueName", _s_set_mCueName);
+            Utils.RegisterFunc(L, Utils.SETTER_IDX, "mStreaming", _s_set_mStreaming);
             
 			Utils.EndObjectRegister(type, L, translator, null, null, null, null, null);
 

@@ -25,14 +25,14 @@ namespace XLua.CSObjectWrap
 			Utils.BeginObjectRegister(type, L, translator, 0, 8, 2, 0);
 			
 			
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "Reposition", _m_Reposition);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "Centering", _m_Centering);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "EnabledDraggableCamera", _m_EnabledDraggableCamera);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "DisabledDraggableCamera", _m_DisabledDraggableCamera);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "SetTouchEnable", _m_SetTouchEnable);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "Refresh", _m_Refresh);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "endSpringCallBack", _e_endSpringCallBack);
-			Utils.RegisterFunc(L, Utils.OBJ_META_IDX, "scalingCallBack", _e_scalingCallBack);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Reposition", _m_Reposition);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Centering", _m_Centering);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "EnabledDraggableCamera", _m_EnabledDraggableCamera);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "DisabledDraggableCamera", _m_DisabledDraggableCamera);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "SetTouchEnable", _m_SetTouchEnable);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "Refresh", _m_Refresh);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "endSpringCallBack", _e_endSpringCallBack);
+			Utils.RegisterFunc(L, Utils.METHOD_IDX, "scalingCallBack", _e_scalingCallBack);
 			
 			Utils.RegisterFunc(L, Utils.GETTER_IDX, "ArrowMin", _g_get_ArrowMin);
             Utils.RegisterFunc(L, Utils.GETTER_IDX, "ArrowMax", _g_get_ArrowMax);

@@ -1,0 +1,73 @@
+using LuaAPI = XLua.LuaDLL.Lua;
+
+namespace XLua
+{
+    /// <summary>
+    /// Hooks of FluxEmotionIconManager: the script override gets the instance (as object) and the arguments; where the method
+    /// returns a value, the script's first result is returned.
+    /// </summary>
+    public partial class DelegateBridge : DelegateBridgeBase
+    {
+        public System.Collections.IEnumerator __Gen_Delegate_Imp242(object p0, object p1, object p2)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var translator = luaEnv.translator;
+                int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
+                LuaAPI.lua_getref(L, luaReference);
+                translator.PushAny(L, p0);
+                translator.PushAny(L, p1);
+                translator.PushAny(L, p2);
+
+                int __gen_error = LuaAPI.lua_pcall(L, 3, 1, errFunc);
+                if (__gen_error != 0)
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                System.Collections.IEnumerator __gen_ret = (System.Collections.IEnumerator)translator.GetObject(L, errFunc + 1, typeof(System.Collections.IEnumerator));
+                LuaAPI.lua_settop(L, errFunc - 1);
+                return __gen_ret;
+            }
+        }
+
+        public string __Gen_Delegate_Imp259(object p0, string p1)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var translator = luaEnv.translator;
+                int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
+                LuaAPI.lua_getref(L, luaReference);
+                translator.PushAny(L, p0);
+                LuaAPI.lua_pushstring(L, p1);
+
+                int __gen_error = LuaAPI.lua_pcall(L, 2, 1, errFunc);
+                if (__gen_error != 0)
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                string __gen_ret = LuaAPI.lua_tostring(L, errFunc + 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
+                return __gen_ret;
+            }
+        }
+
+        public string __Gen_Delegate_Imp467(object p0, string p1, string p2)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                var L = luaEnv.rawL;
+                var translator = luaEnv.translator;
+                int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
+                LuaAPI.lua_getref(L, luaReference);
+                translator.PushAny(L, p0);
+                LuaAPI.lua_pushstring(L, p1);
+                LuaAPI.lua_pushstring(L, p2);
+
+                int __gen_error = LuaAPI.lua_pcall(L, 3, 1, errFunc);
+                if (__gen_error != 0)
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                string __gen_ret = LuaAPI.lua_tostring(L, errFunc + 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
+                return __gen_ret;
+            }
+        }
+    }
+}
