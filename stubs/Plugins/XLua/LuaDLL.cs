@@ -47,7 +47,7 @@ namespace XLua.LuaDLL
         public const int LUA_MULTRET = -1;
 
         // A C# function cannot raise a Lua error itself (that would unwind through managed frames), so luaL_error
-        // returns this tag and the message, and the Lua closure around every C# function raises the error.
+        // leaves the message in the registry under this key, and the Lua closure around every C# function raises it.
         internal static readonly IntPtr ErrorTag = Marshal.AllocHGlobal(1);
         // Registry key of the Lua function that puts that closure around a C# function.
         internal static readonly IntPtr WrapKey = Marshal.AllocHGlobal(1);
@@ -345,15 +345,15 @@ namespace XLua.LuaDLL
             return lua_gettop(L);
         }
 
-        /// <summary>To be returned by a C# function: the Lua closure around it raises msg.</summary>
+        /// <summary>Raises msg as a Lua error as soon as the calling C# function returns.</summary>
         public static int luaL_error(IntPtr L, string msg)
         {
-            lua_pushlightuserdata(L, ErrorTag);
             lua_pushstring(L, msg);
-            return 2;
+            lua_rawsetp(L, LUA_REGISTRYINDEX, ErrorTag);
+            return 0;
         }
 
-        /// <summary>Pushes a C# function as a Lua function (inside the closure that turns luaL_error into a Lua error).</summary>
+        /// <summary>Pushes a C# function as a Lua function (inside the closure that raises what luaL_error left).</summary>
         public static void lua_pushstdcallcfunction(IntPtr L, lua_CSFunction function)
         {
             IntPtr fn;

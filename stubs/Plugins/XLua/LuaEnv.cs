@@ -18,12 +18,16 @@ namespace XLua
     {
         public delegate byte[] CustomLoader(ref string filepath);
 
-        // Puts around each C# function the closure that raises what luaL_error returned (see LuaDLL.Lua.luaL_error).
+        // Puts around each C# function the closure that raises what luaL_error left (see LuaDLL.Lua.luaL_error).
         const string wrapChunk = @"
 local errtag = ...
-local select, error = select, error
+local registry, rawget, rawset, error = debug.getregistry(), rawget, rawset, error
 local function check(...)
-    if ... == errtag then error(select(2, ...), 2) end
+    local e = rawget(registry, errtag)
+    if e ~= nil then
+        rawset(registry, errtag, nil)
+        error(e, 2)
+    end
     return ...
 end
 return function(f)
