@@ -468,10 +468,16 @@ namespace XLua
             return ret;
         }
 
-        // Type lookup by the name a script writes after CS. ("Ns.Outer.Inner").
+        // Type lookup by the name a script writes after CS. ("Ns.Outer.Inner"), in this assembly and those it references.
         internal static Type FindType(string name)
         {
-            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+            Assembly main = typeof(ObjectTranslator).Assembly;
+            List<Assembly> assemblies = new List<Assembly> { main };
+            foreach (AssemblyName reference in main.GetReferencedAssemblies())
+            {
+                assemblies.Add(Assembly.Load(reference));
+            }
+            foreach (Assembly assembly in assemblies)
             {
                 string candidate = name;
                 while (true)
