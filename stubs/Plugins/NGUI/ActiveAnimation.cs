@@ -1,0 +1,6 @@
+// Stand-in for NGUI's ActiveAnimation: plays an animation clip forward or back.
+using UnityEngine;
+
+public class ActiveAnimation : MonoBehaviour
+{
+}

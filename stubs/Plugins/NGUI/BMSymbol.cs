@@ -1,0 +1,7 @@
+// Stand-in for NGUI's BMSymbol: a character sequence that a label draws as a sprite.
+[System.Serializable]
+public class BMSymbol
+{
+    public string sequence;
+    public string spriteName;
+}

@@ -1,0 +1,4 @@
+// Stand-in for NGUI's example inventory InvGameItem: one item a player has.
+public class InvGameItem
+{
+}

@@ -1,0 +1,38 @@
+// Stand-in for NGUI's SpringPosition: moves an object to a target position, fast at first and slowing down.
+using UnityEngine;
+
+public class SpringPosition : MonoBehaviour
+{
+    public delegate void OnFinished();
+
+    public Vector3 target = Vector3.zero;
+    public float strength = 10f;
+    public bool worldSpace = false;
+    public OnFinished onFinished;
+
+    void Update()
+    {
+        float delta = Time.deltaTime;
+        Transform t = transform;
+        Vector3 pos = worldSpace ? t.position : t.localPosition;
+        Vector3 next = Vector3.Lerp(pos, target, NGUIMath.SpringLerp(strength, delta));
+        bool done = (next - target).sqrMagnitude < 0.0001f;
+        if (done) next = target;
+        if (worldSpace) t.position = next; else t.localPosition = next;
+        if (!done) return;
+        enabled = false;
+        if (onFinished != null) onFinished();
+    }
+
+    // Starts (or redirects) the object's spring toward the position.
+    public static SpringPosition Begin(GameObject go, Vector3 pos, float strength)
+    {
+        SpringPosition sp = go.GetComponent<SpringPosition>();
+        if (sp == null) sp = go.AddComponent<SpringPosition>();
+        sp.target = pos;
+        sp.strength = strength;
+        sp.onFinished = null;
+        if (!sp.enabled) sp.enabled = true;
+        return sp;
+    }
+}

@@ -1,0 +1,34 @@
+// Stand-in for NGUI's TweenPosition: tweens an object's position.
+using UnityEngine;
+
+public class TweenPosition : UITweener
+{
+    public Vector3 from = Vector3.zero;
+    public Vector3 to = Vector3.zero;
+
+    public bool worldSpace = false;
+
+    public Vector3 value
+    {
+        get { return worldSpace ? transform.position : transform.localPosition; }
+        set { if (worldSpace) transform.position = value; else transform.localPosition = value; }
+    }
+
+    protected override void OnUpdate(float factor, bool isFinished) { value = Vector3.Lerp(from, to, factor); }
+
+    public static TweenPosition Begin(GameObject go, float duration, Vector3 pos) { return Begin(go, duration, pos, false); }
+
+    public static TweenPosition Begin(GameObject go, float duration, Vector3 pos, bool worldSpace)
+    {
+        TweenPosition comp = UITweener.Begin<TweenPosition>(go, duration);
+        comp.worldSpace = worldSpace;
+        comp.from = comp.value;
+        comp.to = pos;
+        if (duration <= 0f)
+        {
+            comp.Sample(1f, true);
+            comp.enabled = false;
+        }
+        return comp;
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in for NGUI's TweenRotation: tweens an object's rotation (as Euler angles).
+using UnityEngine;
+
+public class TweenRotation : UITweener
+{
+    public Vector3 from = Vector3.zero;
+    public Vector3 to = Vector3.zero;
+
+    public Quaternion value
+    {
+        get { return transform.localRotation; }
+        set { transform.localRotation = value; }
+    }
+
+    protected override void OnUpdate(float factor, bool isFinished) { value = Quaternion.Euler(Vector3.Lerp(from, to, factor)); }
+
+    public static TweenRotation Begin(GameObject go, float duration, Quaternion rot)
+    {
+        TweenRotation comp = UITweener.Begin<TweenRotation>(go, duration);
+        comp.from = comp.value.eulerAngles;
+        comp.to = rot.eulerAngles;
+        if (duration <= 0f)
+        {
+            comp.Sample(1f, true);
+            comp.enabled = false;
+        }
+        return comp;
+    }
+}

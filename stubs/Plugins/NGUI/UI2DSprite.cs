@@ -1,0 +1,24 @@
+// Stand-in for NGUI's UI2DSprite: a widget showing a Unity 2D sprite.
+using UnityEngine;
+
+public class UI2DSprite : UIBasicSprite
+{
+    [HideInInspector] [SerializeField] Sprite mSprite;
+    [HideInInspector] [SerializeField] Shader mShader;
+
+    public Sprite sprite2D
+    {
+        get { return mSprite; }
+        set { mSprite = value; }
+    }
+
+    public override Texture mainTexture
+    {
+        get
+        {
+            if (mSprite != null) return mSprite.texture;
+            return mMat != null ? mMat.mainTexture : null;
+        }
+        set { }
+    }
+}

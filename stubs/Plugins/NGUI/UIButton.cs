@@ -1,0 +1,4 @@
+// Stand-in for NGUI's UIButton: a clickable button.
+public class UIButton : UIButtonColor
+{
+}

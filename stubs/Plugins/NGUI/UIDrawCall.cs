@@ -1,0 +1,15 @@
+// Stand-in for NGUI's UIDrawCall: the batch a panel draws its widgets with; here only its material.
+using UnityEngine;
+
+public class UIDrawCall : MonoBehaviour
+{
+    public enum Clipping
+    {
+        None = 0,
+        TextureMask = 1,
+        SoftClip = 3,
+        ConstrainButDontClip = 4,
+    }
+
+    [System.NonSerialized] public Material dynamicMaterial;
+}

@@ -1,0 +1,100 @@
+// Stand-in for NGUI's UIPanel: the group of widgets drawn together, with depth, alpha and clipping.
+using System.Collections.Generic;
+using UnityEngine;
+
+public class UIPanel : UIRect
+{
+    public static readonly List<UIPanel> list = new List<UIPanel>();
+
+    [HideInInspector] [SerializeField] float mAlpha = 1f;
+    [HideInInspector] [SerializeField] UIDrawCall.Clipping mClipping = UIDrawCall.Clipping.None;
+    [HideInInspector] [SerializeField] Vector4 mClipRange = new Vector4(0f, 0f, 300f, 200f);
+    [HideInInspector] [SerializeField] Vector2 mClipSoftness = new Vector2(4f, 4f);
+    [HideInInspector] [SerializeField] int mDepth = 0;
+    [HideInInspector] [SerializeField] int mSortingOrder = 0;
+    [HideInInspector] [SerializeField] Vector2 mClipOffset = Vector2.zero;
+
+    public override float alpha
+    {
+        get { return mAlpha; }
+        set { mAlpha = Mathf.Clamp01(value); }
+    }
+
+    public int depth
+    {
+        get { return mDepth; }
+        set { mDepth = value; }
+    }
+
+    public int sortingOrder
+    {
+        get { return mSortingOrder; }
+        set { mSortingOrder = value; }
+    }
+
+    public UIDrawCall.Clipping clipping
+    {
+        get { return mClipping; }
+        set { mClipping = value; }
+    }
+
+    public Vector2 clipOffset
+    {
+        get { return mClipOffset; }
+        set { mClipOffset = value; }
+    }
+
+    public Vector2 clipSoftness
+    {
+        get { return mClipSoftness; }
+        set { mClipSoftness = value; }
+    }
+
+    // The clip region: centre x, y, then width and height.
+    public Vector4 baseClipRegion
+    {
+        get { return mClipRange; }
+        set { mClipRange = value; }
+    }
+
+    public void SetRect(float x, float y, float width, float height)
+    {
+        mClipRange = new Vector4(x, y, Mathf.Max(width, 2f), Mathf.Max(height, 2f));
+    }
+
+    // The region's size; a panel that does not clip covers the screen.
+    public float width { get { return mClipping != UIDrawCall.Clipping.None ? mClipRange.z : Screen.width; } }
+    public float height { get { return mClipping != UIDrawCall.Clipping.None ? mClipRange.w : Screen.height; } }
+
+    public override Vector3[] localCorners
+    {
+        get
+        {
+            float x0 = mClipOffset.x + mClipRange.x - width * 0.5f;
+            float y0 = mClipOffset.y + mClipRange.y - height * 0.5f;
+            float x1 = x0 + width, y1 = y0 + height;
+            return new[] { new Vector3(x0, y0), new Vector3(x0, y1), new Vector3(x1, y1), new Vector3(x1, y0) };
+        }
+    }
+
+    public override Vector3[] worldCorners
+    {
+        get
+        {
+            Vector3[] c = localCorners;
+            for (int i = 0; i < 4; i++) c[i] = transform.TransformPoint(c[i]);
+            return c;
+        }
+    }
+
+    protected override void OnEnable()
+    {
+        if (!list.Contains(this)) list.Add(this);
+        base.OnEnable();
+    }
+
+    void OnDisable()
+    {
+        list.Remove(this);
+    }
+}

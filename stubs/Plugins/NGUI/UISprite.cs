@@ -1,0 +1,38 @@
+// Stand-in for NGUI's UISprite: a widget showing one named sprite of an atlas.
+using UnityEngine;
+
+public class UISprite : UIBasicSprite
+{
+    [HideInInspector] [SerializeField] UIAtlas mAtlas;
+    [HideInInspector] [SerializeField] string mSpriteName;
+
+    public UIAtlas atlas
+    {
+        get { return mAtlas; }
+        set { mAtlas = value; }
+    }
+
+    public string spriteName
+    {
+        get { return mSpriteName; }
+        set { mSpriteName = value; }
+    }
+
+    // The atlas entry for the sprite's name, or null when the atlas has none.
+    public UISpriteData GetAtlasSprite()
+    {
+        return mAtlas != null ? mAtlas.GetSprite(mSpriteName) : null;
+    }
+
+    public override Material material
+    {
+        get { return mAtlas != null ? mAtlas.spriteMaterial : null; }
+        set { }
+    }
+
+    public override Texture mainTexture
+    {
+        get { Material mat = material; return mat != null ? mat.mainTexture : null; }
+        set { }
+    }
+}

@@ -1,0 +1,4 @@
+// Stand-in for NGUI's UIToggle: a check box or radio button.
+public class UIToggle : UIWidgetContainer
+{
+}

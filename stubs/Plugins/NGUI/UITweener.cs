@@ -1,0 +1,173 @@
+// Stand-in for NGUI's UITweener: moves a value from its start to its end over a duration on the frames, then runs onFinished.
+using System.Collections.Generic;
+using AnimationOrTween;
+using UnityEngine;
+
+public abstract class UITweener : MonoBehaviour
+{
+    public enum Method
+    {
+        Linear,
+        EaseIn,
+        EaseOut,
+        EaseInOut,
+    }
+
+    public enum Style
+    {
+        Once,
+        Loop,
+        PingPong,
+    }
+
+    public static UITweener current;
+
+    public Method method = Method.Linear;
+    public Style style = Style.Once;
+    public bool ignoreTimeScale = true;
+    public float delay = 0f;
+    public float duration = 1f;
+    public int tweenGroup = 0;
+    public List<EventDelegate> onFinished = new List<EventDelegate>();
+
+    bool mStarted = false;
+    float mStartTime = 0f;
+    float mDuration = 0f;
+    float mAmountPerDelta = 1000f;
+    float mFactor = 0f;
+
+    // How much of the tween one second covers, signed by the direction it runs.
+    public float amountPerDelta
+    {
+        get
+        {
+            if (duration == 0f) return 1000f;
+            if (mDuration != duration)
+            {
+                mDuration = duration;
+                mAmountPerDelta = Mathf.Abs(1f / duration) * Mathf.Sign(mAmountPerDelta);
+            }
+            return mAmountPerDelta;
+        }
+    }
+
+    public float tweenFactor
+    {
+        get { return mFactor; }
+        set { mFactor = Mathf.Clamp01(value); }
+    }
+
+    public Direction direction { get { return amountPerDelta < 0f ? Direction.Reverse : Direction.Forward; } }
+
+    protected virtual void Update()
+    {
+        float delta = ignoreTimeScale ? RealTime.deltaTime : Time.deltaTime;
+        float time = ignoreTimeScale ? RealTime.time : Time.time;
+        if (!mStarted)
+        {
+            mStarted = true;
+            mStartTime = time + delay;
+        }
+        if (time < mStartTime) return;
+
+        mFactor += duration == 0f ? 1f : amountPerDelta * delta;
+        if (style == Style.Loop)
+        {
+            if (mFactor > 1f) mFactor -= Mathf.FloorToInt(mFactor);
+        }
+        else if (style == Style.PingPong)
+        {
+            if (mFactor > 1f)
+            {
+                mFactor = 1f - (mFactor - Mathf.FloorToInt(mFactor));
+                mAmountPerDelta = -mAmountPerDelta;
+            }
+            else if (mFactor < 0f)
+            {
+                mFactor = -mFactor;
+                mFactor -= Mathf.FloorToInt(mFactor);
+                mAmountPerDelta = -mAmountPerDelta;
+            }
+        }
+
+        if (style == Style.Once && (duration == 0f || mFactor > 1f || mFactor < 0f))
+        {
+            mFactor = Mathf.Clamp01(mFactor);
+            Sample(mFactor, true);
+            enabled = false;
+            if (current != this)
+            {
+                UITweener before = current;
+                current = this;
+                EventDelegate.Execute(onFinished);
+                current = before;
+            }
+        }
+        else Sample(mFactor, false);
+    }
+
+    public void SetOnFinished(EventDelegate.Callback del)
+    {
+        onFinished.Clear();
+        EventDelegate.Add(onFinished, del);
+    }
+
+    public void AddOnFinished(EventDelegate.Callback del)
+    {
+        EventDelegate.Add(onFinished, del);
+    }
+
+    // Applies the value at this point of the tween, eased by the method.
+    public void Sample(float factor, bool isFinished)
+    {
+        float val = Mathf.Clamp01(factor);
+        const float halfPi = Mathf.PI * 0.5f;
+        if (method == Method.EaseIn) val = 1f - Mathf.Sin(halfPi * (1f - val));
+        else if (method == Method.EaseOut) val = Mathf.Sin(halfPi * val);
+        else if (method == Method.EaseInOut) val = 0.5f - 0.5f * Mathf.Cos(Mathf.PI * val);
+        OnUpdate(val, isFinished);
+    }
+
+    public void PlayForward() { Play(true); }
+    public void PlayReverse() { Play(false); }
+
+    // Runs the tween toward its end (forward) or its start.
+    public void Play(bool forward)
+    {
+        mAmountPerDelta = Mathf.Abs(amountPerDelta);
+        if (!forward) mAmountPerDelta = -mAmountPerDelta;
+        enabled = true;
+        Update();
+    }
+
+    // Puts the tween back at the start of the direction it runs in, to be started again.
+    public void ResetToBeginning()
+    {
+        mStarted = false;
+        mFactor = amountPerDelta < 0f ? 1f : 0f;
+        Sample(mFactor, false);
+    }
+
+    public void Toggle()
+    {
+        if (mFactor > 0f) mAmountPerDelta = -amountPerDelta;
+        else mAmountPerDelta = Mathf.Abs(amountPerDelta);
+        enabled = true;
+    }
+
+    protected abstract void OnUpdate(float factor, bool isFinished);
+
+    // Starts a fresh tween of the kind on the object, running once forward over the duration.
+    public static T Begin<T>(GameObject go, float duration) where T : UITweener
+    {
+        T comp = go.GetComponent<T>();
+        if (comp == null) comp = go.AddComponent<T>();
+        comp.mStarted = false;
+        comp.duration = duration;
+        comp.mFactor = 0f;
+        comp.mAmountPerDelta = Mathf.Abs(comp.amountPerDelta);
+        comp.style = Style.Once;
+        comp.enabled = true;
+        return comp;
+    }
+}
