@@ -31,7 +31,7 @@ public abstract class UITweener : MonoBehaviour
     public List<EventDelegate> onFinished = new List<EventDelegate>();
 
     bool mStarted = false;
-    float mStartTime = 0f;
+    float mDelayLeft = 0f;
     float mDuration = 0f;
     float mAmountPerDelta = 1000f;
     float mFactor = 0f;
@@ -62,13 +62,16 @@ public abstract class UITweener : MonoBehaviour
     protected virtual void Update()
     {
         float delta = ignoreTimeScale ? RealTime.deltaTime : Time.deltaTime;
-        float time = ignoreTimeScale ? RealTime.time : Time.time;
         if (!mStarted)
         {
             mStarted = true;
-            mStartTime = time + delay;
+            mDelayLeft = delay;
         }
-        if (time < mStartTime) return;
+        if (mDelayLeft > 0f)
+        {
+            mDelayLeft -= delta;
+            return;
+        }
 
         mFactor += duration == 0f ? 1f : amountPerDelta * delta;
         if (style == Style.Loop)

@@ -1,0 +1,6 @@
+// Stand-in for NGUI's example InvEquipment: a character's equipment slots.
+using UnityEngine;
+
+public class InvEquipment : MonoBehaviour
+{
+}
