@@ -2,9 +2,4 @@
 [System.Serializable]
 public class BMGlyph
 {
-    public int index;
-    public int x;
-    public int y;
-    public int width;
-    public int height;
 }

@@ -2,6 +2,4 @@
 [System.Serializable]
 public class BMSymbol
 {
-    public string sequence;
-    public string spriteName;
 }

@@ -1,72 +1,46 @@
 // Stand-in for NGUI's EventDelegate: a callback kept in a list (onChange, onSubmit, onFinished) and run by Execute.
 using System.Collections.Generic;
-using UnityEngine;
 
 [System.Serializable]
 public class EventDelegate
 {
     public delegate void Callback();
 
-    // An argument of a method named in the inspector: a field or property of an object.
+    // An argument of a method named in the inspector.
     [System.Serializable]
     public class Parameter
     {
-        public Object obj;
-        public string field;
     }
-
-    public bool oneShot = false;
 
     [System.NonSerialized] Callback mCachedCallback;
 
-    public EventDelegate() { }
     public EventDelegate(Callback call) { mCachedCallback = call; }
 
-    public bool Execute()
+    public void Execute()
     {
-        if (mCachedCallback == null) return false;
-        mCachedCallback();
-        return true;
+        if (mCachedCallback != null) mCachedCallback();
     }
 
-    public bool Equals(Callback call)
+    bool Holds(Callback call)
     {
         return mCachedCallback != null && mCachedCallback.Equals(call);
     }
 
-    public static bool IsValid(List<EventDelegate> list)
-    {
-        if (list == null) return false;
-        foreach (EventDelegate del in list)
-            if (del != null && del.mCachedCallback != null) return true;
-        return false;
-    }
-
-    // Runs each delegate in the list; one-shot delegates are taken out once they have run.
+    // Runs each delegate in the list, in order, on a copy so that a callback may change the list.
     public static void Execute(List<EventDelegate> list)
     {
         if (list == null) return;
-        for (int i = 0; i < list.Count; )
-        {
-            EventDelegate del = list[i];
-            if (del == null) { ++i; continue; }
-            del.Execute();
-            if (i >= list.Count) break;
-            if (list[i] != del) continue;
-            if (del.oneShot) { list.RemoveAt(i); continue; }
-            ++i;
-        }
+        foreach (EventDelegate del in list.ToArray())
+            if (del != null) del.Execute();
     }
 
-    public static EventDelegate Add(List<EventDelegate> list, Callback callback) { return Add(list, callback, false); }
-
     // Adds the callback unless the list holds it already.
-    public static EventDelegate Add(List<EventDelegate> list, Callback callback, bool oneShot)
+    public static EventDelegate Add(List<EventDelegate> list, Callback callback)
     {
         if (list == null) return null;
         foreach (EventDelegate d in list)
-            if (d != null && d.Equals(callback)) return d;
-        EventDelegate ed = new EventDelegate(callback) { oneShot = oneShot };
+            if (d != null && d.Holds(callback)) return d;
+        EventDelegate ed = new EventDelegate(callback);
         list.Add(ed);
         return ed;
     }
@@ -76,7 +50,7 @@ public class EventDelegate
         if (list == null) return false;
         for (int i = 0; i < list.Count; ++i)
         {
-            if (list[i] != null && list[i].Equals(callback))
+            if (list[i] != null && list[i].Holds(callback))
             {
                 list.RemoveAt(i);
                 return true;

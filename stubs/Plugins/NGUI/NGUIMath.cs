@@ -54,11 +54,6 @@ public static class NGUIMath
         return new Bounds((min + max) * 0.5f, max - min);
     }
 
-    public static Bounds CalculateRelativeWidgetBounds(Transform trans)
-    {
-        return CalculateRelativeWidgetBounds(trans, trans, false);
-    }
-
     static void Encapsulate(ref Vector3 min, ref Vector3 max, Vector3 p)
     {
         min = new Vector3(Mathf.Min(min.x, p.x), Mathf.Min(min.y, p.y), Mathf.Min(min.z, p.z));

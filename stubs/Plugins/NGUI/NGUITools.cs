@@ -55,11 +55,6 @@ public static class NGUITools
         return null;
     }
 
-    public static T FindInParents<T>(Transform trans) where T : Component
-    {
-        return trans == null ? null : FindInParents<T>(trans.gameObject);
-    }
-
     // The UI camera that draws the layer.
     public static Camera FindCameraForLayer(int layer)
     {
@@ -75,10 +70,5 @@ public static class NGUITools
     public static bool GetActive(Behaviour mb)
     {
         return mb && mb.enabled && mb.gameObject.activeInHierarchy;
-    }
-
-    public static void SetActive(GameObject go, bool state)
-    {
-        if (go) go.SetActive(state);
     }
 }

@@ -7,18 +7,17 @@ public class SpringPosition : MonoBehaviour
 
     public Vector3 target = Vector3.zero;
     public float strength = 10f;
-    public bool worldSpace = false;
     public OnFinished onFinished;
 
     void Update()
     {
         float delta = Time.deltaTime;
         Transform t = transform;
-        Vector3 pos = worldSpace ? t.position : t.localPosition;
+        Vector3 pos = t.localPosition;
         Vector3 next = Vector3.Lerp(pos, target, NGUIMath.SpringLerp(strength, delta));
         bool done = (next - target).sqrMagnitude < 0.0001f;
         if (done) next = target;
-        if (worldSpace) t.position = next; else t.localPosition = next;
+        t.localPosition = next;
         if (!done) return;
         enabled = false;
         if (onFinished != null) onFinished();

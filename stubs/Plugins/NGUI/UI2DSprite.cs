@@ -4,7 +4,6 @@ using UnityEngine;
 public class UI2DSprite : UIBasicSprite
 {
     [HideInInspector] [SerializeField] Sprite mSprite;
-    [HideInInspector] [SerializeField] Shader mShader;
 
     public Sprite sprite2D
     {

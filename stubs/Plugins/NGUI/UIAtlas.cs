@@ -19,8 +19,6 @@ public class UIAtlas : MonoBehaviour
         set { mSprites = value; }
     }
 
-    public Texture texture { get { return material != null ? material.mainTexture : null; } }
-
     // The sprite of that name, or null.
     public UISpriteData GetSprite(string name)
     {

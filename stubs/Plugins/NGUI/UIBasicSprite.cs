@@ -12,22 +12,6 @@ public abstract class UIBasicSprite : UIWidget
         Advanced,
     }
 
-    public enum FillDirection
-    {
-        Horizontal,
-        Vertical,
-        Radial90,
-        Radial180,
-        Radial360,
-    }
-
-    public enum AdvancedType
-    {
-        Invisible,
-        Sliced,
-        Tiled,
-    }
-
     public enum Flip
     {
         Nothing,
@@ -37,9 +21,7 @@ public abstract class UIBasicSprite : UIWidget
     }
 
     [HideInInspector] [SerializeField] protected Type mType = Type.Simple;
-    [HideInInspector] [SerializeField] protected FillDirection mFillDirection = FillDirection.Radial360;
     [HideInInspector] [SerializeField] protected float mFillAmount = 1f;
-    [HideInInspector] [SerializeField] protected bool mInvert = false;
     [HideInInspector] [SerializeField] protected Flip mFlip = Flip.Nothing;
 
     public virtual Type type
@@ -54,21 +36,9 @@ public abstract class UIBasicSprite : UIWidget
         set { mFlip = value; }
     }
 
-    public FillDirection fillDirection
-    {
-        get { return mFillDirection; }
-        set { mFillDirection = value; }
-    }
-
     public float fillAmount
     {
         get { return mFillAmount; }
         set { mFillAmount = Mathf.Clamp01(value); }
-    }
-
-    public bool invert
-    {
-        get { return mInvert; }
-        set { mInvert = value; }
     }
 }

@@ -9,44 +9,27 @@ public class UICamera : MonoBehaviour
     public class MouseOrTouch
     {
         public Vector2 pos;
-        public Vector2 lastPos;
         public Vector2 delta;
-        public Vector2 totalDelta;
-        public Camera pressedCam;
-        public GameObject last;
         public GameObject current;
-        public GameObject pressed;
-        public GameObject dragged;
-        public float clickTime = 0f;
-        public bool touchBegan = true;
-        public bool pressStarted = false;
-        public bool dragStarted = false;
     }
 
     public delegate void VoidDelegate(GameObject go);
     public delegate void BoolDelegate(GameObject go, bool state);
-    public delegate void FloatDelegate(GameObject go, float delta);
     public delegate void VectorDelegate(GameObject go, Vector2 delta);
     public delegate void ObjectDelegate(GameObject go, GameObject obj);
 
     public static readonly List<UICamera> list = new List<UICamera>();
 
-    public static VoidDelegate onClick;
-    public static VoidDelegate onDoubleClick;
     public static BoolDelegate onPress;
-    public static BoolDelegate onSelect;
     public static VoidDelegate onDragStart;
     public static VectorDelegate onDrag;
     public static ObjectDelegate onDragOver;
-    public static ObjectDelegate onDragOut;
     public static VoidDelegate onDragEnd;
-    public static ObjectDelegate onDrop;
 
     // The object that gets the events that hit nothing.
     public static GameObject fallThrough;
     public static Camera currentCamera;
     public static MouseOrTouch currentTouch;
-    public static int currentTouchID = -1;
 
     public LayerMask eventReceiverMask = -1;
     public float rangeDistance = -1f;

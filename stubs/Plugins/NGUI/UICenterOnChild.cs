@@ -6,8 +6,6 @@ public class UICenterOnChild : MonoBehaviour
 {
     public delegate void OnCenterCallback(GameObject centeredObject);
 
-    public float springStrength = 8f;
-    public SpringPanel.OnFinished onFinished;
     public OnCenterCallback onCenter;
 
     // Raised when the component starts, after its first recentring.
@@ -16,8 +14,6 @@ public class UICenterOnChild : MonoBehaviour
     UIScrollView mScrollView;
     GameObject mCenteredObject;
     bool mSaveLastTarget;
-
-    public GameObject centeredObject { get { return mCenteredObject; } }
 
     // Keeps the last centred child as Recenter's target when no child is nearer.
     public void SetSaveLastTarget(bool save)
@@ -66,7 +62,7 @@ public class UICenterOnChild : MonoBehaviour
         if (!mScrollView.canMoveVertically) offset.y = 0f;
         offset.z = 0f;
         mCenteredObject = target.gameObject;
-        SpringPanel.Begin(panel.gameObject, panelTrans.localPosition - offset, springStrength).onFinished = onFinished;
+        SpringPanel.Begin(panel.gameObject, panelTrans.localPosition - offset, 8f);
         if (onCenter != null) onCenter(mCenteredObject);
     }
 

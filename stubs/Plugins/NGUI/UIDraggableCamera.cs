@@ -85,7 +85,7 @@ public class UIDraggableCamera : MonoBehaviour
     }
 
     // The move that brings the camera's view back inside the bounds; a view larger than the content keeps to its top left.
-    public Vector3 CalculateConstrainOffset()
+    Vector3 CalculateConstrainOffset()
     {
         if (mCam == null) mCam = GetComponent<Camera>();
         float halfH = mCam != null ? mCam.orthographicSize : 0f;

@@ -10,14 +10,12 @@ public class UIEventListener : MonoBehaviour
     public VoidDelegate onClick;
     public VoidDelegate onDoubleClick;
     public BoolDelegate onPress;
-    public VoidDelegate onDragStart;
     public VectorDelegate onDrag;
     public VoidDelegate onDragEnd;
 
     void OnClick() { if (onClick != null) onClick(gameObject); }
     void OnDoubleClick() { if (onDoubleClick != null) onDoubleClick(gameObject); }
     void OnPress(bool isPressed) { if (onPress != null) onPress(gameObject, isPressed); }
-    void OnDragStart() { if (onDragStart != null) onDragStart(gameObject); }
     void OnDrag(Vector2 delta) { if (onDrag != null) onDrag(gameObject, delta); }
     void OnDragEnd() { if (onDragEnd != null) onDragEnd(gameObject); }
 

@@ -3,7 +3,6 @@ using UnityEngine;
 
 public class UIFont : MonoBehaviour
 {
-    [HideInInspector] [SerializeField] BMFont mFont = new BMFont();
     [HideInInspector] [SerializeField] Font mDynamicFont;
 
     public Font dynamicFont

@@ -1,17 +1,13 @@
 // Stand-in for NGUI's UIPanel: the group of widgets drawn together, with depth, alpha and clipping.
-using System.Collections.Generic;
 using UnityEngine;
 
 public class UIPanel : UIRect
 {
-    public static readonly List<UIPanel> list = new List<UIPanel>();
-
     [HideInInspector] [SerializeField] float mAlpha = 1f;
     [HideInInspector] [SerializeField] UIDrawCall.Clipping mClipping = UIDrawCall.Clipping.None;
     [HideInInspector] [SerializeField] Vector4 mClipRange = new Vector4(0f, 0f, 300f, 200f);
     [HideInInspector] [SerializeField] Vector2 mClipSoftness = new Vector2(4f, 4f);
     [HideInInspector] [SerializeField] int mDepth = 0;
-    [HideInInspector] [SerializeField] int mSortingOrder = 0;
     [HideInInspector] [SerializeField] Vector2 mClipOffset = Vector2.zero;
 
     public override float alpha
@@ -24,12 +20,6 @@ public class UIPanel : UIRect
     {
         get { return mDepth; }
         set { mDepth = value; }
-    }
-
-    public int sortingOrder
-    {
-        get { return mSortingOrder; }
-        set { mSortingOrder = value; }
     }
 
     public UIDrawCall.Clipping clipping
@@ -85,16 +75,5 @@ public class UIPanel : UIRect
             for (int i = 0; i < 4; i++) c[i] = transform.TransformPoint(c[i]);
             return c;
         }
-    }
-
-    protected override void OnEnable()
-    {
-        if (!list.Contains(this)) list.Add(this);
-        base.OnEnable();
-    }
-
-    void OnDisable()
-    {
-        list.Remove(this);
     }
 }

@@ -12,45 +12,26 @@ public class UIProgressBar : UIWidgetContainer
         TopToBottom,
     }
 
-    public static UIProgressBar current;
-
     [HideInInspector] [SerializeField] protected UIWidget mBG;
     [HideInInspector] [SerializeField] protected UIWidget mFG;
     [HideInInspector] [SerializeField] protected float mValue = 1f;
-    [HideInInspector] [SerializeField] protected FillDirection mFill = FillDirection.LeftToRight;
 
-    public int numberOfSteps = 0;
     public List<EventDelegate> onChange = new List<EventDelegate>();
 
     public UIWidget foregroundWidget { get { return mFG; } set { mFG = value; } }
     public UIWidget backgroundWidget { get { return mBG; } set { mBG = value; } }
 
-    public FillDirection fillDirection
-    {
-        get { return mFill; }
-        set { mFill = value; }
-    }
-
-    // The value, snapped to the steps when there are any; a change runs onChange.
+    // The value; a change runs onChange.
     public float value
     {
-        get
-        {
-            if (numberOfSteps > 1) return (float)System.Math.Round(mValue * (numberOfSteps - 1)) / (numberOfSteps - 1);
-            return mValue;
-        }
+        get { return mValue; }
         set
         {
-            float before = this.value;
-            mValue = Mathf.Clamp01(value);
-            if (before == this.value) return;
+            float val = Mathf.Clamp01(value);
+            if (mValue == val) return;
+            mValue = val;
             ForceUpdate();
-            if (current == null && NGUITools.GetActive(this) && EventDelegate.IsValid(onChange))
-            {
-                current = this;
-                EventDelegate.Execute(onChange);
-                current = null;
-            }
+            if (NGUITools.GetActive(this)) EventDelegate.Execute(onChange);
         }
     }
 

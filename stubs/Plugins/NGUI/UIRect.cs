@@ -10,7 +10,6 @@ public abstract class UIRect : MonoBehaviour
         public Transform target;
         public float relative;
         public int absolute;
-        [System.NonSerialized] public UIRect rect;
 
         public AnchorPoint() { }
         public AnchorPoint(float relative) { this.relative = relative; }

@@ -13,7 +13,6 @@ public class UIScrollView : MonoBehaviour
     }
 
     public Movement movement = Movement.Horizontal;
-    public Vector2 customMovement = new Vector2(1f, 0f);
     public UIWidget.Pivot contentPivot = UIWidget.Pivot.TopLeft;
     public UIProgressBar horizontalScrollBar;
     public UIProgressBar verticalScrollBar;
@@ -34,12 +33,12 @@ public class UIScrollView : MonoBehaviour
 
     public bool canMoveHorizontally
     {
-        get { return movement == Movement.Horizontal || movement == Movement.Unrestricted || (movement == Movement.Custom && customMovement.x != 0f); }
+        get { return movement == Movement.Horizontal || movement == Movement.Unrestricted; }
     }
 
     public bool canMoveVertically
     {
-        get { return movement == Movement.Vertical || movement == Movement.Unrestricted || (movement == Movement.Custom && customMovement.y != 0f); }
+        get { return movement == Movement.Vertical || movement == Movement.Unrestricted; }
     }
 
     // Whether the content is wider than the view, so there is somewhere to scroll.

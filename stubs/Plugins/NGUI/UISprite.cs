@@ -18,12 +18,6 @@ public class UISprite : UIBasicSprite
         set { mSpriteName = value; }
     }
 
-    // The atlas entry for the sprite's name, or null when the atlas has none.
-    public UISpriteData GetAtlasSprite()
-    {
-        return mAtlas != null ? mAtlas.GetSprite(mSpriteName) : null;
-    }
-
     public override Material material
     {
         get { return mAtlas != null ? mAtlas.spriteMaterial : null; }

@@ -8,13 +8,6 @@ public class UISpriteData
     public int width = 0;
     public int height = 0;
 
-    public int borderLeft = 0;
-    public int borderRight = 0;
-    public int borderTop = 0;
-    public int borderBottom = 0;
-
-    public int paddingLeft = 0;
     public int paddingRight = 0;
-    public int paddingTop = 0;
     public int paddingBottom = 0;
 }

@@ -1,6 +1,5 @@
 // Stand-in for NGUI's UITweener: moves a value from its start to its end over a duration on the frames, then runs onFinished.
 using System.Collections.Generic;
-using AnimationOrTween;
 using UnityEngine;
 
 public abstract class UITweener : MonoBehaviour
@@ -20,14 +19,11 @@ public abstract class UITweener : MonoBehaviour
         PingPong,
     }
 
-    public static UITweener current;
-
     public Method method = Method.Linear;
     public Style style = Style.Once;
     public bool ignoreTimeScale = true;
     public float delay = 0f;
     public float duration = 1f;
-    public int tweenGroup = 0;
     public List<EventDelegate> onFinished = new List<EventDelegate>();
 
     bool mStarted = false;
@@ -37,7 +33,7 @@ public abstract class UITweener : MonoBehaviour
     float mFactor = 0f;
 
     // How much of the tween one second covers, signed by the direction it runs.
-    public float amountPerDelta
+    float amountPerDelta
     {
         get
         {
@@ -50,14 +46,6 @@ public abstract class UITweener : MonoBehaviour
             return mAmountPerDelta;
         }
     }
-
-    public float tweenFactor
-    {
-        get { return mFactor; }
-        set { mFactor = Mathf.Clamp01(value); }
-    }
-
-    public Direction direction { get { return amountPerDelta < 0f ? Direction.Reverse : Direction.Forward; } }
 
     protected virtual void Update()
     {
@@ -98,30 +86,13 @@ public abstract class UITweener : MonoBehaviour
             mFactor = Mathf.Clamp01(mFactor);
             Sample(mFactor, true);
             enabled = false;
-            if (current != this)
-            {
-                UITweener before = current;
-                current = this;
-                EventDelegate.Execute(onFinished);
-                current = before;
-            }
+            EventDelegate.Execute(onFinished);
         }
         else Sample(mFactor, false);
     }
 
-    public void SetOnFinished(EventDelegate.Callback del)
-    {
-        onFinished.Clear();
-        EventDelegate.Add(onFinished, del);
-    }
-
-    public void AddOnFinished(EventDelegate.Callback del)
-    {
-        EventDelegate.Add(onFinished, del);
-    }
-
     // Applies the value at this point of the tween, eased by the method.
-    public void Sample(float factor, bool isFinished)
+    protected void Sample(float factor, bool isFinished)
     {
         float val = Mathf.Clamp01(factor);
         const float halfPi = Mathf.PI * 0.5f;
@@ -129,33 +100,6 @@ public abstract class UITweener : MonoBehaviour
         else if (method == Method.EaseOut) val = Mathf.Sin(halfPi * val);
         else if (method == Method.EaseInOut) val = 0.5f - 0.5f * Mathf.Cos(Mathf.PI * val);
         OnUpdate(val, isFinished);
-    }
-
-    public void PlayForward() { Play(true); }
-    public void PlayReverse() { Play(false); }
-
-    // Runs the tween toward its end (forward) or its start.
-    public void Play(bool forward)
-    {
-        mAmountPerDelta = Mathf.Abs(amountPerDelta);
-        if (!forward) mAmountPerDelta = -mAmountPerDelta;
-        enabled = true;
-        Update();
-    }
-
-    // Puts the tween back at the start of the direction it runs in, to be started again.
-    public void ResetToBeginning()
-    {
-        mStarted = false;
-        mFactor = amountPerDelta < 0f ? 1f : 0f;
-        Sample(mFactor, false);
-    }
-
-    public void Toggle()
-    {
-        if (mFactor > 0f) mAmountPerDelta = -amountPerDelta;
-        else mAmountPerDelta = Mathf.Abs(amountPerDelta);
-        enabled = true;
     }
 
     protected abstract void OnUpdate(float factor, bool isFinished);

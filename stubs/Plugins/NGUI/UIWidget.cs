@@ -62,9 +62,6 @@ public class UIWidget : UIRect
         set { SetDimensions(mWidth, value); }
     }
 
-    public virtual int minWidth { get { return 2; } }
-    public virtual int minHeight { get { return 2; } }
-
     public int depth
     {
         get { return mDepth; }
@@ -95,18 +92,12 @@ public class UIWidget : UIRect
         set { }
     }
 
-    public virtual Shader shader
-    {
-        get { Material mat = material; return mat != null ? mat.shader : null; }
-        set { }
-    }
-
     public bool isVisible { get { return enabled && gameObject.activeInHierarchy && finalAlpha > 0.001f; } }
 
     public void SetDimensions(int w, int h)
     {
-        mWidth = Mathf.Max(w, minWidth);
-        mHeight = Mathf.Max(h, minHeight);
+        mWidth = Mathf.Max(w, 2);
+        mHeight = Mathf.Max(h, 2);
         if (autoResizeBoxCollider) ResizeCollider();
     }
 
@@ -118,8 +109,6 @@ public class UIWidget : UIRect
         box.center = new Vector3((0.5f - po.x) * mWidth, (0.5f - po.y) * mHeight, box.center.z);
         box.size = new Vector3(mWidth, mHeight, box.size.z);
     }
-
-    public virtual void MarkAsChanged() { }
 
     public override Vector3[] localCorners
     {
@@ -139,16 +128,6 @@ public class UIWidget : UIRect
             Vector3[] c = localCorners;
             for (int i = 0; i < 4; i++) c[i] = transform.TransformPoint(c[i]);
             return c;
-        }
-    }
-
-    public virtual Vector4 drawingDimensions
-    {
-        get
-        {
-            Vector2 po = pivotOffset;
-            float x0 = -po.x * mWidth, y0 = -po.y * mHeight;
-            return new Vector4(x0, y0, x0 + mWidth, y0 + mHeight);
         }
     }
 

@@ -5,7 +5,6 @@ using UnityEngine;
 public class UIWrapContent : MonoBehaviour
 {
     public int itemSize = 100;
-    public bool cullContent = true;
     public int minIndex = 0;
     public int maxIndex = 0;
 
