@@ -5,12 +5,10 @@ using UnityEngine;
 [RequireComponent(typeof(Camera))]
 public class UICamera : MonoBehaviour
 {
-    // One finger or the mouse: where it is and what it is on.
+    // One finger or the mouse: where it is.
     public class MouseOrTouch
     {
         public Vector2 pos;
-        public Vector2 delta;
-        public GameObject current;
     }
 
     public delegate void VoidDelegate(GameObject go);
@@ -18,7 +16,7 @@ public class UICamera : MonoBehaviour
     public delegate void VectorDelegate(GameObject go, Vector2 delta);
     public delegate void ObjectDelegate(GameObject go, GameObject obj);
 
-    public static readonly List<UICamera> list = new List<UICamera>();
+    static readonly List<UICamera> list = new List<UICamera>();
 
     public static BoolDelegate onPress;
     public static VoidDelegate onDragStart;
@@ -49,7 +47,7 @@ public class UICamera : MonoBehaviour
         }
     }
 
-    // The UI camera that draws first, the one that sets the shared settings.
+    // The first camera of the list: the one drawn last, which gets the events first.
     public static UICamera first
     {
         get

@@ -47,9 +47,12 @@ public class UIPanel : UIRect
         set { mClipRange = value; }
     }
 
+    // Sets the clip region from its bottom-left corner and size, as a Rect gives them.
     public void SetRect(float x, float y, float width, float height)
     {
-        mClipRange = new Vector4(x, y, Mathf.Max(width, 2f), Mathf.Max(height, 2f));
+        width = Mathf.Max(width, 2f);
+        height = Mathf.Max(height, 2f);
+        mClipRange = new Vector4(x + width * 0.5f, y + height * 0.5f, width, height);
     }
 
     // The region's size; a panel that does not clip covers the screen.

@@ -28,9 +28,6 @@ public abstract class UIRect : MonoBehaviour
     public AnchorPoint topAnchor = new AnchorPoint(1f);
     public AnchorUpdate updateAnchors = AnchorUpdate.OnUpdate;
 
-    [System.NonSerialized] protected UIRect mParent;
-    [System.NonSerialized] protected bool mStarted;
-
     public GameObject cachedGameObject { get { return gameObject; } }
     public Transform cachedTransform { get { return transform; } }
 
@@ -41,24 +38,10 @@ public abstract class UIRect : MonoBehaviour
     {
         get
         {
-            UIRect p = parent;
+            Transform t = transform.parent;
+            UIRect p = t != null ? NGUITools.FindInParents<UIRect>(t.gameObject) : null;
             return p != null ? alpha * p.finalAlpha : alpha;
         }
-    }
-
-    public UIRect parent
-    {
-        get
-        {
-            Transform t = transform.parent;
-            mParent = t != null ? NGUITools.FindInParents<UIRect>(t.gameObject) : null;
-            return mParent;
-        }
-    }
-
-    public bool isAnchored
-    {
-        get { return leftAnchor.target || rightAnchor.target || bottomAnchor.target || topAnchor.target; }
     }
 
     public abstract Vector3[] localCorners { get; }
@@ -67,7 +50,7 @@ public abstract class UIRect : MonoBehaviour
     // Moves the rect's edges to the anchors' targets.
     public void UpdateAnchors()
     {
-        if (isAnchored) OnAnchor();
+        if (leftAnchor.target || rightAnchor.target || bottomAnchor.target || topAnchor.target) OnAnchor();
     }
 
     protected virtual void OnAnchor() { }
@@ -81,12 +64,8 @@ public abstract class UIRect : MonoBehaviour
 
     protected virtual void Start()
     {
-        mStarted = true;
-        OnStart();
         UpdateAnchors();
     }
-
-    protected virtual void OnStart() { }
 
     public virtual void Update()
     {
