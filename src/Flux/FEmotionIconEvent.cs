@@ -91,7 +91,7 @@ namespace Flux
 			}
 
 			switch(m_data.m_action){
-			case FEmotionIconAction.ON:
+			case FEmotionIconAction.In_Off:
 				// For a controller named X, plays X_In, then X_On once X_In reaches normalized
 				// time 1.
 				animePlay(m_anime, m_cotrollerName + "_In", ()=>{
@@ -146,7 +146,7 @@ namespace Flux
 		/// </summary>
 		protected override void OnFinish() {
 			switch(m_data.m_action){
-			case FEmotionIconAction.ON:
+			case FEmotionIconAction.In_Off:
 				// エモティコンの消え始める
 				MonoSingleton<FluxManager>.Instance.EmoIcon.Remove(m_anime, m_cotrollerName + "_Off", m_iconObj);
 				break;

@@ -1,0 +1,7 @@
+namespace Flux
+{
+	public enum FMessageType
+	{
+		Ballon_Default
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+using Flux;
+using UnityEngine;
+using Xunit;
+
+public class FluxSequenceTests : IDisposable
+{
+    public FluxSequenceTests() { EngineLoop.Reset(); }
+    public void Dispose() { EngineLoop.Reset(); }
+
+    static T Child<T>(Component parent, string name) where T : Component
+    {
+        var go = new GameObject(name);
+        go.transform.parent = parent.transform;
+        return go.AddComponent<T>();
+    }
+
+    static void Run(float seconds)
+    {
+        for (int i = 0; i < (int)Math.Round(seconds * 60f); i++) EngineLoop.Step(1f / 60f);
+    }
+
+    [Fact]
+    public void CameraEventShowsItsCameraForItsFramesAndTheSequenceEnds()
+    {
+        var camera = new GameObject("cut camera").AddComponent<Camera>();
+        var sequence = new GameObject("sequence").AddComponent<FSequence>();
+        var timeline = Child<FTimeline>(Child<FContainer>(sequence, "container"), "timeline");
+        timeline.SetOwner(camera.transform);
+        var cut = Child<FTrack>(timeline, "track").gameObject.AddComponent<FCameraManagerEvent>();
+        cut.FrameRange = new FrameRange(30, 90);
+        cut.Camera = camera;
+        bool ended = false;
+        sequence.OnFinishedCallback.AddListener(seq => ended = true);
+
+        sequence.Play();
+        Assert.False(camera.gameObject.activeSelf);
+        Run(0.75f);
+        Assert.True(camera.gameObject.activeSelf);
+        Run(1f);
+        Assert.False(camera.gameObject.activeSelf);
+        Assert.False(ended);
+        Run(sequence.Length / 60f);
+        Assert.True(ended);
+        Assert.False(sequence.IsPlaying);
+    }
+}
