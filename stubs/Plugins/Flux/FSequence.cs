@@ -36,6 +36,7 @@ namespace Flux
 		private bool _isInit;
 		private bool _isPlaying;
 		private bool _isPaused;
+		private bool _isFinished;
 		private float _speed = 1f;
 		private float _currentTime;
 		private int _currentFrame = -1;
@@ -65,6 +66,7 @@ namespace Flux
 		internal bool IsInit { get { return _isInit; } }
 		public bool IsPlaying { get { return _isPlaying; } }
 		public bool IsPaused { get { return _isPaused; } }
+		public bool IsFinished { get { return _isFinished; } }
 		public int CurrentFrame { get { return _currentFrame; } }
 		public float CurrentTime { get { return _currentTime; } }
 
@@ -83,10 +85,13 @@ namespace Flux
 			if (_isPlaying && !_isPaused) SetCurrentTime(_currentTime + Time.deltaTime * _speed);
 		}
 
-		// Sets up every event for its owner (their OnInit); Play does it the first time.
-		internal void Init()
+		// Sets up every event for its owner (their OnInit) and puts the sequence back at its start, stopped; Play does it the first time.
+		public void Init()
 		{
 			_isInit = true;
+			_isPlaying = _isPaused = _isFinished = false;
+			_currentTime = 0f;
+			_currentFrame = -1;
 			foreach (FContainer container in Containers)
 				foreach (FTimeline timeline in container.Timelines) timeline.Init();
 		}
@@ -101,7 +106,7 @@ namespace Flux
 			if (!_isInit) Init();
 			if (!_isPlaying) ForEachTrack(track => track.RewindEvents());
 			_isPlaying = true;
-			_isPaused = false;
+			_isPaused = _isFinished = false;
 			SetCurrentTime(startTime);
 		}
 
@@ -125,13 +130,19 @@ namespace Flux
 		public void Stop(bool reset)
 		{
 			if (_isInit) ForEachTrack(track => track.StopEvents());
-			_isPlaying = false;
-			_isPaused = false;
+			_isPlaying = _isPaused = _isFinished = false;
 			if (reset)
 			{
 				_currentTime = 0f;
 				_currentFrame = -1;
 			}
+		}
+
+		public void ReplaceOwner(Transform oldOwner, Transform newOwner)
+		{
+			foreach (FContainer container in Containers)
+				foreach (FTimeline timeline in container.Timelines)
+					if (timeline.Owner == oldOwner) timeline.SetOwner(newOwner);
 		}
 
 		// Every timeline whose owner was found by this path is given the new owner.
@@ -155,8 +166,8 @@ namespace Flux
 		void Finish()
 		{
 			ForEachTrack(track => track.FinishEvents());
-			_isPlaying = false;
-			_isPaused = false;
+			_isPlaying = _isPaused = false;
+			_isFinished = true;
 			_onFinishedCallback.Invoke(this);
 		}
 
