@@ -13,6 +13,7 @@ namespace BestHTTP
     {
         internal static readonly HttpRequestOptionsKey<TimeSpan> ConnectTimeoutKey = new HttpRequestOptionsKey<TimeSpan>("ConnectTimeout");
 
+        readonly HTTPMethods m_Method;
         readonly Dictionary<string, List<string>> m_Headers = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
         CancellationTokenSource m_Abort;
         volatile bool m_AbortRequested;
@@ -25,13 +26,11 @@ namespace BestHTTP
         public HTTPRequest(Uri uri, HTTPMethods methodType, OnRequestFinishedDelegate callback)
         {
             Uri = uri;
-            MethodType = methodType;
+            m_Method = methodType;
             Callback = callback;
         }
 
         public Uri Uri { get; private set; }
-
-        public HTTPMethods MethodType { get; private set; }
 
         public OnRequestFinishedDelegate Callback { get; set; }
 
@@ -154,7 +153,7 @@ namespace BestHTTP
             {
                 try
                 {
-                    var message = new HttpRequestMessage(new HttpMethod(MethodType.ToString().ToUpperInvariant()), Uri);
+                    var message = new HttpRequestMessage(new HttpMethod(m_Method.ToString().ToUpperInvariant()), Uri);
                     message.Options.Set(ConnectTimeoutKey, ConnectTimeout);
                     if (RawData != null) message.Content = new ByteArrayContent(RawData);
                     foreach (KeyValuePair<string, List<string>> header in m_Headers)
