@@ -82,4 +82,31 @@ public class NGUIScreenTests : System.IDisposable
         Assert.Same(made, pool.Get(prefab, parent));
         Assert.True(made.activeSelf);
     }
+
+    [Fact]
+    public void ClickedItemIsSprungToTheMiddleOfTheScrollView()
+    {
+        var view = new GameObject("view");
+        var panel = view.AddComponent<UIPanel>();
+        panel.clipping = UIDrawCall.Clipping.SoftClip;
+        view.AddComponent<UIScrollView>();
+        var centre = NGUITools.AddChild<UICenterOnChild>(view);
+        GameObject centred = null;
+        centre.onCenter = go => centred = go;
+        GameObject last = null;
+        for (int i = 0; i < 3; i++)
+        {
+            last = NGUITools.AddChild(centre.gameObject);
+            last.transform.localPosition = new Vector3(200f * i, 0f, 0f);
+            last.AddComponent<UIWidget>();
+        }
+        last.AddComponent<UICenterOnClick>();
+        EngineLoop.Step();
+
+        last.SendMessage("OnClick");
+        Assert.Same(last, centred);
+        for (int i = 0; i < 120; i++) EngineLoop.Step(1f / 60f);
+        Assert.Equal(new Vector3(-400f, 0f, 0f), view.transform.localPosition);
+        Assert.Equal(new Vector2(400f, 0f), panel.clipOffset);
+    }
 }
