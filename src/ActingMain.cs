@@ -1,15 +1,10 @@
-using Comm.Core.Api.GenericObjects.Master.Values;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Sys;
-using Comm.Core.Api.GenericObjects.Master.MWeek;
+using static Sys;
 using Comm.Core.Api.GenericObjects.Master.MProgram;
-using Comm.Core.Api.GenericObjects.Master.MWeekMusic;
-using Zenject;
 using Comm.Core.Api.GenericObjects.Master.MProgramLesson;
 using Comm.Core.Api.GenericObjects.Master.MProgramPerformance;
-using Farm.View;
 using Comm.Core.Api.GenericObjects.Master.MEvent;
 
 public class ActingMain : MonoBehaviour

@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using System;
 using UnityEngine;
-using UIWidgets;
 using PrideRia;
 using XLua;
 using Comm.Core.Api;
-using Comm.Core.Api.CsvLoader;
 using Comm.Core.Api.GenericObjects.Master.MProgram;
 using Comm.Core.Api.GenericObjects.Master.MProgramLesson;
 using Comm.Core.Api.GenericObjects.Master.MCard;
@@ -15,8 +13,6 @@ using Comm.Core.Api.GenericObjects.User.UProgram;
 using Comm.Core.Api.GenericObjects.User.UProgramLesson;
 using Comm.Core.Api.GenericObjects.User.UProgramEtude;
 using Comm.Core.Api.GenericObjects.Master.MProgramEtude;
-using Comm.Core.Ctrl.Http;
-using LibUi;
 
 public class ActingModeSelect : MonoBehaviour
 {

@@ -1,18 +1,14 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UIWidgets;
 using PrideRia;
 using XLua;
 using Comm.Core.Api;
-using Comm.Core.Api.CsvLoader;
 using Comm.Core.Api.GenericObjects.Master.MProgramLesson;
 using Comm.Core.Api.GenericObjects.Master.MCard;
 using Comm.Core.Api.GenericObjects.Master.MChara;
 using Comm.Core.Api.GenericObjects.Master.MProgram;
 using Comm.Core.Api.GenericObjects.User.UContinue;
 using Comm.Core.Api.GenericObjects.User.UProgramLesson;
-using Comm.Core.Ctrl.Http;
-using LibUi;
 
 public class ActingModeSelectItem : MonoBehaviour
 {

@@ -1,4 +1,4 @@
-using Sys;
+using static Sys;
 using PrideRia;
 using UnityEngine;
 

@@ -2,7 +2,6 @@ using Comm.Core.Api.GenericObjects.Master.MCard;
 using Comm.Core.Api.GenericObjects.Master.MChara;
 using Comm.Core.Api.GenericObjects.User.UCard;
 using Comm.Core.Api.GenericObjects.User.UCardAlbum;
-using Comm.Core.Comm;
 using System;
 using System.Collections;
 using System.Collections.Generic;

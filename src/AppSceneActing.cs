@@ -1,11 +1,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using FixedStringAppCategory;
-using Mem;
+using static FixedStringAppCategory;
 using UnityEngine;
-using Sys;
-using AppDialogMessage;
+using static Sys;
 using PrideRia;
 
 /// <summary>ActingSS.

@@ -1,10 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Zalraria;
-using Comm.Core.Api.Master;
 using Comm.Core.Api.GenericObjects.Master.MTaskRookie;
-using Sys;
+using static Sys;
 using PrideRia;
 
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Comm.Core.Api.GenericObjects.Others;
-using JetBrains.Annotations;
 using PrideRia;
 using UnityEngine;
 

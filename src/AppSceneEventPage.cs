@@ -1,6 +1,4 @@
 using Comm;
-using Comm.Api.Enum;
-using Comm.Core.Api.GenericObjects.Master.MAppAssignVar;
 using Comm.Core.Api.GenericObjects.Master.MEvent;
 using Comm.Core.Api.GenericObjects.Master.MProgram;
 using Comm.Core.Api.GenericObjects.Master.MEventPointReward;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Collections;
 
-using ResourceMap;
-using Lanlavio.Mobile.Foundation.IO;
 
 using UnityEngine;
 using XLua;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using PrideRia;
-using PrideRia.UI;
 
 /// <summary>
 /// 稽古

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using PrideRia;
-using PrideRia.UI;
 using UnityEngine;
 using Comm.Core.Api.GenericObjects.Master.MProgramLesson;
 using Comm.Core.Api.GenericObjects.User.UCard;

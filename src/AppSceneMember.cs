@@ -4,19 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Comm.Core.Api.GenericObjects;
 using Comm.Core.Api.GenericObjects.Master;
-using Comm.Core.Api.GenericObjects.Server;
 using Comm.Core.Api.GenericObjects.User;
-using Comm.Core.SystemApi.GenericObject;
-using Comm.Core.Api.Interface;
-using Comm.Core.Api.Controls;
-using Comm.Core.Api.Md5;
-using Comm.Core.Config.Data;
-using Comm.Core.Const;
-using Comm.Core.Parameters;
-using Comm.Core.Parameters.Request;
-using Comm.Core.Parameters.Response;
-using Comm.Res.Const;
-using Comm.Core.Const.Tutorial;
 
 /// <summary>
 /// AppSceneMember

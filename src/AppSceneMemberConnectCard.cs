@@ -1,5 +1,4 @@
 using UnityEngine;
-using UI.Common;
 using System.Collections;
 using System.Collections.Generic;
 

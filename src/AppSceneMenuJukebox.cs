@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using PrideRia;
-using Scenario;
 using Comm.Core.Api.GenericObjects.User.UMusic;
 
 /// <summary>

@@ -1,12 +1,7 @@
 using Comm.Api;
 using Comm.Core.Api.GenericObjects.Master.MTitle;
 using Comm.Core.Api.GenericObjects.User;
-using Comm.Core.Api.GenericObjects.User.UDeck;
 using Comm.Core.Api.GenericObjects.User.UDeckFavorite;
-using Comm.Core.Api.Requests;
-using ZalrariaAPI.Request.Menu;
-using ZalrariaAPI.Response;
-using ZalrariaAPI.Response.Menu;
 using PrideRia;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,9 +1,7 @@
 using UnityEngine;
 using Comm.Core.Api.Info.Low.Response.Story.Last;
-using Comm.Core.Api.Info.Low.Response.Story.Playthrough;
 using System.Collections;
 using System.Collections.Generic;
-using LLF;
 
 //////////////////////////////////////////////
 // AppSceneStoryMain

@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using GameDialogAnimation;
-using LibNetwork;
 using UnityEngine;
 
 /// <summary>

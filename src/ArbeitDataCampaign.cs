@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Comm.Core.Api.GenericObjects;
 using Comm.Core.Api.GenericObjects.Master.MCampaign;
 using PrideRia;
-using MessagePack;
 using UnityEngine;
 
 public class ArbeitDataCampaign

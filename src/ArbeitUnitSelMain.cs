@@ -1,10 +1,6 @@
 using UnityEngine;
-using Piece.Utill;
 using Comm.Core.Api.GenericObjects.User;
 using Comm.Core.Api.GenericObjects.Master;
-using Comm.Core.Api.Charge.MasterData.Player;
-using Comm.Core.Api.Work.Status;
-using Comm.Core.Api.Card.Charas;
 
 public class ArbeitUnitSelMain : MonoBehaviour
 {

@@ -1,7 +1,5 @@
 using Comm.Core.Api.GenericObjects.User;
 using Comm.Core.Api.GenericObjects.Master;
-using Comm.Core.Api.Charge.MasterData.Player;
-using Comm.Core.Api.Work.Status;
 using Comm.Core.Api.Work.Deck.Request;
 
 public class ArbeitUnitSelManager : MonoSingleton<ArbeitUnitSelManager>

@@ -4,7 +4,6 @@ using UnityEngine;
 using Comm.Core.Api.GenericObjects.Master;
 using Comm.Core.Api.GenericObjects.Master.MChara;
 using Comm.Core.Api.GenericObjects.Master.MWorkspot;
-using Comm.Core.Api.GenericObjects.Origin.UserData;
 using Comm.Core.Api.GenericObjects.User;
 
 public class ArbeitUnitSelTalkCompItemManager {

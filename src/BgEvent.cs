@@ -1,4 +1,4 @@
-using Sys;
+using static Sys;
 using UnityEngine;
 
 // イベント背景

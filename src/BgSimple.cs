@@ -1,5 +1,5 @@
 using UnityEngine;
-using Sys;
+using static Sys;
 
 //シンプル背景クラス
 public class BgSimple : MonoBehaviour

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Solvolor.Core.Api.GenericObjects.Master;
-using Solvolor.Core.Api.GenericObjects.User;
 
 /// <summary>
 /// 解放に必要な情報を渡すだけのもの

@@ -1,5 +1,5 @@
 using UnityEngine;
-using Sys;
+using static Sys;
 
 /// <summary>
 /// Base for challenge panels that play the In, Out, On and Off states through one lazily fetched

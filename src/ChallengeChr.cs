@@ -1,6 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Sys;
+using static Sys;
 
 /// <summary>
 /// チャレンジ：チャーデータ

@@ -1,5 +1,5 @@
 using UnityEngine;
-using Sys;
+using static Sys;
 
 /// <summary>
 /// Start and Update are empty, so this component does nothing at runtime.

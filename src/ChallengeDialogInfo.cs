@@ -1,5 +1,5 @@
 using UnityEngine;
-using Sys;
+using static Sys;
 
 /// <summary>
 /// チャレンジ：ダイアログ

@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using Sys;
+using static Sys;
 
 /// <summary>
 /// チャレンジの情報を表示するクラス

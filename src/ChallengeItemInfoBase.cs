@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Sys;
+using static Sys;
 
 /// <summary>
 /// チャレンジアイテム情報の基底クラス

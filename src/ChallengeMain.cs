@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-using Comm.Core.Api.GenericObjects.User.UTask;
 
-using Sys;
+using static Sys;
 
 
 /// <summary>

@@ -1,4 +1,3 @@
-using AppDataContainer.Skill;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

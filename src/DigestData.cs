@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Comm.Core.Api.GenericObjects.Ability;
 using Comm.Core.Api.GenericObjects.Master.MEventBoostCard;
 using Comm.Core.Api.GenericObjects.Others.ItemEventInfoRoot;
 using Comm.Core.Api.GenericObjects.User.UDeckPerformance;

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-using Mst;
 
 /// <summary>
 /// MonoBehaviour から使用するため.

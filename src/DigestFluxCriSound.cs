@@ -1,4 +1,3 @@
-using FluxJpn.World.Chtholly.Core;
 using UnityEngine;
 
 /// @class DigestFluxCriSound

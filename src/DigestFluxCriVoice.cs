@@ -1,4 +1,3 @@
-using FluxJpn.World.Chtholly.Core;
 
 /// @class DigestFluxCriVoice
 /// @brief VO再生から外部データ参照を削除した版.

@@ -6,25 +6,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using Comm.Core.Api.GenericObjects.Master.MCard;
 using Comm.Core.Api.GenericObjects.Master.MChara;
-using Comm.Core.Api.GenericObjects.Master.MCharaBonus;
-using Comm.Core.Api.GenericObjects.Master.MGuest;
-using Comm.Core.Api.GenericObjects.Master.MInvent;
-using Comm.Core.Api.GenericObjects.Master.MItemRecovery;
-using Comm.Core.Api.GenericObjects.Master.MKakarikoteichi;
-using Comm.Core.Api.GenericObjects.Master.MPlayerLevel;
 using Comm.Core.Api.GenericObjects.Master.MTitle;
-using Comm.Core.Api.GenericObjects.User.UAchievementDate;
 using Comm.Core.Api.GenericObjects.User.UCard;
-using Comm.Core.Api.GenericObjects.User.UCost;
-using Comm.Core.Api.GenericObjects.User.UDeck;
-using Comm.Core.Api.GenericObjects.User.UGuest;
-using Comm.Core.Api.GenericObjects.User.UGuestEquip;
 using Comm.Core.Api.GenericObjects.User.UItem;
-using Comm.Core.Api.GenericObjects.User.UNavigationMessage;
-using Comm.Core.Api.GenericObjects.User.UPlayer;
-using Comm.Core.Api.GenericObjects.User.UUnit;
-using Comm.Core.Networking;
-using Comm.Core.ResourcesManager;
 // ダイジェストユニット選択ユニットコントロールクラス
 public partial class DigestUnitSelCtrlUnit : MonoBehaviour
 {

@@ -2,23 +2,9 @@ using UnityEngine;
 using MsgPack;
 using Comm.Core.Api.GenericObjects.Master.MCard;
 using Comm.Core.Api.GenericObjects.Master.MChara;
-using Comm.Core.Api.GenericObjects.Master.MCharaBonus;
-using Comm.Core.Api.GenericObjects.Master.MGuest;
-using Comm.Core.Api.GenericObjects.Master.MItemRecovery;
-using Comm.Core.Api.GenericObjects.Master.MKakarikoteichi;
-using Comm.Core.Api.GenericObjects.Master.MPlayerLevel;
 using Comm.Core.Api.GenericObjects.Master.MTitle;
-using Comm.Core.Api.GenericObjects.User.UAchievementDate;
-using Comm.Core.Api.GenericObjects.User.UAchievementValue;
 using Comm.Core.Api.GenericObjects.User.UCard;
-using Comm.Core.Api.GenericObjects.User.UCost;
-using Comm.Core.Api.GenericObjects.User.UDeck;
-using Comm.Core.Api.GenericObjects.User.UGuest;
-using Comm.Core.Api.GenericObjects.User.UGuestEquip;
 using Comm.Core.Api.GenericObjects.User.UItem;
-using Comm.Core.Api.GenericObjects.User.UPlayer;
-using Comm.Core.Api.GenericObjects.User.UUnit;
-using Comm.Core.ResourcesManager;
 
 public partial class DigestUnitSelCtrlUnit : MonoBehaviour
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Comm.Core.Api.GenericObjects.Master.MEventBoostCard;
 using Comm.Core.Api.GenericObjects.User.UCard;
-using Comm.Octopus.Module.GenericObjects.User.UDeck;
-using Comm.Octopus.Server.SchoolServer.Api.WebAPI;
 using UnityEngine;
 using System;
 using Comm.Core.Api.GenericObjects.Master.MCard;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Threading;
-using Solvolor.Core.Api.GenericObjects.Master;
 using UnityEngine;
 
 /// <summary>

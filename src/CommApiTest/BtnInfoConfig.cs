@@ -5,20 +5,13 @@ using Comm.Api;
 using Comm.Core.Api.Mypage.Eventranking.Request;
 using Comm.Core.Api.Shop.Androidverify.Request;
 using Comm.Core.Api.Transfer.Change.Request;
-using Comm.Core.Api.Title.ChangeTitle.Request;
 using Comm.Core.Api.Music.Read.Request;
 using Comm.Core.Api.Player.Update.Request;
 using Comm.Core.Api.Title.Reward.Request;
 using Comm.Core.Api.Program.Select.Request;
 using Comm.Core.Api.Shop.Androidcheck.Request;
 using Comm.Core.Api.Tutorial.Progress.Request;
-using Comm.Core.Api.Performance.Score.Request;
-using Comm.Core.Api.Popularity.Vote.Request;
-using Comm.Core.Api.Tutorial.Read.Request;
 using Comm.Core.Api.Story.Main.Request;
-using Comm.Core.Api.Live.Option.Result.Request;
-using Comm.Core.Api.Mypage.Bingorewardrelease.Request;
-using Live;
 
 namespace CommApiTest {
 	/// <summary>
