@@ -9,37 +9,37 @@ public static class A3ChannelExtension
     /// </summary>
     public static bool isIOS(this AppVersionData.A3Channel self)
     {
-        return self > AppVersionData.A3Channel.IOSMin && self < AppVersionData.A3Channel.IOSMax;
+        return self > AppVersionData.A3Channel.ios_begin && self < AppVersionData.A3Channel.ios_end;
     }
     public static bool isIOSTw(this AppVersionData.A3Channel self)
     {
-        return self > AppVersionData.A3Channel.IOSTwMin && self < AppVersionData.A3Channel.IOSTwMax;
+        return self > AppVersionData.A3Channel.ios_tw_begin && self < AppVersionData.A3Channel.ios_tw_end;
     }
     public static bool isIOSBili(this AppVersionData.A3Channel self)
     {
-        return self > AppVersionData.A3Channel.IOSBiliMin && self < AppVersionData.A3Channel.IOSBiliMax;
+        return self > AppVersionData.A3Channel.ios_bili_begin && self < AppVersionData.A3Channel.ios_bili_end;
     }
     public static bool isAndroid(this AppVersionData.A3Channel self)
     {
-        return self > AppVersionData.A3Channel.AndroidMin && self < AppVersionData.A3Channel.AndroidMax;
+        return self > AppVersionData.A3Channel.android_begin && self < AppVersionData.A3Channel.android_end;
     }
 
     public static bool isAndroidBili(this AppVersionData.A3Channel self)
     {
-        return self > AppVersionData.A3Channel.AndroidBiliMin && self < AppVersionData.A3Channel.AndroidBiliMax;
+        return self > AppVersionData.A3Channel.android_bili_begin && self < AppVersionData.A3Channel.android_bili_end;
     }
     public static bool isAndroidTw(this AppVersionData.A3Channel self)
     {
-        return self > AppVersionData.A3Channel.AndroidTwMin && self < AppVersionData.A3Channel.AndroidTwMax;
+        return self > AppVersionData.A3Channel.android_tw_begin && self < AppVersionData.A3Channel.android_tw_end;
 
     }
     public static bool isAndroidCps(this AppVersionData.A3Channel self)
     {
-        return self > AppVersionData.A3Channel.AndroidCpsMin && self < AppVersionData.A3Channel.AndroidCpsMax;
+        return self > AppVersionData.A3Channel.android_cps_begin && self < AppVersionData.A3Channel.android_cps_end;
     }
     public static bool isAndroidUo(this AppVersionData.A3Channel self)
     {
-        return self > AppVersionData.A3Channel.AndroidUoMin && self < AppVersionData.A3Channel.AndroidUoMax;
+        return self > AppVersionData.A3Channel.android_uo_begin && self < AppVersionData.A3Channel.android_uo_end;
     }
 
     /// <summary>
@@ -47,24 +47,24 @@ public static class A3ChannelExtension
     /// </summary>
     public static bool isAndroidTW(this AppVersionData.A3Channel self)
     {
-        return self > AppVersionData.A3Channel.AndroidTwMin && self < AppVersionData.A3Channel.AndroidTwMax;
+        return self > AppVersionData.A3Channel.android_tw_begin && self < AppVersionData.A3Channel.android_tw_end;
     }
 
     /// <summary>
-    /// The lower bound is inclusive here, so AndroidGpMin itself counts. The range ends where
-    /// AndroidMcMin begins.
+    /// The lower bound is inclusive here, so android_tw_google itself counts. The range ends where
+    /// android_tw_mycard begins.
     /// </summary>
     public static bool isAndroidTWGp(this AppVersionData.A3Channel self)
     {
-        return self >= AppVersionData.A3Channel.AndroidGpMin && self < AppVersionData.A3Channel.AndroidMcMin;
+        return self >= AppVersionData.A3Channel.android_tw_google && self < AppVersionData.A3Channel.android_tw_mycard;
     }
 
     /// <summary>
-    /// AndroidMcMin is included, which splits the Tw range into Gp and Mc parts that do not
+    /// android_tw_mycard is included, which splits the Tw range into Gp and Mc parts that do not
     /// overlap.
     /// </summary>
     public static bool isAndroidTWMc(this AppVersionData.A3Channel self)
     {
-        return self >= AppVersionData.A3Channel.AndroidMcMin && self < AppVersionData.A3Channel.AndroidTwMax;
+        return self >= AppVersionData.A3Channel.android_tw_mycard && self < AppVersionData.A3Channel.android_tw_end;
     }
 }

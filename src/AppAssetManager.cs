@@ -510,7 +510,7 @@ public class AppAssetManager
                 assets = new AppAssetBundle[count2];
                 for (int j = 0; j < count2; j++)
                 {
-                    assets[j] = bundles[value.dependencies[j]];
+                    assets[j] = bundles[(int)value.dependencies[j]];
                 }
                 value3.Dependencies = assets;
             }
@@ -613,7 +613,7 @@ public class AppAssetManager
                 assets = new AppAssetBundle[count2];
                 for (int j = 0; j < count2; j++)
                 {
-                    assets[j] = bundles[value.dependencies[j]];
+                    assets[j] = bundles[(int)value.dependencies[j]];
                 }
                 assetBundle2.Dependencies = assets;
             }

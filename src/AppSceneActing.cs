@@ -321,7 +321,7 @@ public class AppSceneActing
 		{
 			// This depends on DownloadResource having created m_subTutorialWeek under the same
 			// IsSub condition.
-			AppSceneActing.Instance.m_subTutorialWeek.In();
+			AppSceneActing.Instance.m_subTutorialWeek.In(null);
 		}
 	}
 	/// <summary>

@@ -99,7 +99,8 @@ public class AppSceneArbeitUnitSel : AppScene<AppSceneArbeitUnitSel>, IAppScene
 			download(SysSound.GetBasicBgm().cueSheetAwbDownloadPath);
 		}
 
-		yield return TutorialSub.DownloadResource();
+		TutorialSub.DownloadResource();
+		yield break;
 	}
 
 	private void download(string path)

@@ -16,6 +16,12 @@ public class AppSceneManager : MonoSingleton<AppSceneManager>
         public AppScreen.ScreenType screen;
     }
 
+    /// <summary>遷移元のシーン種別</summary>
+    public enum SceneType
+    {
+        ArbeitAreaSel,
+    }
+
     /// <summary>現在のシーンデータ</summary>
     private SceneData m_currentScene = new SceneData();
     /// <summary>次のシーンデータ</summary>

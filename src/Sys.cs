@@ -538,7 +538,9 @@ public static class Sys
         /// <summary>
         /// 存在期間後のデータOD.
         /// </summary>
-        None = 6
+        None = 6,
+
+        EventCampResult = 7
     }
 
     /// <summary>

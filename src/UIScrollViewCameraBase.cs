@@ -1026,7 +1026,7 @@ public abstract class UIScrollViewCameraBase : MonoBehaviour {
         }
     }
 
-    public void OnStart(string path, int itemNum, string tagName, Action<int, GameObject> insideCallBack, Action<int, GameObject> outsideCallBack) {
+    public void OnStart(string path, int itemNum, string tagName, Action<int, GameObject> insideCallBack, Action<int, GameObject> outsideCallBack = null) {
 
         m_itemPath = path;
 
