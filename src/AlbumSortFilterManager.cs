@@ -356,6 +356,16 @@ public class AlbumSortFilterManager : MonoBehaviour
     return list;
   }
 
+  private class CardParam
+  {
+    public int CardId;
+    public int CharaId;
+    public int Rarity;
+    public int BloomGroupId;
+    public int TeamType;
+    public int AttrType;
+  }
+
   public enum SelectType
   {
     TeamType,

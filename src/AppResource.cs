@@ -89,12 +89,12 @@ public static class AppResource
                 // orders.
                 AppResourceManager.AssetManager.CancelOrder();
                 DialogResourceError.OpenRetryTop(errorType
-                , cbRetry: () =>
+                , retryDel: () =>
                 {
                     AppAssetManager.ResourceUrl.CleanRetryCount();
                     AppResourceManager.AssetManager.RetryOrder();
                 }
-                , cbNo: AppResourceManager.AssetManager.FreezeOrder
+                , topDel: AppResourceManager.AssetManager.FreezeOrder
                 );
             }
         }

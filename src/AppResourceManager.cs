@@ -173,9 +173,9 @@ public class AppResourceManager : MonoSingleton<AppResourceManager>
 	}
 
 	// リソースをロードする
-    public static T Load<T>(string path, string tagName) where T : UnityEngine.Object
+    public static T Load<T>(string path, string tag) where T : UnityEngine.Object
 	{
-        return load<T>(path, tagName);
+        return load<T>(path, tag);
 	}
 
 	// リソースをロードする

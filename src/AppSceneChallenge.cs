@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Comm.Core.Api.GenericObjects;
 using Comm.Core.Api.GenericObjects.Master;
 using Comm.Core.Api.GenericObjects.User.UTaskDaily;
-using UMypageAnnounce = Comm.Core.Api.GenericObjects.User.UMypageAnnounce.UMypageAnnounceObject;
 
 /// <summary>
 /// 挑戦
@@ -340,7 +339,7 @@ public class AppSceneChallenge : AppScene<AppSceneChallenge>, IAppScene
 
 	private static bool checkClear(System.Action finishDel, string rightButton, System.Action rightDel, App.UI ui, string tagName)
 	{
-		UMypageAnnounce data = SysUser.Instance.u_mypage_announce;
+		UMypageAnnounce.UMypageAnnounceObject data = SysUser.Instance.u_mypage_announce;
 		if (data == null)
 			return false;
 		int? limitedId = data.last_get_task_limited_id;
@@ -448,7 +447,7 @@ public class AppSceneChallenge : AppScene<AppSceneChallenge>, IAppScene
 	/// </summary>
 	public static void DownloadClearItem(string tagName)
 	{
-		UMypageAnnounce announceData = SysUser.Instance.u_mypage_announce;
+		UMypageAnnounce.UMypageAnnounceObject announceData = SysUser.Instance.u_mypage_announce;
 		if (announceData == null)
 			return;
 		int? limitedId = announceData.last_get_task_limited_id;

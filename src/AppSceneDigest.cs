@@ -26,6 +26,18 @@ public class AppSceneDigest : AppScene<AppSceneDigest>, IAppScene
 	public const string TagName = "Digest";
 	#endregion
 
+	/// <summary>
+	/// プログラム種別 (MProgramObject.program_type)
+	/// </summary>
+	static class ProgramType
+	{
+		public const int Performance = (int)Sys.ProgramType.Normal;
+		public const int Key = (int)Sys.ProgramType.Event;
+		public const int Pickup = (int)Sys.ProgramType.EventCamp;
+		public const int Etude = (int)Sys.ProgramType.Etude;
+		public const int Dokuzen = (int)Sys.ProgramType.None;
+	}
+
 	#region ScreenType
 	/// <summary>
 	/// ScreenType

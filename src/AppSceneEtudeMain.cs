@@ -463,7 +463,7 @@ public class AppSceneEtudeMain : AppScene<AppSceneEtudeMain>, IAppScene
     public void FromJump(AppScreen.ScreenType screen)
     {
         // Entry by jump is not supported, and the assertion fails on every call.
-        App.Assert(IsTrue: false, "FromJumpが未設定");
+        App.Assert(false, "FromJumpが未設定");
     }
     
     /// <summary>
@@ -472,7 +472,7 @@ public class AppSceneEtudeMain : AppScene<AppSceneEtudeMain>, IAppScene
     public void FromBack(int enumId)
     {
         // Returning from a popped screen is not supported either.
-        App.Assert(IsTrue: false, "FromBackが未設定");
+        App.Assert(false, "FromBackが未設定");
     }
 
     /// <summary>
@@ -797,10 +797,8 @@ public class AppSceneEtudeMain : AppScene<AppSceneEtudeMain>, IAppScene
     public IEnumerator Init()
     {
         AppIdleTimerDisabled.On();
-        // Cue sheets are registered with IsLoad false, so registering them here does not load them
-        // yet.
-        AppCueSheet appCueSheetSe = MonoSingleton<AppCueSheetManager>.Instance.addCueSheetList(SysSound.GetEtudeSe().cueSheetName, IsLoad: false, SysSound.GetEtudeSe().cueSheetPath);
-        AppCueSheet appCueSheetEtudeMain = MonoSingleton<AppCueSheetManager>.Instance.addCueSheetList(m_innerAppSceneEtudeMain.m_cueSheet, IsLoad: false, m_innerAppSceneEtudeMain.m_cueSheetPath);
+        AppCueSheet appCueSheetSe = MonoSingleton<AppCueSheetManager>.Instance.addCueSheetList(SysSound.GetEtudeSe().cueSheetName, false, SysSound.GetEtudeSe().cueSheetPath);
+        AppCueSheet appCueSheetEtudeMain = MonoSingleton<AppCueSheetManager>.Instance.addCueSheetList(m_innerAppSceneEtudeMain.m_cueSheet, false, m_innerAppSceneEtudeMain.m_cueSheetPath);
         int stringIdCount = stringIdList.Length;
         // Categories are loaded one after another. Each must report IsLoaded before the next one
         // starts, and a category that never loads stalls Init.
@@ -853,7 +851,7 @@ public class AppSceneEtudeMain : AppScene<AppSceneEtudeMain>, IAppScene
         innerEtudeMainManager.m_etudeChanceManager = m_innerAppSceneEtudeMain.m_etudeChanceManager;
         if (innerEtudeMainManager.m_tippingFlag)
         {
-            innerEtudeMainManager.m_appCueSheetEtudeChance = MonoSingleton<AppCueSheetManager>.Instance.addCueSheetList(SysSound.GetEtudeBGm().cueSheetName, IsLoad: false, SysSound.GetEtudeBGm().cueSheetPath);
+            innerEtudeMainManager.m_appCueSheetEtudeChance = MonoSingleton<AppCueSheetManager>.Instance.addCueSheetList(SysSound.GetEtudeBGm().cueSheetName, false, SysSound.GetEtudeBGm().cueSheetPath);
         }
         long eventPointCurrent = SysUser.GetRemainingEventPoint(m_digestDataInfo.EventInfo.eventId);
         // The event points gained are the current remaining points minus the remaining points

@@ -435,7 +435,7 @@ public class AppSceneEventPage : AppScene<AppSceneEventPage>, IAppScene
         // Without event performance data the list opens without ranking borders.
         if (ApiCommManager.Instance.DataStoreReader.MypageEventperformance == null)
         {
-            m_uiDialogRewardList.In(rewardTab_);
+            m_uiDialogRewardList.In(rewardTab_, null);
         }
         else
         {

@@ -191,7 +191,7 @@ public class AppSceneLoginBonus : AppScene<AppSceneLoginBonus>, IAppScene
         downloadMust();
 
         // 通常
-        if (AppScene<AppSceneLoginBonus>.Response.u_loginbonus.login_count != null)
+        if (AppSceneLoginBonus.Response.u_loginbonus.login_count != null)
         {
             // The table asset must finish loading first, because downloadNormal reads it
             // synchronously to choose cards; on error that bonus kind is skipped entirely.
@@ -202,7 +202,7 @@ public class AppSceneLoginBonus : AppScene<AppSceneLoginBonus>, IAppScene
         }
 
         // ハガキ
-        if (AppScene<AppSceneLoginBonus>.Response.u_loginbonus_rookie.login_count != null)
+        if (AppSceneLoginBonus.Response.u_loginbonus_rookie.login_count != null)
         {
             AppResourceManager.Request request = AppResourceManager.Download(PathRookieAsset, TagName);
             while (!request.IsDone) yield return null;
@@ -211,14 +211,14 @@ public class AppSceneLoginBonus : AppScene<AppSceneLoginBonus>, IAppScene
         }
 
         // 日替わり
-        if (AppScene<AppSceneLoginBonus>.Response.u_loginbonus_limited != null)
+        if (AppSceneLoginBonus.Response.u_loginbonus_limited != null)
         {
             // Limited bonus artwork comes from the response itself, so no table asset is awaited
             // here.
             downloadSpecial();
         }
         // 累計
-        if (AppScene<AppSceneLoginBonus>.Response.u_loginbonus_just.login_count != null)
+        if (AppSceneLoginBonus.Response.u_loginbonus_just.login_count != null)
         {
             downloadTotal();
         }

@@ -252,7 +252,7 @@ public class AppScenePerformance : AppScene<AppScenePerformance>, IAppScene
 			}
 
 			var programObj = SysMaster.GetProgramObject(m_sceneData.programId);
-			if(programObj.program_type != (int)MProgramObject.ProgramType.EVENT)
+			if(programObj.program_type != (int)Sys.ProgramType.Event)
 			{
 				return false;
 			}

@@ -351,7 +351,7 @@ public class AppSceneTitle : AppScene<AppSceneTitle>, IAppScene
                 LobiManager.UpdateLobiIcon();
 
                 // Upload user name to Lobi (for showcase feature)
-                int update_lobi_name = AppSaveDataManager.GetInt("KEYUPDATELOBINAME");
+                int update_lobi_name = AppSaveDataManager.GetInt("KEYUPDATELOBINAME", 0);
                 // The saved flag makes the name upload happen once per install; it is set only
                 // when the LobiManager instance exists, so the upload is retried on later entries
                 // until then.

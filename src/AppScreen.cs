@@ -350,6 +350,15 @@ public static class AppScreen
 		// メニュー(ムービー)
 		Menu_Movie_Game,
 		Menu_Exchange,
+		// ミックスパート
+		MixPhasePlay,
+		MixScoreRanking_Guest,
+		// ソロパート
+		SoloPhasePlay,
+		SoloScoreRanking_Guest,
+		// レッスン
+		Lesson_Top,
+		Lesson_Result,
 	}
 
 	//! ヘッダ種別

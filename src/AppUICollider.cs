@@ -29,6 +29,30 @@ public class AppUICollider : MonoSingleton<AppUICollider>
         Instance.m_ui.Off(count);
     }
 
+    /// <summary>Base: every hold is released.</summary>
+    public enum Level { Base }
+
+    /// <summary>ForceClear: every hold is released.</summary>
+    public enum OffType { ForceClear }
+
+    /// <summary>End: the hold taken for an animation is released when it ends.</summary>
+    public enum Key { End }
+
+    public static void Off(Level level)
+    {
+        ForceOff();
+    }
+
+    public static void Off(OffType type)
+    {
+        ForceOff();
+    }
+
+    public static void Off(Key key)
+    {
+        Off(1);
+    }
+
     public static void ForceOff()
     {
         // The static members need Create to have run first.

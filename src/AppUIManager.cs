@@ -344,9 +344,9 @@ public class AppUIManager : MonoSingleton<AppUIManager>
 	}
 
 
-	public static UnityEngine.GameObject CreateInstance(string path, UnityEngine.GameObject parent, string tagName)
+	public static UnityEngine.GameObject CreateInstance(string path, UnityEngine.GameObject root, string tag)
 	{
-		return createInstanceSync(path, parent, tagName);
+		return createInstanceSync(path, root, tag);
 	}
 
 
@@ -431,12 +431,12 @@ public class AppUIManager : MonoSingleton<AppUIManager>
 	}
 
 
-	public static UnityEngine.GameObject CreateInstancePanel(string path, string tagName)
+	public static UnityEngine.GameObject CreateInstancePanel(string path, string tag)
 	{
-		UnityEngine.GameObject pref = load(path, tagName);
+		UnityEngine.GameObject pref = load(path, tag);
 		// The prefab's own layer picks the target panel through GetPanel, so the destination of a
 		// panel instance is set by the prefab asset, not by the caller.
-		return createInstance(pref, GetPanel(pref).gameObject, pref, tagName);
+		return createInstance(pref, GetPanel(pref).gameObject, pref, tag);
 	}
 
 

@@ -33,7 +33,7 @@ public class ArbeitInGameData
     {
         if (m_arbeitData == null)
         {
-            m_arbeitData = PrideRia.AppResourceManager.Load<ArbeitDataScriptableObject>(AppSceneArbeit.Path.GetArea(m_areaId), m_tagName);
+            m_arbeitData = AppResourceManager.Load<ArbeitDataScriptableObject>(AppSceneArbeit.Path.GetArea(m_areaId), m_tagName);
         }
         Flux = new InGameDataFlux(parentFlux_, parentFluxItem_, m_tagName);
         Master = new InGameDataMaster();
@@ -434,11 +434,11 @@ public class ArbeitInGameData
                 yield break;
             }
 
-            GameObject startObj = PrideRia.AppUIManager.CreateInstance(AppSceneArbeit.Path.GetSeqAct01(m_sequenceId),m_parent,m_tagName);
+            GameObject startObj = AppUIManager.CreateInstance(AppSceneArbeit.Path.GetSeqAct01(m_sequenceId),m_parent,m_tagName);
             yield return null;
-            GameObject showObj = PrideRia.AppUIManager.CreateInstance(AppSceneArbeit.Path.GetSeqAct02(m_sequenceId),m_parent, m_tagName);
+            GameObject showObj = AppUIManager.CreateInstance(AppSceneArbeit.Path.GetSeqAct02(m_sequenceId),m_parent, m_tagName);
             yield return null;
-            GameObject endObj = PrideRia.AppUIManager.CreateInstance(AppSceneArbeit.Path.GetSeqAct03(m_sequenceId), m_parent, m_tagName);
+            GameObject endObj = AppUIManager.CreateInstance(AppSceneArbeit.Path.GetSeqAct03(m_sequenceId), m_parent, m_tagName);
             yield return null;
 
             m_startObjList.Add(m_sequenceId,startObj);
@@ -487,7 +487,7 @@ public class ArbeitInGameData
                     // empty name is keyed by the instance's own name instead.
                     if (!managedItem.ContainsKey(pathData.dataList[idx].objectName))
                     {
-                        item = PrideRia.AppUIManager.CreateInstance(pathData.dataList[idx].resourcePath, pathObj, m_tagName);
+                        item = AppUIManager.CreateInstance(pathData.dataList[idx].resourcePath, pathObj, m_tagName);
                         if(pathData.dataList[idx].objectName.Length>0)
                         {
                             item.name = pathData.dataList[idx].objectName;

@@ -64,7 +64,7 @@ public class ArbeitUnitSelData
 
 			public int maxCoin;
 
-			public ItemEventInfo.ItemEventInfoObject[] itemList;
+			public ItemEventInfoRoot.ItemEventInfo.ItemEventInfoObject[] itemList;
 		}
 
 		#endregion

@@ -193,7 +193,7 @@ public class ArbeitUnitSelItemManager : MonoSingleton<ArbeitUnitSelItemManager> 
 		private void setItem(int idx_, GameObject obj_, string tagName_) {
 			ArbeitUnitSelData.ArbeitData.SpotData spotDataFromIdx = MonoSingleton<ArbeitUnitSelDataManager>.Instance.Data.GetSpotDataFromIdx(m_areaId, idx_);
             ArbeitUnitSelItemMain component = obj_.GetComponent<ArbeitUnitSelItemMain>();
-			component.Set(spotDataFromIdx, m_charaIds, tagName_, delegate (ItemEventInfo.ItemEventInfoObject itemData_) {
+			component.Set(spotDataFromIdx, m_charaIds, tagName_, delegate (ItemEventInfoRoot.ItemEventInfo.ItemEventInfoObject itemData_) {
 				m_dialog.SetTitle(SysString.GetRewardItem(itemData_.type, itemData_.option_id, SysString.ChardNameType.Default)).SetBody(SysString.GetRewardDetail(itemData_.type, itemData_.option_id)).SetNum(SysUser.GetRewardItemCount(itemData_.type, itemData_.option_id)).SetTexture(AppResourceManager.Load<Texture>(SysPath.GetIcon(itemData_.type, itemData_.option_id), tagName_)).SetSuffix(UIDialogItemInfo.SuffixType.Number).In();
 			});
 			// Dictionary.Add throws on a duplicate key, so a recycled item reusing an index must

@@ -352,9 +352,9 @@ public class CardIconAlbamManager : MonoSingleton<CardIconAlbamManager>
         // An attr_type outside the three known values still turns the badge on, with Group.None.
         switch (virtualData.mCardObject.attr_type)
         {
-            case (int)AttrType.Cool: group = UICardIcon.Group.Co;         break;
-            case (int)AttrType.Active: group = UICardIcon.Group.Ac;         break;
-            case (int)AttrType.Smart: group = UICardIcon.Group.Sr;         break;
+            case (int)Sys.AttrType.Comedy: group = UICardIcon.Group.Co;         break;
+            case (int)Sys.AttrType.Action: group = UICardIcon.Group.Ac;         break;
+            case (int)Sys.AttrType.Serious: group = UICardIcon.Group.Sr;         break;
         }
 
         uiCardIcon.EnableGroup(true);
@@ -366,15 +366,15 @@ public class CardIconAlbamManager : MonoSingleton<CardIconAlbamManager>
         // type shows Season.None with the badge still on.
         switch (virtualData.mCharaObject.team_type)
         {
-            case (int)MCardEnumTeamType.TEAMTYPE01: season = UICardIcon.Season.Spring;   break;
-            case (int)MCardEnumTeamType.TEAMTYPEPURINS01: season = UICardIcon.Season.Spring; break;
-            case (int)MCardEnumTeamType.TEAMTYPE02: season = UICardIcon.Season.Summer;   break;
-            case (int)MCardEnumTeamType.TEAMTYPEPURINS02: season = UICardIcon.Season.Summer; break;
-            case (int)MCardEnumTeamType.TEAMTYPE03: season = UICardIcon.Season.Autumn;   break;
-            case (int)MCardEnumTeamType.TEAMTYPEPURINS03: season = UICardIcon.Season.Autumn; break;
-            case (int)MCardEnumTeamType.TEAMTYPE04: season = UICardIcon.Season.Winter;   break;
-            case (int)MCardEnumTeamType.TEAMTYPEPURINS04: season = UICardIcon.Season.Winter; break;
-		case (int)MCardEnumTeamType.TEAMTYPE05: season = UICardIcon.Season.Others;   break;
+            case (int)Sys.TeamType.Spring: season = UICardIcon.Season.Spring;   break;
+            case (int)Sys.TeamType.SpringEnsemble: season = UICardIcon.Season.Spring; break;
+            case (int)Sys.TeamType.Summer: season = UICardIcon.Season.Summer;   break;
+            case (int)Sys.TeamType.SummerEnsemble: season = UICardIcon.Season.Summer; break;
+            case (int)Sys.TeamType.Autumn: season = UICardIcon.Season.Autumn;   break;
+            case (int)Sys.TeamType.AutumnEnsemble: season = UICardIcon.Season.Autumn; break;
+            case (int)Sys.TeamType.Winter: season = UICardIcon.Season.Winter;   break;
+            case (int)Sys.TeamType.WinterEnsemble: season = UICardIcon.Season.Winter; break;
+		case (int)Sys.TeamType.Others: season = UICardIcon.Season.Others;   break;
         }
 
         uiCardIcon.EnableClass(true);

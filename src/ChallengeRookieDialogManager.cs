@@ -44,11 +44,11 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
             m_dialogReward = UIDialogManager.Create(
                 UIDialog.Window.Small,
                 UIDialog.Icon.Reward,
-                Sys.SysString.GetRookie(
+                SysString.GetRookie(
                     FixedStringAppStringRookie.ID.Rk_Dialog_Title01),
                 DialogContS_Text,
                 UIDialog.Button.L_Mi_Po,
-                Sys.SysString.GetCommon(
+                SysString.GetCommon(
                     FixedStringAppStringCmn.ID.Btn_Close),
                 (go) => {
                             flagToPresent = false;
@@ -59,7 +59,7 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
                                     OnClose();
                                 }, null);
                         },
-                    Sys.SysString.GetCommon(
+                    SysString.GetCommon(
                     FixedStringAppStringCmn.ID.ToPresent),
                 (go) => {
                             flagToPresent = true;
@@ -70,20 +70,20 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
                 App.UI.Front, "ChallengeRookie");
         }
         string name_ =
-            Sys.SysString.GetRewardItem(
+            SysString.GetRewardItem(
                 item.type,
                 item.option_id,
-                Sys.SysString.ChardNameType.Default);
+                SysString.ChardNameType.Default);
 
         string num =
-            Sys.SysString.GetRewardNum(
+            SysString.GetRewardNum(
                 item.type, item.num, item.option_id);
 
         string unit =
-            Sys.SysString.GetRewardUnit(
+            SysString.GetRewardUnit(
                 item.type, item.option_id);
 
-        string description = Sys.SysString.GetRookie(
+        string description = SysString.GetRookie(
                     FixedStringAppStringRookie.ID.Rk_Dialog_Text01);
 
         UILabel l = m_dialogReward.ui.GetComponent<UIDialogText>().label;
@@ -124,11 +124,11 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
             m_dialogRewardMany = UIDialogManager.Create(
                 UIDialog.Window.Middle,
                 UIDialog.Icon.Reward,
-                Sys.SysString.GetRookie(
+                SysString.GetRookie(
                     FixedStringAppStringRookie.ID.Rk_Dialog_Title01),
                 DialogContM_ReceiveReward,
                 UIDialog.Button.L_Mi_Po,
-                Sys.SysString.GetCommon(
+                SysString.GetCommon(
                     FixedStringAppStringCmn.ID.Btn_Close),
                 (go) => {
                             flagToPresent = false;
@@ -139,7 +139,7 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
                                     OnClose();
                                 }, null);
                         },
-                Sys.SysString.GetCommon(
+                SysString.GetCommon(
                     FixedStringAppStringCmn.ID.ToPresent),
                 (go) => {
                             flagToPresent = true;
@@ -154,7 +154,7 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
         // The whole array becomes one label text. How an empty array renders depends on
         // GetRewardMany.
         l.text =
-            Sys.SysString.GetRewardMany(
+            SysString.GetRewardMany(
                 itemArray);
 
         // Each call overwrites the previous FinishOut handler, as in InReward.

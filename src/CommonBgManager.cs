@@ -48,7 +48,7 @@ public class CommonBgManager : MonoBehaviour
 
     public void ChangeScene()
     {
-        if (MonoSingleton<StaticMenu>.Instance.FooterState() == StaticMenu.FooterStateType.FooterOn)
+        if (MonoSingleton<StaticMenu>.Instance.FooterState() == CommonFooterManager.CurrentFooter.FooterOn)
         {
             AppScreen.ScreenType mypage_EventTop = AppScreen.ScreenType.Mypage_EventTop;
             AppScreen.ScreenType mypage_EventRanking = AppScreen.ScreenType.Mypage_EventRanking;

@@ -168,9 +168,9 @@ public class CommonTitleBarManager : MonoBehaviour
         AppScreen.ScreenType nextScreen = AppSceneManager.NextScreen;
         AppScreen.HeaderType headerType = AppScreen.GetHeader(nextScreen);
 
-        // The bar slides in for any screen that has neither a Title header nor belongs to the
+        // The bar slides in for any screen that has neither a None header nor belongs to the
         // Mypage scene; otherwise it slides out.
-        if (headerType != AppScreen.HeaderType.Title
+        if (headerType != AppScreen.HeaderType.None
             && AppScreen.GetScene(nextScreen) != AppSceneType.SceneType.Mypage)
         {
             In();

@@ -314,7 +314,7 @@ public class DigestMain : MonoBehaviour
             tag: tagName
         );
         DigestChrName cChr02Name = cChr02NameGo.GetComponent<DigestChrName>();
-        cChr02Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName02, digestBasicData01: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr02" ].mArg1, digestBasicData02: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr02" ].mArg2);
+        cChr02Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName02, castStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr02" ].mArg1, castDescriptionStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr02" ].mArg2);
 
         // SdChr02
         {
@@ -351,7 +351,7 @@ public class DigestMain : MonoBehaviour
             tag: tagName
         );
         DigestChrName cChr03Name = b_Chr03_NameGo.GetComponent<DigestChrName>();
-        cChr03Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName03, digestBasicData01: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr03" ].mArg1, digestBasicData02: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr03" ].mArg2);
+        cChr03Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName03, castStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr03" ].mArg1, castDescriptionStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr03" ].mArg2);
 
 
         // SdChr03
@@ -389,7 +389,7 @@ public class DigestMain : MonoBehaviour
             tag: tagName
         );
         DigestChrName cChr04Name = b_Chr_04_NameGo.GetComponent<DigestChrName>();
-        cChr04Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName04, digestBasicData01: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr04" ].mArg1, digestBasicData02: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr04" ].mArg2);
+        cChr04Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName04, castStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr04" ].mArg1, castDescriptionStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr04" ].mArg2);
 
 
         // SdChr04
@@ -430,7 +430,7 @@ public class DigestMain : MonoBehaviour
             tag: tagName
         );
         DigestChrName cChr05Name = cChr05NameGo.GetComponent<DigestChrName>();
-        cChr05Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName05, digestBasicData01: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr05" ].mArg1, digestBasicData02: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr05" ].mArg2);
+        cChr05Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName05, castStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr05" ].mArg1, castDescriptionStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr05" ].mArg2);
 
         yield return true;
 
@@ -469,7 +469,7 @@ public class DigestMain : MonoBehaviour
             tag: tagName
         );
         DigestChrName cChr06Name = b_Chr06_NameGo.GetComponent<DigestChrName>();
-        cChr06Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName06, digestBasicData01: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr06" ].mArg1, digestBasicData02: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr06" ].mArg2);
+        cChr06Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName06, castStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr06" ].mArg1, castDescriptionStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr06" ].mArg2);
 
         yield return true;
 
@@ -549,7 +549,7 @@ public class DigestMain : MonoBehaviour
 
         // The lookup chain is deck slot 1 to the user's card, then the master card, then the
         // character, then that character's team type. The result picks the icon sprite.
-        var teamIconNo = SysMaster.GetCharaObject(charaId: SysMaster.GetCardObject(cardId: SysUser.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_1.Value).card_id).chara_id).team_type;
+        var teamIconNo = SysMaster.GetCharaObject(charaId: SysMaster.GetCardObject(cardID: SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_1.Value).card_id).chara_id).team_type;
         var BIcon01Go = AppUIManager.CreateInstance(
 			path: "Prefab/UI/DigestMain/Digest_B_Icon01",
 			root: m_anchor.m_anchorB,
@@ -595,11 +595,11 @@ public class DigestMain : MonoBehaviour
         );
         DigestCAllChr CAllChr = CAllChrGo.GetComponent<DigestCAllChr>();
         CAllChr.OnAwake(
-            chrData01: AppScene<AppSceneDigestMain>.Instance.chr01,
-            chrData02: AppScene<AppSceneDigestMain>.Instance.chr02,
-            chrData03: AppScene<AppSceneDigestMain>.Instance.chr03,
-            chrData04: AppScene<AppSceneDigestMain>.Instance.chr04,
-            chrData05: AppScene<AppSceneDigestMain>.Instance.chr05);
+            chr01: AppScene<AppSceneDigestMain>.Instance.chr01,
+            chr02: AppScene<AppSceneDigestMain>.Instance.chr02,
+            chr03: AppScene<AppSceneDigestMain>.Instance.chr03,
+            chr04: AppScene<AppSceneDigestMain>.Instance.chr04,
+            chr05: AppScene<AppSceneDigestMain>.Instance.chr05);
 
 		// The clear, failure and result panels are all created under the center anchor. Which of
 		// them appears is left to the code that reads these getters.
@@ -641,31 +641,31 @@ public class DigestMain : MonoBehaviour
             var idLists = new List<IdList>();
 
             var lIdList = new IdList();
-            lIdList.cardId = SysUser.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_1.Value).card_id;
-            lIdList.charId = SysMaster.GetCardObject(cardId: lIdList.cardId ).chara_id;
+            lIdList.cardId = SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_1.Value).card_id;
+            lIdList.charId = SysMaster.GetCardObject(cardID: lIdList.cardId ).chara_id;
             idLists.Add(lIdList);
             lIdList = new IdList();
-            lIdList.cardId = SysUser.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_2.Value).card_id;
-            lIdList.charId = SysMaster.GetCardObject(cardId: lIdList.cardId).chara_id;
+            lIdList.cardId = SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_2.Value).card_id;
+            lIdList.charId = SysMaster.GetCardObject(cardID: lIdList.cardId).chara_id;
             idLists.Add(lIdList);
             lIdList = new IdList();
-            lIdList.cardId = SysUser.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_3.Value).card_id;
-            lIdList.charId = SysMaster.GetCardObject(cardId: lIdList.cardId).chara_id;
+            lIdList.cardId = SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_3.Value).card_id;
+            lIdList.charId = SysMaster.GetCardObject(cardID: lIdList.cardId).chara_id;
             idLists.Add(lIdList);
             lIdList = new IdList();
-            lIdList.cardId = SysUser.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_4.Value).card_id;
-            lIdList.charId = SysMaster.GetCardObject(cardId: lIdList.cardId).chara_id;
+            lIdList.cardId = SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_4.Value).card_id;
+            lIdList.charId = SysMaster.GetCardObject(cardID: lIdList.cardId).chara_id;
             idLists.Add(lIdList);
             lIdList = new IdList();
-            lIdList.cardId = SysUser.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_5.Value).card_id;
-            lIdList.charId = SysMaster.GetCardObject(cardId: lIdList.cardId).chara_id;
+            lIdList.cardId = SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_5.Value).card_id;
+            lIdList.charId = SysMaster.GetCardObject(cardID: lIdList.cardId).chara_id;
             idLists.Add(lIdList);
 
             lIdList = new IdList();
             // The guest's card id is used directly as a card id, with no lookup through SysUser as
             // the deck slots have.
             lIdList.cardId = AppScene<AppSceneDigestMain>.Instance.GuestInfo.cardId;
-            lIdList.charId = SysMaster.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.GuestInfo.cardId).chara_id;
+            lIdList.charId = SysMaster.GetCardObject(cardID: AppScene<AppSceneDigestMain>.Instance.GuestInfo.cardId).chara_id;
             idLists.Add(lIdList);
 
             // Loaded once and shared by every panel built below.

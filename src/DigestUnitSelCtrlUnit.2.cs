@@ -332,11 +332,11 @@ public partial class DigestUnitSelCtrlUnit : MonoBehaviour
         {
             return;
         }
-        SysUser.CardObject cardOpject_1 = SysUser.GetCardObject((long)AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].deckInfo.card_no_1);
-        SysUser.CardObject cardOpject_2 = SysUser.GetCardObject((long)AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].deckInfo.card_no_2);
-        SysUser.CardObject cardOpject_3 = SysUser.GetCardObject((long)AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].deckInfo.card_no_3);
-        SysUser.CardObject cardOpject_4 = SysUser.GetCardObject((long)AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].deckInfo.card_no_4);
-        SysUser.CardObject cardOpject_5 = SysUser.GetCardObject((long)AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].deckInfo.card_no_5);
+        UCard.UCardObject cardOpject_1 = SysUser.GetCardObject((long)AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].deckInfo.card_no_1);
+        UCard.UCardObject cardOpject_2 = SysUser.GetCardObject((long)AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].deckInfo.card_no_2);
+        UCard.UCardObject cardOpject_3 = SysUser.GetCardObject((long)AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].deckInfo.card_no_3);
+        UCard.UCardObject cardOpject_4 = SysUser.GetCardObject((long)AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].deckInfo.card_no_4);
+        UCard.UCardObject cardOpject_5 = SysUser.GetCardObject((long)AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].deckInfo.card_no_5);
 
         DigestData.GuestInfo guestinfo = MonoSingleton<DigestUnitSelDataManager>.Instance.GetGuestPlayerInfo(AppScene<AppSceneDigest>.Instance.DigestDataInfo.PlayInfo.GuestPlayerId);
 
@@ -369,8 +369,8 @@ public partial class DigestUnitSelCtrlUnit : MonoBehaviour
 
         // スキル又、ぱすきるの計算はカードに紐付いて計算が変わる
 
-        SysMaster.CardObject cardMasterObject = SysMaster.GetCardObject((int)cardOpject_1.card_id);
-        SysMaster.CardObject guestCardmasterObject = SysMaster.GetCardObject(guestinfo.cardId);
+        MCard.MCardObject cardMasterObject = SysMaster.GetCardObject((int)cardOpject_1.card_id);
+        MCard.MCardObject guestCardmasterObject = SysMaster.GetCardObject(guestinfo.cardId);
 
         // エチュードの場合は補正計算が変わる
         if (AppScene<AppSceneDigest>.Instance.EtudeFlag)
@@ -424,7 +424,7 @@ public partial class DigestUnitSelCtrlUnit : MonoBehaviour
         for (int loopI = 0; loopI < supporMax; loopI++)
         {
             long cardId = AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].supporCardtList[loopI];
-            SysUser.CardObject cardUserOpject = SysUser.GetCardObject((long)cardId);
+            UCard.UCardObject cardUserOpject = SysUser.GetCardObject((long)cardId);
             SysMaster.CardParamator paramaterCard = SysMaster.GetCardParamator((int)cardUserOpject.card_id, (int)cardUserOpject.card_level, (int)cardUserOpject.specialtraining);
             ProtectionSorceryDouble supportUnitValue = (ProtectionSorceryDouble)(0 + 0);
             switch (AppScene<AppSceneDigest>.Instance.DigestDataInfo.BasicInfo.attrType)

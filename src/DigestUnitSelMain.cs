@@ -7,6 +7,15 @@ using PrideRia;
 
 public partial class DigestUnitSelMain : MonoBehaviour
 {
+	/// <summary>
+	/// 文字列ID
+	/// </summary>
+	static class Define
+	{
+		public const int S_TITLE_UNIT		= (int)FixedStringAppStringDigestUnitSel.ID.Dg_Title01;
+		public const int S_TITLE_UNIT_MSG	= (int)FixedStringAppStringDigestUnitSel.ID.Dg_Title01_FlowText01;
+	}
+
 	[SerializeField]
 	DigestUnitSelCtrlGuestSelect	m_ctrlGuestSelect;
 	[SerializeField]
@@ -282,8 +291,8 @@ public partial class DigestUnitSelMain : MonoBehaviour
 		var setLabel = (UILabel)null;
 		// Only the stat of the digest's attribute is shown; unknown attributes fall through to
 		// Serious.
-		switch((Game.AttributeTypes)AppScene<AppSceneDigest>.Instance.DigestDataInfo.BasicInfo.attrType){
-			case Game.AttributeTypes.Comedy: {
+		switch((Sys.AttrType)AppScene<AppSceneDigest>.Instance.DigestDataInfo.BasicInfo.attrType){
+			case Sys.AttrType.Comedy: {
 				setNumStr = m_guestInfo.paramComedy.ToString();
 				setLabel = item_.labelCoNum;
 				coActive = true;
@@ -292,7 +301,7 @@ public partial class DigestUnitSelMain : MonoBehaviour
 			}
 			break;
 
-			case Game.AttributeTypes.Action: {
+			case Sys.AttrType.Action: {
 				setNumStr = m_guestInfo.paramAction.ToString();
 				setLabel = item_.labelAcNum;
 				coActive = false;
@@ -302,7 +311,7 @@ public partial class DigestUnitSelMain : MonoBehaviour
 			break;
 
 			default:
-			case Game.AttributeTypes.Serious: {
+			case Sys.AttrType.Serious: {
 				setNumStr = m_guestInfo.paramSerious.ToString();
 				setLabel = item_.labelSrNum;
 				coActive = false;
@@ -540,14 +549,14 @@ public partial class DigestUnitSelMain : MonoBehaviour
 			var maybeHead	= PrideRia.FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.DigestUnitSel, Define.S_TITLE_UNIT			);
 			var maybeBody	= PrideRia.FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.DigestUnitSel, Define.S_TITLE_UNIT_MSG		);
 
-			// Non-event play shows no tutorial text, passing empty strings and false.
-			MonoSingleton<StaticMenu>.Instance.SetTitleBarText( maybeHead, maybeBody, "", "", false );
+			// Non-event play shows no tutorial text, passing empty strings.
+			MonoSingleton<StaticMenu>.Instance.SetTitleBarText( maybeHead, maybeBody, "", "" );
 		}
 
 		yield return false;
 
 		{
-			uint index = AppScene<AppSceneDigest>.Instance.DigestDataInfo.PlayInfo.SelectedDeckNo;
+			int index = AppScene<AppSceneDigest>.Instance.DigestDataInfo.PlayInfo.SelectedDeckNo;
 			m_ctrlUnit.Refresh(index);
 			// AwakeしたときにInしたら表示されないのでココでやる。
 			m_ctrlUnit.In((go1) =>

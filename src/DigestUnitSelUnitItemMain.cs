@@ -439,7 +439,7 @@ public class DigestUnitSelUnitItemMain : MonoBehaviour
             }
 
             var seasonBadge = AppScene<AppSceneDigest>.Instance.CheckBestSeason(cardId_);
-            if (seasonBadge != UICardIcon.SeasonBadge.none)
+            if (seasonBadge != UICardIcon.SeasonBadge.None)
             {
                 uICardIcon.EnableSeasonBadge(true);
                 uICardIcon.SetSeasonBadge(seasonBadge);

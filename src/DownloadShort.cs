@@ -14,6 +14,12 @@ public class DownloadShort : MonoBehaviour
     #region ダイアログ系
     private UIDialogSimple m_dialogVerup;
     #endregion ダイアログ系
+    private bool m_isCompleted;
+
+    public bool IsCompleted()
+    {
+        return m_isCompleted;
+    }
 
     public DownloadShort()
     {
@@ -56,6 +62,7 @@ public class DownloadShort : MonoBehaviour
 
     private void nextScene()
     {
+        m_isCompleted = true;
         AppSceneManager.Next(AppScreen.ScreenType.DownloadShort_Wait);
         return;
     }
