@@ -106,7 +106,7 @@ public class AppSceneHandover : AppScene<AppSceneHandover>, IAppScene {
 	/// 初期化.
 	/// </summary>
 	public IEnumerator Init() {
-		MonoSingleton<StaticMenu>.Instance.AddBack();
+		MonoSingleton<StaticMenu>.Instance.AddBack(0);
 
 		if (SysRequestTutorial.IsSub(TutorialSubDef.ScreenType.DataBackup)) {
 			m_subTutorialBackup.Init();

@@ -275,7 +275,7 @@ public partial class AppSceneLessonUnitSel : AppScene<AppSceneLessonUnitSel>, IA
         //UICollider ON
         AppUICollider.On();
 
-        MonoSingleton<StaticMenu>.Instance.AddBack();
+        MonoSingleton<StaticMenu>.Instance.AddBack(0);
 
         // The four text categories load one after another, each polled once a frame; the UI below
         // is built only after all four are loaded.

@@ -549,7 +549,7 @@ public class DigestMain : MonoBehaviour
 
         // The lookup chain is deck slot 1 to the user's card, then the master card, then the
         // character, then that character's team type. The result picks the icon sprite.
-        var teamIconNo = SysMaster.GetCharaObject(charaId: SysMaster.GetCardObject(cardID: SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_1.Value).card_id).chara_id).team_type;
+        var teamIconNo = SysMaster.GetCharaObject(charaID: SysMaster.GetCardObject(cardID: SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_1.Value).card_id).chara_id).team_type;
         var BIcon01Go = AppUIManager.CreateInstance(
 			path: "Prefab/UI/DigestMain/Digest_B_Icon01",
 			root: m_anchor.m_anchorB,
@@ -682,7 +682,7 @@ public class DigestMain : MonoBehaviour
                         tag: tagName
                     );
                 m_digestLinkSkillPaneMain1 = m_digestLinkSkillPanel1.GetComponent<DigestCLinkSkillPaneMain>();
-                m_digestLinkSkillPaneMain1.OnAwake(skillLinkDataSet: m_skillLinkDataSet, linkSkillData: AppScene<AppSceneDigestMain>.Instance.DeckInfo.skillLinlList[0], idLists: idLists);
+                m_digestLinkSkillPaneMain1.OnAwake(m_skillLinkDataSet: m_skillLinkDataSet, skillParamator_: AppScene<AppSceneDigestMain>.Instance.DeckInfo.skillLinlList[0], idList: idLists);
             }
 
             if( 2 <= skillCount )
@@ -694,7 +694,7 @@ public class DigestMain : MonoBehaviour
                         tag: tagName
                     );
                 m_digestLinkSkillPaneMain2 = m_digestLinkSkillPanel2.GetComponent<DigestCLinkSkillPaneMain>();
-                m_digestLinkSkillPaneMain2.OnAwake(skillLinkDataSet: m_skillLinkDataSet, linkSkillData: AppScene<AppSceneDigestMain>.Instance.DeckInfo.skillLinlList[1], idLists: idLists);
+                m_digestLinkSkillPaneMain2.OnAwake(m_skillLinkDataSet: m_skillLinkDataSet, skillParamator_: AppScene<AppSceneDigestMain>.Instance.DeckInfo.skillLinlList[1], idList: idLists);
             }
 
             if( 3 <= skillCount )
@@ -706,27 +706,27 @@ public class DigestMain : MonoBehaviour
                         tag: tagName
                     );
                 m_digestLinkSkillPaneMain3 = m_digestLinkSkillPanel3.GetComponent<DigestCLinkSkillPaneMain>();
-                m_digestLinkSkillPaneMain3.OnAwake(skillLinkDataSet: m_skillLinkDataSet, linkSkillData: AppScene<AppSceneDigestMain>.Instance.DeckInfo.skillLinlList[2], idLists: idLists);
+                m_digestLinkSkillPaneMain3.OnAwake(m_skillLinkDataSet: m_skillLinkDataSet, skillParamator_: AppScene<AppSceneDigestMain>.Instance.DeckInfo.skillLinlList[2], idList: idLists);
             }
 
             // ポジション更新
             if( skillCount >= 1 )
             {
-                m_digestLinkSkillPaneMain1.SetLocalPosition( localLinkSkillParam: 0 );
+                m_digestLinkSkillPaneMain1.SetLocalPosition( y_: 0 );
             }
             if( skillCount >= 2 )
             {
                 // These blocks run in order, and each later block overwrites the positions set by
                 // the earlier ones. The spacing is 0 for one panel, +100/-100 for two, and
                 // +150/0/-150 for three.
-                m_digestLinkSkillPaneMain1.SetLocalPosition( localLinkSkillParam: 100 );
-                m_digestLinkSkillPaneMain2.SetLocalPosition( localLinkSkillParam: -100 );
+                m_digestLinkSkillPaneMain1.SetLocalPosition( y_: 100 );
+                m_digestLinkSkillPaneMain2.SetLocalPosition( y_: -100 );
             }
             if( skillCount >= 3 )
             {
-                m_digestLinkSkillPaneMain1.SetLocalPosition( localLinkSkillParam: 150 );
-                m_digestLinkSkillPaneMain2.SetLocalPosition( localLinkSkillParam: 0 );
-                m_digestLinkSkillPaneMain3.SetLocalPosition( localLinkSkillParam: -150 );
+                m_digestLinkSkillPaneMain1.SetLocalPosition( y_: 150 );
+                m_digestLinkSkillPaneMain2.SetLocalPosition( y_: 0 );
+                m_digestLinkSkillPaneMain3.SetLocalPosition( y_: -150 );
             }
             #endregion
         }
@@ -777,7 +777,7 @@ public class DigestMain : MonoBehaviour
         if (skillCount > 0)
         {
             AnimatorHelper.Get(m_digestLinkSkillTitle)
-                .Play(name: "LinkSkillTitle_In", delegateOnEnd:delegate(GameObject go)
+                .Play(stateName: "LinkSkillTitle_In", finishDel: delegate(GameObject go)
                 {
                     // Once the In animation ends, the title switches to its On state and stays
                     // there until the Out sequence stops it.
@@ -815,7 +815,7 @@ public class DigestMain : MonoBehaviour
                                     // Out animation starts from the beginning rather than queueing
                                     // behind them.
                                     AnimatorHelper.Get(m_digestLinkSkillTitle).Stop();
-                                    AnimatorHelper.Get(m_digestLinkSkillTitle).Play(name: "LinkSkillTitle_Out", delegateOnEnd: delegate(GameObject go)
+                                    AnimatorHelper.Get(m_digestLinkSkillTitle).Play(stateName: "LinkSkillTitle_Out", finishDel: delegate(GameObject go)
                                     {
                                         m_digestLinkSkillTitleMain.linkSkillTitleAnimator.Play("LinkSkillTitle_Off");
                                         // Set only when the title's Out animation ends, so the
@@ -836,7 +836,7 @@ public class DigestMain : MonoBehaviour
                                 m_digestLinkSkillPaneMain1.PlayAnime("LinkSkillCutIn_Out");
                                 m_digestLinkSkillPaneMain2.PlayAnime("LinkSkillCutIn_Out");
                                 AnimatorHelper.Get(m_digestLinkSkillTitle).Stop();
-                                AnimatorHelper.Get(m_digestLinkSkillTitle).Play(name: "LinkSkillTitle_Out", delegateOnEnd: delegate (GameObject go)
+                                AnimatorHelper.Get(m_digestLinkSkillTitle).Play(stateName: "LinkSkillTitle_Out", finishDel: delegate (GameObject go)
                                 {
                                     m_digestLinkSkillTitleMain.linkSkillTitleAnimator.Play("LinkSkillTitle_Off");
                                     _skillEndFlag = true;
@@ -852,7 +852,7 @@ public class DigestMain : MonoBehaviour
                     CoDelayStart(0.16f, () => {
                         m_digestLinkSkillPaneMain1.PlayAnime("LinkSkillCutIn_Out");
                         AnimatorHelper.Get(m_digestLinkSkillTitle).Stop();
-                        AnimatorHelper.Get(m_digestLinkSkillTitle).Play(name: "LinkSkillTitle_Out", delegateOnEnd: delegate(GameObject go)
+                        AnimatorHelper.Get(m_digestLinkSkillTitle).Play(stateName: "LinkSkillTitle_Out", finishDel: delegate(GameObject go)
                         {
                             // Here the Off state is played through the title object's own Animator
                             // rather than through linkSkillTitleAnimator as in the other branches.

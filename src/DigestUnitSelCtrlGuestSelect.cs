@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;
+using PrideRia;
 /// <summary>
     /// エチュードのゲスト選択処理まとめクラス
     /// ダイジェストのゲスト選択処理まとめクラス
