@@ -1,0 +1,7 @@
+/// <summary>
+/// 基本BGMシートのキュー (キュー名はこの値の数字)
+/// </summary>
+public enum BGM
+{
+    ArbeitSel,
+}
