@@ -575,7 +575,7 @@ public class AppSceneChallenge : AppScene<AppSceneChallenge>, IAppScene
 	}
 
 	// ダイアログ表示.
-	public static void DialogInfoCreateIn(ChallengeType type, int task_id, System.Action finishDel)
+	public static void DialogInfoCreateIn(ChallengeType type, int task_id, System.Action finishDel = null)
 	{
 		// These must be set before the dialog can be used, because the challenge button's callback
 		// looks them up when pressed.
