@@ -1,11 +1,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using FixedStringAppCategory;
-using Mem;
+using static FixedStringAppCategory;
 using UnityEngine;
-using Sys;
-using AppDialogMessage;
+using static Sys;
 using PrideRia;
 
 /// <summary>ActingSS.
@@ -323,7 +321,7 @@ public class AppSceneActing
 		{
 			// This depends on DownloadResource having created m_subTutorialWeek under the same
 			// IsSub condition.
-			AppSceneActing.Instance.m_subTutorialWeek.In();
+			AppSceneActing.Instance.m_subTutorialWeek.In(null);
 		}
 	}
 	/// <summary>
