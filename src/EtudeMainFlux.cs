@@ -1,15 +1,12 @@
 using Comm.Core.Api.GenericObjects.Master.MEtudeEmotion;
 using Comm.Core.Api.GenericObjects.Master.MSkillAdlib;
-using Comm.Core.Api.Net.M.Enum;
 using Flux;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using DataSets.Battle.Flux;
 using UnityEngine;
 using UnityEngine.Events;
 using PrideRia;
-using DataSets.EtudeResult.Flux;
 
 /// <summary>
 /// OnInit builds every stage as a SequenceControl, and the Play coroutines then run one stage at a

@@ -5,7 +5,7 @@ using UnityEngine;
 using Comm.Core.Api.GenericObjects.Others;
 using Comm.Api;
 using System;
-using DigestData;
+using static DigestData;
 using PrideRia;
 
 /// <summary>

@@ -1,6 +1,6 @@
 using Comm.Core.Api.GenericObjects.Master.MEvent;
 using Comm.Core.Api.GenericObjects.Master.MProgram;
-using Sys;
+using static Sys;
 using UnityEngine;
 
 public class EventPageCategoryData

@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// EventPage共通静的処理
 /// </summary>
-public class EventPageCommon
+public partial class EventPageCommon
 {
     public static T GetKey<T>(string key, List<EventData> eventData) where T : EventData
     {

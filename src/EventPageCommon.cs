@@ -1,14 +1,12 @@
 using System;
-using Sys;
+using static Sys;
 using UnityEngine;
-using Local;
 using Comm.Core.Api.GenericObjects.Master.MEvent;
-using Comm.Core.Api.GenericObjects.Master.MEventPerformance;
 
 /// <summary>
 /// イベントページ共通
 /// </summary>
-public class EventPageCommon : MonoBehaviour
+public partial class EventPageCommon : MonoBehaviour
 {
 	#region Evnet
 	[Serializable]

@@ -1,5 +1,4 @@
 using Comm.Api;
-using Comm.Core.Api.GenericObjects.Master.MCharacter;
 using Comm.Core.Api.GenericObjects.Master.MEvent;
 using Comm.Core.Api.GenericObjects.Master.MEventKamepon;
 using Comm.Core.Api.GenericObjects.Master.MEventPointReward;

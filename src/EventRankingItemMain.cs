@@ -4,7 +4,6 @@ using UnityEngine;
 
 using Comm.Core.Api.GenericObjects.Master.MEvent;
 
-using Ldiver.Data.Master;
 using PrideRia;
 
 public class EventRankingItemMain : MonoBehaviour

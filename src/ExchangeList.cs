@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Comm.Core.Api.GenericObjects.Master.MExchange;
 using Comm.Core.Api.GenericObjects.User.UExchange;
 using Comm.Core.Api.GenericObjects.User.UItem;
-using Comm.Network.Api;
-using Comm.Network.Api.Modules.Item;
 using UnityEngine;
 using UnityEngine.Serialization;
 

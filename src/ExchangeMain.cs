@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Comm.Core.Api.GenericObjects.Master.MGlobal;
 using Comm.Core.Api.GenericObjects.Others.ItemEventInfoRoot.ItemEventInfo;
 using Comm.Core.Api.GenericObjects.User.UItem;
-using Comm.Network.Api.Modules.BaseModule.MStorage;
 using UnityEngine;
 
 // ================================

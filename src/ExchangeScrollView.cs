@@ -1,6 +1,5 @@
 using Comm.Core.Api.GenericObjects.Master.MExchange;
 using Comm.Core.Api.GenericObjects.User.UExchange;
-using Comm.Network.Api;
 using UnityEngine;
 
 // ================================

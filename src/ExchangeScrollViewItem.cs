@@ -5,9 +5,6 @@ using Comm.Core.Api.GenericObjects.Master.MExchange;
 using Comm.Core.Api.GenericObjects.Others.ItemEventInfoRoot.ItemEventInfo;
 using Comm.Core.Api.GenericObjects.User.UExchange;
 using Comm.Core.Api.GenericObjects.User.UItem;
-using Comm.Network.Api;
-using Comm.Network.Api.Modules.Item;
-using Comm.Network.Api.Modules.BaseModule.MStorage;
 using UnityEngine;
 
 // ================================

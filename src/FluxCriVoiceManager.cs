@@ -2,7 +2,6 @@ using XLua;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Collections;
-using XLuaTest;
 using System.IO;
 using UnityEngine.UI;
 

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Collections;
-using XLuaTest;
 using System.IO;
 using UnityEngine.UI;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using App;
+using static App;
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FixedString;
 
 /// <summary>
 /// フレンド申請中(ボタン：申請取消)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Sys;
-using FixedString;
+using static Sys;
 
 /// <summary>
 /// フレンド用データ

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
-using App;
-using UI;
+using static App;
 
 /// <summary>
 /// フレンドのダイアログ

@@ -1,8 +1,3 @@
-using Comm.MasterData;
-using Comm.Util;
-using ResourceMap;
-using Lanlavio.Mobile.Foundation.IO;
-using Lanlavio.Mobile.Foundation.Log.LitJson;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,5 @@
 using System;
 using Comm.Api;
-using Comm.ApiSchema.Api.Out.Shop.Androidcheck;
 using Comm.Core.Api.GenericObjects.Master;
 using PrideRia;
 using UnityEngine;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-using Comm.Network;
-using Comm.Core.Api.Mission;
 using Comm.Core.Api.GenericObjects.User.UProgramLesson;
 using Comm.Core.Api.GenericObjects.Master.MProgramLessonMission;
 

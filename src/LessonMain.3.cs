@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Comm.Api;
 using PrideRia;
-using Resource.Sprite;
 using UnityEngine;
 
 public partial class LessonMain : MonoBehaviour

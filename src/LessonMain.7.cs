@@ -3,13 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using Comm.Core.Api.GenericObjects.User;
 using Comm.Core.Api.GenericObjects.Master;
-using MiniJSON;
 using PrideRia;
 
-using Onepiece;
 
-using Onepiece.ApiMng;
-using Master_Management;
 
 /// <summary>
 /// レッスンメイン.（スターピース・ネーム表示等）

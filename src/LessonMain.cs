@@ -1,14 +1,9 @@
 using UnityEngine;
 using System.Collections.Generic;
-using SpriteDecalAnimation;
 using PrideRia;
 using Comm.Core.Api.GenericObjects;
 using Comm.Core.Api.GenericObjects.Master;
-using Comm.Core.Api.Roots.Master;
 using Comm.Core.Api.GenericObjects.User;
-using Comm.Core.Api.Roots.User;
-using Comm.Core.Api.Procedures;
-using Comm.Core.Event;
 
 /// <summary>
 /// レッスンメイン

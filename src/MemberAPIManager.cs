@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Comm.Api;
 using Comm.Core.Api.Card.Selftraining.Request.MaterialCardMaterialList;
-using Sys;
+using static Sys;
 using UnityEngine;
 /// <summary>
 /// メンバー系のサーバーと通信する際のスクリプト

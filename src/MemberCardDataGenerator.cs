@@ -2,12 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Comm;
-using Comm.Card;
-using Comm.UserData;
-using Comm.Master;
-using Comm.Base;
-using Sys;
-using Comm.Extension;
+using static Sys;
 
 
 public class MemberCardDataGenerator {

@@ -1,6 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Sys;
+using static Sys;
 using Comm.Core.Api.GenericObjects.User.UCard;
 using Comm.Core.Api.GenericObjects.Others;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Comm.Core.Api.GenericObjects.Master.MEventBoostCard;
-using ZalrariaLib.Logger;
 using PrideRia;
 using UnityEngine;
 

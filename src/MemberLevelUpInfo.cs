@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using Comm.Core.Api.GenericObjects.Master.MCard;
 using Comm.Core.Api.GenericObjects.User.UCard;
-using Comm.Core.Api.GenericObjects.User.UCardList;
 using Comm.Core.Api.Info.Low.Response.Card.Selftraining.CoinCoefficient;
 using Comm.Core.Api.Info.Low.Response.Card.Selftraining.SkillExp;
-using Sys;
+using static Sys;
 using UnityEngine;
 
 public class MemberLevelUpInfo : MonoBehaviour

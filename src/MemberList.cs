@@ -1,5 +1,3 @@
-using GameDataManager;
-using SGNFW.HotFix.Utility;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;

@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Sys;
+using static Sys;
 using Comm.Core.Api.GenericObjects.User.UCard;
 using Comm.Core.Api.GenericObjects.Master.MCard;
 using Comm.Core.Api.GenericObjects.Master.MItem;
-using Comm.Core.Api.GenericObjects.Master.MSpecialtraining;
-using Comm.Core.Api.GenericObjects.Master.MCost;
 using Comm.Core.Api.GenericObjects.Others.ItemEventInfoRoot;
-using Comm.Core.Api.GenericObjects.Others.CostInfo;
 
 /// <summary>
 /// Panel that shows what one training step of a card costs and reports affordability through two

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Sys;
+using static Sys;
 using Comm.Core.Api.GenericObjects.User.UDeckLesson;
 
 public class MemberUnitLesson : MemberUnitCommon {

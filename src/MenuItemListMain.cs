@@ -7,10 +7,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Quest.Api;
-using Master;
 using Comm.Core.Api.GenericObjects.User.UItem;
-using Dialog.Sample;
 
 /**
  * @brief	アイテム一覧画面のメイン処理に関するサンプルクラス

@@ -1,9 +1,4 @@
 using Comm.Api;
-using Comm.Core.Api.GenericObjects.Master.MStory;
-using Comm.Core.Api.Requests;
-using ZalrariaAPI.Request.Menu;
-using ZalrariaAPI.Response;
-using ZalrariaAPI.Response.Menu;
 using PrideRia;
 using System;
 using UnityEngine;

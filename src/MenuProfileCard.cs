@@ -1,7 +1,5 @@
 using Comm.Core.Api.GenericObjects.Master.MCard;
 using Comm.Core.Api.GenericObjects.User;
-using ZalrariaAPI.Response;
-using ZalrariaAPI.Response.Menu;
 using UnityEngine;
 
 /// <summary>

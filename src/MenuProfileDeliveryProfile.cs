@@ -1,14 +1,6 @@
 using Comm.Api;
-using Comm.Common;
-using Comm.Core.Api.GenericObjects.Master.MUnique;
 using Comm.Core.Api.GenericObjects.User;
-using Comm.Core.Api.GenericObjects.User.UDeck;
 using Comm.Core.Api.GenericObjects.User.UDeckFavorite;
-using Comm.Core.Api.GenericObjects.User.UUnique;
-using Comm.Core.Api.Requests;
-using ZalrariaAPI.Request.Menu;
-using ZalrariaAPI.Response;
-using ZalrariaAPI.Response.Menu;
 using UnityEngine;
 
 /*

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Comm;
 using Comm.Api;
-using Extensions;
 using System;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Extensions;
 
 /// <summary>
 /// Builds all four dialogs up front so the properties are never null once constructed.

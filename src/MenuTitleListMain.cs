@@ -2,7 +2,6 @@ using UnityEngine;
 using Comm;
 using Comm.Api;
 using System;
-using Extensions;
 
 public class MenuTitleListMain : MonoBehaviour {
 	[SerializeField]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using MessagePack;
 
 /// <summary>
 /// Holds the cue data used for playback and the cue sheet names this instance registered, so it can

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// フッターのアニメーション
+/// </summary>
+public class FooterAnimation : MonoBehaviour
+{
+}
