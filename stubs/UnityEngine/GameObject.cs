@@ -1,8 +1,7 @@
-// Stand-in for UnityEngine.GameObject: components, activation, search by name and tag, messages.
+// Stand-in for UnityEngine.GameObject: components, activation, search by name, messages.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using UnityEngine.SceneManagement;
 
 namespace UnityEngine
 {
@@ -13,6 +12,7 @@ namespace UnityEngine
         internal bool m_DontDestroyOnLoad;
         internal Transform m_Transform;
         string m_Tag = "Untagged";
+        int m_Layer;
 
         public GameObject() : this("New Game Object") { }
 
@@ -32,7 +32,6 @@ namespace UnityEngine
 
         public Transform transform { get { return m_Transform; } }
         public GameObject gameObject { get { return this; } }
-        int m_Layer;
 
         public int layer
         {
@@ -43,16 +42,12 @@ namespace UnityEngine
                 else m_Layer = value;
             }
         }
-        public bool isStatic { get; set; }
-        public Scene scene { get { return m_DontDestroyOnLoad ? Scene.DontDestroyOnLoadScene : SceneManager.GetActiveScene(); } }
 
         public string tag
         {
             get { return m_Tag; }
             set { m_Tag = value; }
         }
-
-        public bool CompareTag(string tag) { return m_Tag == tag; }
 
         public bool activeSelf { get { return m_ActiveSelf; } }
 
@@ -137,7 +132,6 @@ namespace UnityEngine
         public T GetComponentInParent<T>() { return GetComponentInParent<T>(false); }
         public T GetComponentInParent<T>(bool includeInactive) { return (T)(object)GetComponentInParent(typeof(T), includeInactive); }
         public Component GetComponentInParent(Type type, bool includeInactive = false) { return First(Collect(type, false, true, includeInactive)); }
-        public T[] GetComponentsInParent<T>(bool includeInactive = false) { return ToArray<T>(Collect(typeof(T), false, true, includeInactive)); }
 
         static Component First(List<Component> list) { return list.Count > 0 ? list[0] : null; }
 
@@ -259,22 +253,6 @@ namespace UnityEngine
                 if (found != null) return found;
             }
             return null;
-        }
-
-        public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-
-        public static GameObject FindGameObjectWithTag(string tag)
-        {
-            GameObject[] all = FindGameObjectsWithTag(tag);
-            return all.Length > 0 ? all[0] : null;
-        }
-
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            var result = new List<GameObject>();
-            foreach (GameObject go in EngineLoop.AllGameObjects())
-                if (go.m_Tag == tag && go.activeInHierarchy) result.Add(go);
-            return result.ToArray();
         }
 
         internal override void DestroyNow() { EngineLoop.DestroyGameObject(this); }
