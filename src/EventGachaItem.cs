@@ -94,7 +94,7 @@ public class EventGachaItem : MonoBehaviour
         
         switch (rewardItem.type)
         {
-            case (int)Const.RewardItemType.kamepon:
+            case (int)Sys.ItemType.Card:
                 labelName.text = SysString.GetCardNameFull_twoLine((int)rewardItem.option_id);
                 break;
             

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Comm;
+using Api = Comm.Api;
 using Comm.Core.Api.GenericObjects.Master;
 using UnityEngine;
 

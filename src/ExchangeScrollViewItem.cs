@@ -101,7 +101,7 @@ public class ExchangeScrollViewItem : CommonCamScrollViewItem {
         if (Sys.CheckItemType(bf01.type, Sys.ItemType.Coin)) {
             // Affordable when the coin balance is at least the cost, so equal counts pass.
             is_affordable_with_user_items &= !(SysUser.CoinCount < bf01.num);
-        } else if (Sys.CheckItemType(bf01.type, Sys.ItemType.ConsumeItem, Sys.ItemType.OthersItem, Sys.ItemType.TrainingItem)) {
+        } else if (Sys.CheckItemType(bf01.type, new[] { Sys.ItemType.ConsumeItem, Sys.ItemType.OthersItem, Sys.ItemType.TrainingItem })) {
             // option_id must have a value for item costs; .Value throws when it is null.
             UItemObject userItem = SysUser.GetItemObject(bf01.option_id.Value);
             // An item the player does not own counts as unaffordable.
@@ -124,7 +124,7 @@ public class ExchangeScrollViewItem : CommonCamScrollViewItem {
 
             if (Sys.CheckItemType(bf02.type, Sys.ItemType.Coin)) {
                 is_affordable_with_user_items &= !(SysUser.CoinCount < bf02.num);
-            } else if (Sys.CheckItemType(bf02.type, Sys.ItemType.ConsumeItem, Sys.ItemType.OthersItem, Sys.ItemType.TrainingItem)) {
+            } else if (Sys.CheckItemType(bf02.type, new[] { Sys.ItemType.ConsumeItem, Sys.ItemType.OthersItem, Sys.ItemType.TrainingItem })) {
                 UItemObject userItem = SysUser.GetItemObject(bf02.option_id.Value);
                 is_affordable_with_user_items &= (userItem == null) ? false : !(userItem.num < bf02.num);
             }

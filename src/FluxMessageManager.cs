@@ -7,6 +7,16 @@ using System.IO;
 /// </summary>
 public class FluxMessageManager : MonoBehaviour
 {
+    string m_tagName;                                                               // リソースのタグ
+    Dictionary<string, string> m_messageInfo;                                       // メッセージタイプ → フレームのパス
+    Dictionary<int, FluxMessageDataScriptableData> m_messageData;                   // メッセージid → メッセージデータ
+    Dictionary<string, List<FluxMessageMonitorObject>> m_messageObjectPoolList;     // メッセージタイプごとのフキダシ
+    List<FluxMessageMonitorObject> m_monitorList;                                   // 表示中のフキダシ
+    GameObject m_linkBaloonObj;                                                     // フキダシのリンク先
+    GameObject[] m_charaObjs;                                                       // 使用するキャラクター
+    Camera m_camera3D;
+    Camera m_camera2D;
+
     public FluxMessageManager()
     {
         // Default tag used when loading balloon prefabs until an AddInfoFromPath or
@@ -297,7 +307,7 @@ public class FluxMessageManager : MonoBehaviour
             }
             else
             {
-                retMsgObj = App.AppUIManager.CreateInstance(messageTypeResourcePath, null, m_tagName);
+                retMsgObj = AppUIManager.CreateInstance(messageTypeResourcePath, null, m_tagName);
             }
 
             FluxMessageMonitorObject obj = new FluxMessageMonitorObject(targetObj_, retMsgObj);
@@ -318,8 +328,8 @@ public class FluxMessageManager : MonoBehaviour
         // before the monitor list holds anything.
         if (m_camera3D == null)
         {
-            m_camera3D = UICamera.FindCameraForLayer(App.AppUIManager.GetLayer(App.UI.D3D)).GetComponent<Camera>();
-            m_camera2D = UICamera.FindCameraForLayer(App.AppUIManager.GetLayer(App.UI.Main)).GetComponent<Camera>();
+            m_camera3D = UICamera.FindCameraForLayer(AppUIManager.GetLayer(App.UI.D3D)).GetComponent<Camera>();
+            m_camera2D = UICamera.FindCameraForLayer(AppUIManager.GetLayer(App.UI.Main)).GetComponent<Camera>();
         }
 
         GameObject targetMsgObj = m_linkBaloonObj;

@@ -131,7 +131,7 @@ public abstract class FriendItem : LoadingRequestObject
 			Parent.SetItem(GetType());
 		};
 		// スクロールビューの初期化
-		m_scrollView.OnStart(GetPath(),0,"Friend",setupItem);
+		m_scrollView.OnStart(GetPath(),0,"Friend",setupItem,null);
 		// The scroll view is started before the subclass hook runs, so onAwake can rely on it.
 		onAwake();
 	}

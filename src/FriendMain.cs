@@ -312,9 +312,9 @@ public class FriendMain : LoadingRequestObject
 		/// </summary>
 		private void onIcon()
 		{
-			// Only NONE becomes Ascending; Ascending and Descending both become Descending.
+			// The icon flips the order: Descending becomes Ascending, Ascending becomes Descending.
 			var scendingType = FriendDialogSort.GetScendingType ();
-			if (scendingType == FriendDialogSort.ScendingType.NONE) {
+			if (scendingType == FriendDialogSort.ScendingType.Descending) {
 				scendingType = FriendDialogSort.ScendingType.Ascending;
 				//昇順を表示
 				this.up();

@@ -104,11 +104,11 @@ public class HandoverBackup : MonoBehaviour {
 		int id = 0;
 		switch (SysUser.Instance.open_id_state) {
 		case 1:
-			id = (int)FixedStringAppStringHandover.ID.HO_BackupTwitter; break;
+			id = (int)FixedStringAppStringHandover.ID.Ho_BackupGoogle; break;
 		// Any state other than 1 falls through to the second label.
 		case 2:
 		default:
-			id = (int)FixedStringAppStringHandover.ID.HO_BackupTwitter2; break;
+			id = (int)FixedStringAppStringHandover.ID.Ho_BackupTwitter; break;
 		}
 
 		m_labelCurrent.text = SysString.GetHandover(id);

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using Comm;
+using Api = Comm.Api;
 using PrideRia;
 
 /// <summary>

@@ -143,7 +143,7 @@ public class LoadingRequestDialog : LoadingRequestObject
     ////////////////////////////////////////
     /// 閉じるのみ.
     /// </summary>
-    protected void SetDialogClose(UIDialog dialog, Action finishDel)
+    protected void SetDialogClose(UIDialog dialog, Action finishDel = null)
     {
         SetDialogSingle(dialog, finishDel, UIDialog.ButtonLabel.Close, true);
     }
@@ -154,7 +154,7 @@ public class LoadingRequestDialog : LoadingRequestObject
     ////////////////////////////////////////
     /// Okのみ.
     /// </summary>
-    protected void SetDialogOk(UIDialog dialog, Action finishDel)
+    protected void SetDialogOk(UIDialog dialog, Action finishDel = null)
     {
         // Ok uses the Ok sound rather than the close sound, unlike SetDialogClose.
         SetDialogSingle(dialog, finishDel, UIDialog.ButtonLabel.Ok, false);
@@ -166,7 +166,7 @@ public class LoadingRequestDialog : LoadingRequestObject
     ////////////////////////////////////////
     /// ボタン開始.
     /// </summary>
-    protected void SetDialogStartGame(UIDialog dialog, Action finishDel)
+    protected void SetDialogStartGame(UIDialog dialog, Action finishDel = null)
     {
         SetDialogSingle(dialog, finishDel, SysString.GetTitle(FixedStringAppStringTitle.ID.Ti_GameStart), false);
     }
@@ -208,7 +208,7 @@ public class LoadingRequestDialog : LoadingRequestObject
     ////////////////////////////////////////
     /// Cancel.Ok
     /// </summary>
-    protected void SetDialogOkCancel(UIDialog dialog, Action finishDel)
+    protected void SetDialogOkCancel(UIDialog dialog, Action finishDel = null)
     {
         SetDialogDouble(dialog, finishDel, UIDialog.ButtonLabel.Cancel, UIDialog.ButtonLabel.Ok);
     }
@@ -219,7 +219,7 @@ public class LoadingRequestDialog : LoadingRequestObject
     ////////////////////////////////////////
     /// Disagree,Agree
     /// </summary>
-    protected void SetDialogAgreeDis(UIDialog dialog, Action finishDel)
+    protected void SetDialogAgreeDis(UIDialog dialog, Action finishDel = null)
     {
         SetDialogDouble(dialog, finishDel, SysString.GetTitle(FixedStringAppStringTitle.ID.Ti_Disagree), SysString.GetTitle(FixedStringAppStringTitle.ID.Ti_Agree));
     }

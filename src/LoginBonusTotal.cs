@@ -1,4 +1,5 @@
 using Comm.Core.Api.Mypage.Mypage.Response;
+using MLoginbonusJust = Comm.Core.Api.Mypage.Mypage.Response.MLoginbonusJust;
 using System;
 using UnityEngine;
 

@@ -245,7 +245,7 @@ public class MemberDialogManager : MonoSingleton<MemberDialogManager>
         // the badge enum, so their values must line up.
         UICardIcon.SeasonBadge season_badge = (card == null) ? UICardIcon.SeasonBadge.None : (UICardIcon.SeasonBadge)card.boost_type;
 
-        m_profileDialog.InUserCard(cardNum, season_badge : season_badge);
+        m_profileDialog.InUserCard(cardNum, seasonBadge : season_badge);
     }
 
     public void ProfileDialogOpen(int cardId_)

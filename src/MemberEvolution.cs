@@ -445,7 +445,7 @@ public class MemberEvolution : MemberCommonBase
         object baseCardID = m_baseCardNum;
         // The staging category is boxed as int because the parameter values are plain objects read
         // by the next scene.
-        object stagingCategory = (int)PlayOpenCtrl.StagingCategory.Bloom;
+        object stagingCategory = 0;    // 開花 (AppSceneMemberStaging: 0 Evolution, 1 LevelUp, 2 ParamUp)
         object cardId = m_rearBaseCardId;
 
         var parameters = new[]

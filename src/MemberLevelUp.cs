@@ -864,7 +864,7 @@ public class MemberLevelUp : MemberSortBtn
                 }
             }
 
-            if (buttonType_ >= MemberLevelUpRecommended.ButtonType.Auto
+            if (buttonType_ >= MemberLevelUpRecommended.ButtonType.N
                 && buttonType_ != MemberLevelUpRecommended.ButtonType.EXP
                 && buttonType_ != MemberLevelUpRecommended.ButtonType.SKILL)
             {

@@ -689,7 +689,7 @@ public class MemberLevelUpInfo : MonoBehaviour
 		if (rest < 0)
 		{
 			restStr = MonoSingleton<MemberManager>.Instance.GetStringMember
-				(FixedStringAppStringMember.ID.Mb_SetCoin, MonoSingleton<MemberManager>.Instance.PossessionCoin.ToString()
+				(FixedStringAppStringMember.ID.Mb_InfoSet02, MonoSingleton<MemberManager>.Instance.PossessionCoin.ToString()
 				, MonoSingleton<MemberManager>.Instance.m_strColorWarning + rest);
 
 			grayedOutFlag = true;
@@ -697,7 +697,7 @@ public class MemberLevelUpInfo : MonoBehaviour
 		else if (partnerCount_ == 0)
 		{
 			restStr = MonoSingleton<MemberManager>.Instance.GetStringMember
-				(FixedStringAppStringMember.ID.Mb_SetCoin, MonoSingleton<MemberManager>.Instance.PossessionCoin.ToString()
+				(FixedStringAppStringMember.ID.Mb_InfoSet02, MonoSingleton<MemberManager>.Instance.PossessionCoin.ToString()
 				, MonoSingleton<MemberManager>.Instance.m_strColorBlack + rest);
 
 			grayedOutFlag = true;
@@ -707,13 +707,13 @@ public class MemberLevelUpInfo : MonoBehaviour
 			if (totalConsumptionCoin_ == 0)
 			{
 				restStr = MonoSingleton<MemberManager>.Instance.GetStringMember
-					(FixedStringAppStringMember.ID.Mb_SetCoin, MonoSingleton<MemberManager>.Instance.PossessionCoin.ToString()
+					(FixedStringAppStringMember.ID.Mb_InfoSet02, MonoSingleton<MemberManager>.Instance.PossessionCoin.ToString()
 					, MonoSingleton<MemberManager>.Instance.m_strColorBlack + rest);
 			}
 			else
 			{
 				restStr = MonoSingleton<MemberManager>.Instance.GetStringMember
-					(FixedStringAppStringMember.ID.Mb_SetCoin, MonoSingleton<MemberManager>.Instance.PossessionCoin.ToString()
+					(FixedStringAppStringMember.ID.Mb_InfoSet02, MonoSingleton<MemberManager>.Instance.PossessionCoin.ToString()
 						, MonoSingleton<MemberManager>.Instance.m_strColorNegative + rest);
 			}
 

@@ -576,12 +576,12 @@ public class MemberTabList : MemberSortBtn
 					"Member"
 				);
 				WarehouseCamera.OnStartAsync(
-					springPanelObj_       : m_warehouseItem,
-					dataCount_            : MonoSingleton<MemberManager>.Instance.materialCardDataList.Count,
-					downloadClass_        : "Member",
-					insideCallBack_       : insideCallBack,
-					outsideCallBack_      : outsideCallBack,
-					completedDownloadDel_ : onStartDel_
+					prefab                : m_warehouseItem,
+					itemNum               : MonoSingleton<MemberManager>.Instance.materialCardDataList.Count,
+					tagName               : "Member",
+					insideCallBack        : insideCallBack,
+					outsideCallBack       : outsideCallBack,
+					onStarted             : onStartDel_
 				);
 			}
 		}

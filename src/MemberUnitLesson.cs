@@ -143,7 +143,7 @@ public class MemberUnitLesson : MemberUnitCommon {
         // dialog text.
         string deckName = StrColorPositive + LessonUnitData[m_currentLessonUnitNum].deck_name;
         string txt = MonoSingleton<MemberManager>.Instance.GetStringMember(FixedStringAppStringMember.ID.Mb_Dialog_Text02, deckName);
-        MonoSingleton<MemberDialogManager>.Instance.SimpleMiDialogOpen(title, txt);
+        MonoSingleton<MemberDialogManager>.Instance.SimpleMiDialogOpen(title, txt, UIDialog.Icon.Info);
 
         // 報酬のデッキ番号をメインフラグON且つOFFからに置き換える
         m_lessonMainSelectNum = m_currentLessonUnitNum;

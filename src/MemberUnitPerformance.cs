@@ -304,7 +304,7 @@ public class MemberUnitPerformance : MemberUnitCommon
             }
             else
             {
-                score = CardSortFilterManager.SortFilter(sortOrder, sortKind);
+                score = CardSortFilterManager.SortFilter(sortOrder, sortKind, CardSortFilterManager.FilterType.None);
             }
 
             // 学園アイドルハンターのKizuna以上を除外

@@ -168,9 +168,9 @@ public class MenuAlbumCardSet : MonoBehaviour
                 userId = m_userCardAlbumIdList[j];
                 if (masterId == userId)
                 {
-                    // type is read from the album object; 0 counts as not owned and 2 as owned but
+                    // get_type is read from the album object; 0 counts as not owned and 2 as owned but
                     // greyed out.
-                    ownId = SysUser.GetCardAlbumObject(m_userCardAlbumIdList[j]).type;
+                    ownId = SysUser.GetCardAlbumObject(m_userCardAlbumIdList[j]).get_type;
                     break;
                 }
                 else

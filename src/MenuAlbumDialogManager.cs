@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using UnityEngine;
 using UnityEngine.UI;
+using PrideRia;
 
 public class MenuAlbumDialogManager : MonoSingleton<MenuAlbumDialogManager>
 {
@@ -60,17 +61,17 @@ public class MenuAlbumDialogManager : MonoSingleton<MenuAlbumDialogManager>
         {
             m_albumSortDialog = UIDialogManager.Create
             (
-                window: UIDialog.Window.Middle,
-                icon: UIDialog.Icon.None,
-                title: m_albumSortDialogTitle,
-                prefabPath: m_albumSortDialogPath,
-                button: UIDialog.Button.S_Ne_Po,
-                negativeText: m_cancelStr,
-                negativeDel: this.buttonCancel,
-                positiveText: m_okStr,
-                positiveDel: this.buttonOk,
-                parent: App.UI.Front,
-                from: this.TagName
+                winSize: UIDialog.Window.Middle,
+                iconType: UIDialog.Icon.None,
+                titleText: m_albumSortDialogTitle,
+                uiPath: m_albumSortDialogPath,
+                buttonType: UIDialog.Button.S_Ne_Po,
+                btnLeftStr: m_cancelStr,
+                pressLeftDelegete: this.buttonCancel,
+                btnRightStr: m_okStr,
+                pressRightDelegete: this.buttonOk,
+                ui: App.UI.Front,
+                tagName: this.TagName
                 );
 
             dialogUIInit();
@@ -217,10 +218,10 @@ public class MenuAlbumDialogManager : MonoSingleton<MenuAlbumDialogManager>
     {
         if (m_profileDialog == null)
         {
-            m_profileDialog = UIDialogManager.CreateCardDetail(profileDialogCallback: profileDialogCallback, parent: App.UI.Front, from: "Member");
+            m_profileDialog = UIDialogManager.CreateCardDetail(finishDel: profileDialogCallback, ui: App.UI.Front, tagName: "Member");
         }
 
-        m_profileDialog.InAlbumCard(cardId, inCallback: (obj) =>
+        m_profileDialog.InAlbumCard(cardId, finishDel: (obj) =>
         {
             App.Log("アニメ終了時のデリゲートが呼ばれました");
         });

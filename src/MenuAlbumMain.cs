@@ -56,10 +56,10 @@ public class MenuAlbumMain : MonoBehaviour
         var backImagePath = FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.Album, 1804);
         var bookMarkPath = FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.Album, 1805);
         StaticMenu.Instance.SetTitleBarText(
-            titleStr: titleStr
-            , subTitleStr: subTitleStr
-            , backImagePath: backImagePath
-            , bookMarkPath: bookMarkPath);
+            titleText: titleStr
+            , infoText_1: subTitleStr
+            , infoText_2: backImagePath
+            , infoText_3: bookMarkPath);
 
         // The begin delegate, the page-top button and back all leave through outAnimation, so the
         // read request is sent on every exit path.

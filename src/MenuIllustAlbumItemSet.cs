@@ -72,7 +72,7 @@ public class MenuIllustAlbumItemSet : MonoBehaviour
             transformChile.GetComponent<Transform>().localScale = Vector3.one;
         }
         // Lays out the items that were just moved in.
-        uIScrollViewCamera.Reposition(null);
+        uIScrollViewCamera.Reposition();
     }
 
     /// <summary>

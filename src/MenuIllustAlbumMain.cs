@@ -38,10 +38,10 @@ public class MenuIllustAlbumMain : UnityEngine.MonoBehaviour
 		//--------------------------------
 
 		//タイトルバー設定
-		string hederText = FixedStringManager.Instance.GetString (FixedStringAppCategory.ID.Illust, (int)FixedStringIllust.ID.illustAlbum_title);
-		string backKey = FixedStringManager.Instance.GetString (FixedStringAppCategory.ID.Illust, (int)FixedStringIllust.ID.illustAlbum_to_pre);
-		string menuKey = FixedStringManager.Instance.GetString (FixedStringAppCategory.ID.Illust, (int)FixedStringIllust.ID.illustAlbum_to_menu);
-		string homeKey = FixedStringManager.Instance.GetString (FixedStringAppCategory.ID.Illust, (int)FixedStringIllust.ID.illustAlbum_to_home);
+		string hederText = FixedStringManager.Instance.GetString (FixedStringAppCategory.ID.Illust, (int)FixedStringAppStringIllust.ID.Il_Title01);
+		string backKey = FixedStringManager.Instance.GetString (FixedStringAppCategory.ID.Illust, (int)FixedStringAppStringIllust.ID.Il_Title01_FlowText01);
+		string menuKey = FixedStringManager.Instance.GetString (FixedStringAppCategory.ID.Illust, (int)FixedStringAppStringIllust.ID.Il_Title01_FlowText02);
+		string homeKey = FixedStringManager.Instance.GetString (FixedStringAppCategory.ID.Illust, (int)FixedStringAppStringIllust.ID.Il_Title01_FlowText03);
 		
 		StaticMenu.Instance.SetTitleBarText (hederText, backKey, menuKey, homeKey);
 

@@ -62,7 +62,7 @@ public class MenuMain : MonoBehaviour {
 	public void OnStart() {
 		m_anime.Play("In", (go) => {
 				// Input stays blocked until the In animation ends.
-				AppUICollider.Off(AppUICollider.eType.TopAnimation);
+				AppUICollider.Off(1);
 		});
 	}
 	

@@ -443,9 +443,9 @@ public class MenuProfileUserInfo : MonoBehaviour
 				{
 					// Attributes outside the three listed leave the icon's group unchanged, yet
 					// the group is still enabled.
-					case (int)Sys.Color.Ac: uiCardIcon.SetGroup(UICardIcon.Group.Ac); break;
-					case (int)Sys.Color.Co: uiCardIcon.SetGroup(UICardIcon.Group.Co); break;
-					case (int)Sys.Color.Sr: uiCardIcon.SetGroup(UICardIcon.Group.Sr); break;
+					case (int)Sys.AttrType.Action: uiCardIcon.SetGroup(UICardIcon.Group.Ac); break;
+					case (int)Sys.AttrType.Comedy: uiCardIcon.SetGroup(UICardIcon.Group.Co); break;
+					case (int)Sys.AttrType.Serious: uiCardIcon.SetGroup(UICardIcon.Group.Sr); break;
 				}
 				
 				uiCardIcon.EnableGroup(true);

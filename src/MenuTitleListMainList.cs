@@ -492,7 +492,7 @@ public class MenuTitleListMainList
 		list_.camera.OnStart("Prefab/UI/Menu/Menu_TitleList_Item.prefab", n, m_tagName, delegate(int idx_, GameObject obj_)
 		{
 			setItem(idx_, obj_);
-		});
+		}, null);
 		list_.BlankText(n < 1);
 	}
 

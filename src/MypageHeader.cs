@@ -103,7 +103,7 @@ public class MypageHeader : MonoBehaviour
 			ctrlHeaderCtrlPosCtrlDisp.SetActive(false);
 
 			bool sw = false;
-			UserItem[] userItem = SysUser.Instance.u_item;
+			Comm.Core.Api.GenericObjects.User.UItem.UItemObject[] userItem = SysUser.Instance.u_item;
 			for (int i = 0; i < userItem.Length; ++i)
 			{
 				if (userItem[i].num != 0)
@@ -207,7 +207,7 @@ public class MypageHeader : MonoBehaviour
 				headerTexNumInit();
 
 				bool sw = false;
-				UserItem[] userItem = SysUser.Instance.u_item;
+				Comm.Core.Api.GenericObjects.User.UItem.UItemObject[] userItem = SysUser.Instance.u_item;
 				for (int i = 0; i < userItem.Length; ++i)
 				{
 					if (userItem[i].num != 0)
