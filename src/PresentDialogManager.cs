@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Linq;
 using System.Text;
-using UI;
 using PrideRia;
 
 public class PresentDialogManager

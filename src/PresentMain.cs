@@ -1,20 +1,12 @@
-using App;
-using Com.Fenberio.Applink;
-using Com.Fenberio.ApplinkSDK.Util;
 using Comm.Core.Api.Box.Get;
-using Comm.Core.Api.Box.Get.Pram;
 using Comm.Core.Api.Box.Get.Response;
 using Comm.Core.Api.Box.List;
-using Comm.Core.Api.Box.List.Pram;
 using Comm.Core.Api.Box.List.Response;
-using Comm.Manager.Api;
-using Comm.Model;
 using PrideRia;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using UPS;
 
 /// <summary>
 /// Screen controller for the gift inbox and claim history. The Serializable nested classes group

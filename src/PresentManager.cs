@@ -1,7 +1,4 @@
 using Comm.Api;
-using Comm.Data;
-using Network.App;
-using Network.Sys;
 using System;
 using System.Collections.Generic;
 using MsgPack.Serialization;

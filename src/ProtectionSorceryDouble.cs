@@ -83,6 +83,11 @@ public struct ProtectionSorceryDouble
         return Div(psd1, psd2);
     }
 
+    public static explicit operator ProtectionSorceryDouble(double value)
+    {
+        return new ProtectionSorceryDouble(Encrypt(value));
+    }
+
     /// <summary>
     /// Each operand's exponent is lowered by 1 and the result's raised by 1, so the true sum is
     /// restored: (a/2 + b/2) * 2.

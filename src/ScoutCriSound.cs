@@ -1,4 +1,3 @@
-using JaldaVo.AppDesign.Cri;
 
 /// <summary>
 /// スカウト画面で使用するサウンドに対応するシステムSEクラス

@@ -1,12 +1,5 @@
 using Comm.Api;
-using Cute;
-using Cute.Cs;
-using Database;
 using PrideRia;
-using LuaInterface;
-using Newtonsoft.Json.Linq;
-using Newtonsoft.Json.Utilities;
-using Purchasing.Api;
 using UnityEngine;
 using System;
 

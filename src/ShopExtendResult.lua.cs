@@ -1,4 +1,3 @@
-using Cute.Cs;
 
 using UnityEngine;
 

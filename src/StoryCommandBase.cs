@@ -1,5 +1,4 @@
 using UnityEngine;
-using XUtliPoolLib;
 
 //! @brief シナリオコマンド処理基底クラス
 public abstract class StoryCommandBase

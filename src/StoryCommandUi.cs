@@ -1,5 +1,4 @@
 using UnityEngine;
-using XUtliPoolLib;
 
 //! @brief Ui
 internal class StoryCommandUi : StoryCommandBase

@@ -1,5 +1,4 @@
 using UnityEngine;
-using XUtliPoolLib;
 
 //! @brief UiOffコマンド
 internal class StoryCommandUiOff : StoryCommandBase

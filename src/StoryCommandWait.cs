@@ -1,5 +1,4 @@
 using UnityEngine;
-using XUtliPoolLib;
 
 //! @brief Waitコマンド
 internal class StoryCommandWait : StoryCommandBase

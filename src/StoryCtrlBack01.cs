@@ -1,8 +1,5 @@
 using Comm.Core.Api;
 using Comm.Core.Api.GenericObjects.Master.MCard;
-using Comm.Core.Api.GenericObjects.Master.MCharacter;
-using Comm.Core.Api.GenericObjects.User.UBackstageEpisode;
-using RealmLib;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using XeApp.Game.Menu;
 
 /// <summary>
 /// イベンタブ1枚目のコントローラー.

@@ -1,13 +1,8 @@
 using System.Collections.Generic;
 using System;
-using Comm.Master;
 using PrideRia;
 using UnityEngine;
-using Comm.MessagePack.Resolvers;
 using Comm.Api;
-using XeApp.Game.Menu;
-using Wizard;
-using XeApp.Game.Common;
 
 /// <summary>
 /// ストーリー選択のイベンタブ2枚目のコントローラー.

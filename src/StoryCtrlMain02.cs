@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Comm.Master;
 using PrideRia;
 using UnityEngine;
-using XeApp.Game.Menu;
-using Comm.MessagePack.Resolvers;
-using Wizard;
 
 /// <summary>
 /// ストーリー選択のメイン2枚目のコントローラー.

@@ -1,7 +1,5 @@
-using Comm.Master;
 using System.Collections.Generic;
 using UnityEngine;
-using XeApp.Game.Menu;
 
 /// <summary>
 /// ストーリー選択のミニストーリーの1枚目のコントローラー.

@@ -6,7 +6,6 @@ using XLua;
 using System;
 using Comm.Core.Api.GenericObjects.Master;
 using Comm.Core.Api.GenericObjects.Others;
-using Comm.Core.Api.GenericObjects.Story;
 
 /// <summary>
 /// ストーリーエンジン

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using XLua;
-using Garnorex.Sound;
 
 public class StoryHistoryManager : MonoBehaviour {
 

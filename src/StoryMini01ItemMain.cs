@@ -1,4 +1,3 @@
-using Comm.Core.Api.CommData.Personal.PTeamInfoData;
 using PrideRia;
 using System;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using XUtliPoolLib;
 
 //! @brief 選択肢終了コマンド
 internal class StorycommandChoiceEnd : StoryCommandBase

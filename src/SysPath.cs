@@ -2,7 +2,6 @@ using Comm.Core.Api.GenericObjects.User;
 using Comm.Core.Api.GenericObjects.Master;
 using Comm.Core.Api.GenericObjects.Master.MCard;
 using Comm.Core.Api.GenericObjects.Master.MChara;
-using Sys = Data.SystemParameterObject;
 
 public static class SysPath
 {

@@ -1,9 +1,6 @@
 using System;
-using AppDefine;
 using Comm;
 using Comm.Api;
-using Comm.Core.Api.Gauth.Request;
-using UniRx;
 using UnityEngine;
 using XLua;
 

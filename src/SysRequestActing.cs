@@ -1,5 +1,4 @@
 using System;
-using AppDefine;
 using Comm;
 using Comm.Api;
 using Comm.Core.Api.Program.Select.Request;

@@ -4,7 +4,6 @@ using Comm.Api;
 using Comm.Core.Api.Task.Daily.Request;
 using Comm.Core.Api.Task.Limited.Request;
 using Comm.Core.Api.Task.Weekly.Request;
-using AppDefine;
 using UnityEngine;
 using XLua;
 

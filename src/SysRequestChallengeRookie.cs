@@ -1,4 +1,3 @@
-using AppDefine;
 using Comm;
 using Comm.Api;
 using UnityEngine;

@@ -1,9 +1,7 @@
-using AppDefine;
 using Comm;
 using Comm.Api;
 using Comm.Core.Api.Etude.Start.Request;
 using Comm.Core.Api.Etude.Retire.Request;
-using Comm.Core.Api.QuickPlay.Update.Request;
 
 using System;
 using UnityEngine;

@@ -1,5 +1,3 @@
-using FixedStringAppStringCmn = FixedString.AppStringCmn;
-using FixedStringAppStringTitle = FixedString.AppStringTitle;
 using System;
 using System.Collections;
 using UnityEngine;

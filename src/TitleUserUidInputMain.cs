@@ -1,4 +1,3 @@
-using FixedStringAppStringCmn = FixedString.AppStringCmn;
 using System;
 using System.Collections;
 using UnityEngine;

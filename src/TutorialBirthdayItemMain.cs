@@ -1,6 +1,4 @@
-using try_api_script.data;
 using UnityEngine;
-using XUI_Gesture;
 
 /// <summary>
 /// チュートリアル 誕生日 選択肢

@@ -1,6 +1,4 @@
 using System;
-using Comm.Core.Api.AssetObjects;
-using Comm.Core.Api.GenericObjects.User.Data;
 using UnityEngine;
 
 /// <summary>

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.Purchasing;
 using Comm.Api;
 using Comm.Core.Api;
-using ZalrariaCommon;
 using PrideRia;
 using Comm.Core.Api.GenericObjects.User;
 using Comm.Core.Api.GenericObjects.Master;

@@ -1,7 +1,6 @@
 using Comm.Core.Api;
 using System;
 using UnityEngine;
-using UnityLib;
 
 public class UIDialogCardDetailZoom : MonoBehaviour
 {

@@ -1,4 +1,3 @@
-using Mr.TickerQueue;
 
 public class UIDialogEXPResult : UIDialog
 {

@@ -1,7 +1,6 @@
 using Comm.Core.Api;
 using PrideRia;
 using UnityEngine;
-using UnityLib;
 
 public class UIDialogEventPtRewardMain : MonoBehaviour
 {

@@ -1,5 +1,3 @@
-using PointTransfer;
-using SoundManagementEnum;
 using System;
 using UnityEngine;
 

@@ -2,7 +2,6 @@ using System;
 using Comm.Core.Api.GenericObjects;
 using Comm.Core.Api.GenericObjects.Master;
 using Comm.Core.Api.GenericObjects.Others;
-using Comm.Generic;
 using UnityEngine;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Mr.TickerQueue;
 using UnityEngine;
 
 /// <summary>

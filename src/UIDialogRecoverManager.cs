@@ -4,7 +4,7 @@ using Comm.Api;
 using Comm.Core.Api.GenericObjects.Others;
 using Comm.Core.Api.Shop.Exp.Response;
 using UnityEngine;
-using Sys;
+using static Sys;
 
 /// <summary>
 /// Ui ダイアログ リカバリー マネージャー.

@@ -1,4 +1,3 @@
-using Comm.Generic;
 using Comm.Core.Api.GenericObjects;
 using UnityEngine;
 

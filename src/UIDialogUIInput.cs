@@ -1,4 +1,3 @@
-using Mr.TickerQueue;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,6 +1,4 @@
 using System;
-namespace Riviera
-{
     using UnityEngine;
 
 #pragma warning disable 162 //!< Remove warning "unreachable code detected"
@@ -422,4 +420,3 @@ namespace Riviera
         }
     }
     #endregion
-}

@@ -1,0 +1,30 @@
+using UnityEngine;
+
+namespace PrideRia
+{
+	/// <summary>
+	/// Passes one colour index to every UILabelColorContainer it holds.
+	/// </summary>
+	public class UILabelColorContainerMaster : MonoBehaviour
+	{
+		[SerializeField] private UILabelColorContainer[] m_containers;	// まとめて色を変えるコンテナ
+
+		public int ApplyColorIndex
+		{
+			set
+			{
+				if( m_containers == null )
+				{
+					return;
+				}
+				foreach( UILabelColorContainer container in m_containers )
+				{
+					if( container != null )
+					{
+						container.ApplyColorIndex = value;
+					}
+				}
+			}
+		}
+	}
+}
