@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using CriWare;
 using Flux;
 using UnityEngine;
 using UnityEngine.Events;

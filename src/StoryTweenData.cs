@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Globalization;
 
 /// <summary>
-/// One tween of a story scenario line: the iTween type named by the action, the loop named by the
-/// play id and timeline, and the iTween hash as alternating keys and values.
+/// One tween of a story scenario line: the iTween type named by the action, the loop type and count
+/// given as play id and timeline, and the iTween hash as alternating keys and values.
 /// </summary>
 public class StoryTweenData
 {
@@ -29,7 +29,7 @@ public class StoryTweenData
 	/// </summary>
 	public static Func<string, object> CallbackGetValue;
 
-	public iTween.LoopType LoopType { get; private set; }
+	public string LoopType { get; private set; }
 
 	public int LoopCount { get; private set; }
 
@@ -43,8 +43,7 @@ public class StoryTweenData
 	/// </summary>
 	public StoryTweenData(string playId, string timeline, string action, string datas)
 	{
-		iTween.LoopType loopType;
-		this.LoopType = Enum.TryParse(playId, true, out loopType) ? loopType : iTween.LoopType.none;
+		this.LoopType = playId;
 		int loopCount;
 		this.LoopCount = int.TryParse(timeline, out loopCount) ? loopCount : 0;
 		iTweenType type;
@@ -59,11 +58,6 @@ public class StoryTweenData
 				this.HashObjects.Add(key);
 				this.HashObjects.Add(getValue(key, keyValue.Length > 1 ? keyValue[1].Trim() : string.Empty));
 			}
-		}
-		if (this.LoopType != iTween.LoopType.none)
-		{
-			this.HashObjects.Add("looptype");
-			this.HashObjects.Add(this.LoopType);
 		}
 	}
 
