@@ -5,6 +5,7 @@ using Comm;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 using PrideRia;
+using DebugSocket;
 using UnityEngine.Networking;
 
 /// <summary>
