@@ -7,7 +7,7 @@ public class DigestCStarring : MonoBehaviour
 
   public void OnAwake()
   {
-    m_label.SetLabel(SysString.GetCommon(FixedStringAppStringCmn.ID.Concerning));
+    m_label.SetLabel(SysString.GetCommon(FixedStringAppStringCmn.ID.Cast));
   }
 
   [System.Serializable]
