@@ -705,70 +705,70 @@ public class AppSceneDigestMain : AppScene<AppSceneDigestMain>, IAppScene
         string digestSequence_04_01_Sd04_xxxAtt = null;
         string digestSequence_04_01_Sd05_xxxAtt = null;
         // Each deck slot picks the Comical, Active or Serious variant of its sequence by the
-        // card's attribute. Any value other than ACTIVE or SERIOUS falls back to Comical. All
+        // card's attribute. Any value other than Action or Serious falls back to Comical. All
         // three variants were downloaded because the choice is only made here.
-        switch ((GameDefine.Attribute)SysMaster.GetCardObject(chr01).attr_type)
+        switch ((Sys.AttrType)SysMaster.GetCardObject(chr01).attr_type)
         {
-            case GameDefine.Attribute.COMICAL:
+            case Sys.AttrType.Comedy:
             default:
                 digestSequence_02_01_Sd01_xxxAtt = digestSequence_02_01_Sd01_01Com;
                 break;
-            case GameDefine.Attribute.ACTIVE:
+            case Sys.AttrType.Action:
                 digestSequence_02_01_Sd01_xxxAtt = digestSequence_02_01_Sd01_02Act;
                 break;
-            case GameDefine.Attribute.SERIOUS:
+            case Sys.AttrType.Serious:
                 digestSequence_02_01_Sd01_xxxAtt = digestSequence_02_01_Sd01_03Ser;
                 break;
         }
-        switch ((GameDefine.Attribute)SysMaster.GetCardObject(chr02).attr_type)
+        switch ((Sys.AttrType)SysMaster.GetCardObject(chr02).attr_type)
         {
-            case GameDefine.Attribute.COMICAL:
+            case Sys.AttrType.Comedy:
             default:
                 digestSequence_03_01_Sd02_xxxAtt = digestSequence_03_01_Sd02_01Com;
                 break;
-            case GameDefine.Attribute.ACTIVE:
+            case Sys.AttrType.Action:
                 digestSequence_03_01_Sd02_xxxAtt = digestSequence_03_01_Sd02_02Act;
                 break;
-            case GameDefine.Attribute.SERIOUS:
+            case Sys.AttrType.Serious:
                 digestSequence_03_01_Sd02_xxxAtt = digestSequence_03_01_Sd02_03Ser;
                 break;
         }
-        switch ((GameDefine.Attribute)SysMaster.GetCardObject(chr03).attr_type)
+        switch ((Sys.AttrType)SysMaster.GetCardObject(chr03).attr_type)
         {
-            case GameDefine.Attribute.COMICAL:
+            case Sys.AttrType.Comedy:
             default:
                 digestSequence_03_01_Sd03_xxxAtt = digestSequence_03_01_Sd03_01Com;
                 break;
-            case GameDefine.Attribute.ACTIVE:
+            case Sys.AttrType.Action:
                 digestSequence_03_01_Sd03_xxxAtt = digestSequence_03_01_Sd03_02Act;
                 break;
-            case GameDefine.Attribute.SERIOUS:
+            case Sys.AttrType.Serious:
                 digestSequence_03_01_Sd03_xxxAtt = digestSequence_03_01_Sd03_03Ser;
                 break;
         }
-        switch ((GameDefine.Attribute)SysMaster.GetCardObject(chr04).attr_type)
+        switch ((Sys.AttrType)SysMaster.GetCardObject(chr04).attr_type)
         {
-            case GameDefine.Attribute.COMICAL:
+            case Sys.AttrType.Comedy:
             default:
                 digestSequence_04_01_Sd04_xxxAtt = digestSequence_04_01_Sd04_01Com;
                 break;
-            case GameDefine.Attribute.ACTIVE:
+            case Sys.AttrType.Action:
                 digestSequence_04_01_Sd04_xxxAtt = digestSequence_04_01_Sd04_02Act;
                 break;
-            case GameDefine.Attribute.SERIOUS:
+            case Sys.AttrType.Serious:
                 digestSequence_04_01_Sd04_xxxAtt = digestSequence_04_01_Sd04_03Ser;
                 break;
         }
-        switch ((GameDefine.Attribute)SysMaster.GetCardObject(chr05).attr_type)
+        switch ((Sys.AttrType)SysMaster.GetCardObject(chr05).attr_type)
         {
-            case GameDefine.Attribute.COMICAL:
+            case Sys.AttrType.Comedy:
             default:
                 digestSequence_04_01_Sd05_xxxAtt = digestSequence_04_01_Sd05_01Com;
                 break;
-            case GameDefine.Attribute.ACTIVE:
+            case Sys.AttrType.Action:
                 digestSequence_04_01_Sd05_xxxAtt = digestSequence_04_01_Sd05_02Act;
                 break;
-            case GameDefine.Attribute.SERIOUS:
+            case Sys.AttrType.Serious:
                 digestSequence_04_01_Sd05_xxxAtt = digestSequence_04_01_Sd05_03Ser;
                 break;
         }
