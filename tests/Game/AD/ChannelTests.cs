@@ -1,0 +1,27 @@
+using Xunit;
+using Channel = AppVersionData.A3Channel;
+
+public class ChannelTests
+{
+    [Fact]
+    public void StoreChannelsFallInTheirPlatformRanges()
+    {
+        Assert.True(Channel.ios_bili_qa.isIOS());
+        Assert.True(Channel.ios_tw.isIOSTw());
+        Assert.False(Channel.ios_tw.isAndroid());
+        Assert.True(Channel.android_uo.isAndroidUo());
+        Assert.True(Channel.android_tw_mycard_qa.isAndroidTw());
+        Assert.False(Channel.android_cps.isAndroidTw());
+    }
+
+    [Fact]
+    public void TaiwanAndroidSplitsIntoGooglePlayAndMyCard()
+    {
+        Assert.True(Channel.android_tw_google.isAndroidTWGp());
+        Assert.True(Channel.android_tw_google_ts.isAndroidTWGp());
+        Assert.False(Channel.android_tw_mycard.isAndroidTWGp());
+        Assert.True(Channel.android_tw_mycard.isAndroidTWMc());
+        Assert.False(Channel.android_tw.isAndroidTWGp());
+        Assert.False(Channel.android_tw.isAndroidTWMc());
+    }
+}
