@@ -739,7 +739,7 @@ public class AppSceneMember : AppScene<AppSceneMember>, IAppScene {
     /// This returns the SysUser instance at the moment of each access, so the card loops read the
     /// current user's cards.
     /// </summary>
-    private User.UserObject UserData{
+    private Comm.Core.Api.GenericObjects.User.UserObject UserData{
 		get { return SysUser.Instance; }
 	}
     #endregion
