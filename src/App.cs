@@ -41,6 +41,19 @@ public class App : MonoSingleton<App>
     }
 
     /// <summary>
+    /// SDキャラの番号(プレハブのパスの番号)
+    /// </summary>
+    public static class SdChrId
+    {
+        public const int SD_CHR01 = 1;
+        public const int SD_CHR02 = 2;
+        public const int SD_CHR03 = 3;
+        public const int SD_CHR04 = 4;
+        public const int SD_CHR05 = 5;
+        public const int SD_CHR06 = 6;
+    }
+
+    /// <summary>
     /// UIレイヤー
     /// </summary>
     public enum UI : int

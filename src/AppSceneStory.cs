@@ -17,6 +17,19 @@ using UnityEngine;
 public class AppSceneStory : AppScene<AppSceneStory>, IAppScene
 {
 	public const string TagName = "Story";
+	/// <summary>
+	/// storyInitial values, in the order of StoryPageType; 0 names no page and opens Main01.
+	/// </summary>
+	public const int STORY_SKIP_NEW = 0;
+	public const int STORY_ROOT_TXT_MAIN01 = 1;
+	public const int STORY_ROOT_TXT_BACK01 = 2;
+	public const int STORY_ROOT_TXT_EVENT01 = 3;
+	public const int STORY_ROOT_TXT_MINI01 = 4;
+	public const int STORY_ROOT_TXT_CROSS = 5;
+	public const int STORY_ROOT_TXT_MAIN02 = 6;
+	public const int STORY_ROOT_TXT_BACK02 = 7;
+	public const int STORY_ROOT_TXT_EVENT02 = 8;
+	public const int STORY_ROOT_TXT_MINI02 = 9;
 	private StorySelectMain m_storySelectMain;
 	private StoryUtil m_storyUtil;
 	/// <summary>

@@ -29,4 +29,5 @@ public enum PerformanceDownloadType
 	Sound_Start = 7001,
 	Sound_Main = 7002,
 	Sound_End = 7003,
+	AssetResLoad = 8001,	// 親を持たないアセット
 }

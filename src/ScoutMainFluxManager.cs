@@ -208,7 +208,7 @@ public class ScoutMainFluxManager : BaseFluxManager<ScoutMainFluxManager>
 		AppCueSheet appCueSheet = MonoSingleton<AppCueSheetManager>.Instance.getCueSheet(SysSound.GetBasicBgm().cueSheetName);
 		if (appCueSheet == null)
 		{
-			appCueSheet = MonoSingleton<AppCueSheetManager>.Instance.addCueSheetList(SysSound.GetBasicBgm().cueSheetName, isStreaming: false, SysSound.GetBasicBgm().cueSheetPath);
+			appCueSheet = MonoSingleton<AppCueSheetManager>.Instance.addCueSheetList(SysSound.GetBasicBgm().cueSheetName, false, SysSound.GetBasicBgm().cueSheetPath);
 		}
 		if (appCueSheet != null)
 		{

@@ -749,7 +749,7 @@ public class ScoutMainManager : BaseFluxManager<ScoutMainManager>
             // first two stage sequences and reuses 050_3 for the third.
             switch (rarity)
             {
-                case (int)Sys.CardRarityType.N:
+                case (int)Sys.Rarity.N:
                 default:
                     scoutCutIn = AppScene<AppSceneScoutMain>.Instance.ScoutCutinN;
 
@@ -776,7 +776,7 @@ public class ScoutMainManager : BaseFluxManager<ScoutMainManager>
                         sdChr05Sequence0503 = m_sequenceSdChr05003;
                     }
                     break;
-                case (int)Sys.CardRarityType.R:
+                case (int)Sys.Rarity.R:
                     scoutCutIn = AppScene<AppSceneScoutMain>.Instance.ScoutCutinR;
 
                     stage05Sequence0501 = m_sequenceStage05001;
@@ -801,7 +801,7 @@ public class ScoutMainManager : BaseFluxManager<ScoutMainManager>
                     }
 
                     break;
-                case (int)Sys.CardRarityType.SR:
+                case (int)Sys.Rarity.SR:
                     scoutCutIn = AppScene<AppSceneScoutMain>.Instance.ScoutCutinSR;
 
                     stage05Sequence0501 = m_sequenceStage05001;
@@ -825,7 +825,7 @@ public class ScoutMainManager : BaseFluxManager<ScoutMainManager>
                         sdChr05Sequence0503 = m_sequenceSdChr05203;
                     }
                     break;
-                case (int)Sys.CardRarityType.SSR:
+                case (int)Sys.Rarity.SSR:
                     scoutCutIn = AppScene<AppSceneScoutMain>.Instance.ScoutCutinSSR;
 
                     stage05Sequence0501 = m_sequenceStage05301;

@@ -124,7 +124,7 @@ public class StoryCtrlEvent02 : StoryPanel02Base
         // The page type is forced to EVENT so the page of the episode just unlocked is scrolled
         // to.
         scrollViewSetupItem(
-               (int)App.WebAPI.Response.StoryEpisodeGetStoryPageType.EVENT,
+               (int)WebAPI.Response.StoryEpisodeGetStoryPageType.EVENT,
                eventId_,
                eventepisodeId
            );

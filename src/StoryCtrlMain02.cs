@@ -206,7 +206,7 @@ public class StoryCtrlMain02 : StoryPanel02Base
                 
                 //// 現在のストーリーに最も近いページ番号を保存
                 //// 並び替え・フィルターをしてないときだけ実施.
-                else if (AppScene<AppSceneStory>.Instance.GlobalStoryPageType == (int)App.WebAPI.Response.StoryEpisodeGetStoryPageType.MAIN
+                else if (AppScene<AppSceneStory>.Instance.GlobalStoryPageType == (int)WebAPI.Response.StoryEpisodeGetStoryPageType.MAIN
                     && AppScene<AppSceneStory>.Instance.GlobalStoryId == m_actId
                     && AppScene<AppSceneStory>.Instance.GlobalStoryEpisodeId == AppScene<AppSceneStory>.Instance.mMainStoryInfo[m_actId][i].episodeId
                 )

@@ -16,7 +16,8 @@ public class StoryCtrlMini02 : StoryPanel02Base
 	private int m_pageNum;
 
 	/// <summary>
-	/// Filter choice from stringListMini: 1 shows all, 2 only opened stories, 3 only locked ones.
+	/// Filter choice from stringListMini: 1 shows all, 2 and 3 one year each, as the cross panel
+	/// does.
 	/// </summary>
 	private int m_filterBtn6Value;
 
@@ -122,19 +123,21 @@ public class StoryCtrlMini02 : StoryPanel02Base
 		for (int j = 0; j < list.Count; j++)
 		{
 			bool hideFlag = false;
+			// opDate starts with a four-digit year: filter value 2 keeps 2017, 3 keeps 2018.
+			int year = int.Parse(list[j].opDate.Substring(0, 4));
 			switch (this.m_filterBtn6Value)
 			{
 			case 1:
 			default:
 				break;
 			case 2:
-				if (!list[j].openFlag)
+				if (year != 2017)
 				{
 					hideFlag = true;
 				}
 				break;
 			case 3:
-				if (list[j].openFlag)
+				if (year != 2018)
 				{
 					hideFlag = true;
 				}

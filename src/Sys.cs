@@ -880,7 +880,7 @@ public static class Sys
     /// <param name="type"></param>
     /// <param name="typeArray"></param>
     /// <returns></returns>
-    public static bool CheckItemType(int type, ItemType[] typeArray)
+    public static bool CheckItemType(int type, params ItemType[] typeArray)
     {
         bool result = false;
 

@@ -1634,17 +1634,17 @@ public static class SysString
         // never yields an empty label.
         switch (rarity)
         {
-            case (int)Sys.RarityType.N:
+            case (int)Sys.Rarity.N:
             default:
                 nameId = (int)FixedStringAppStringCmn.ID.Rarity_N;
                 break;
-            case (int)Sys.RarityType.R:
+            case (int)Sys.Rarity.R:
                 nameId = (int)FixedStringAppStringCmn.ID.Rarity_R;
                 break;
-            case (int)Sys.RarityType.SR:
+            case (int)Sys.Rarity.SR:
                 nameId = (int)FixedStringAppStringCmn.ID.Rarity_SR;
                 break;
-            case (int)Sys.RarityType.SSR:
+            case (int)Sys.Rarity.SSR:
                 nameId = (int)FixedStringAppStringCmn.ID.Rarity_SSR;
                 break;
         }

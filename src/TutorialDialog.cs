@@ -379,7 +379,7 @@ public class TutorialDialog : MonoBehaviour
     /// </summary>
     /// <param name="finishDel">終了時処理.</param>
     /// <param name="typeId">送信する画面種別.</param>
-    public void In(System.Action finishDel, int? typeId)
+    public void In(System.Action finishDel, int? typeId = null)
     {
         this.gameObject.SetActive(true);
 

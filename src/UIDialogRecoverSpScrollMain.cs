@@ -118,7 +118,7 @@ public class UIDialogRecoverSpScrollMain : MonoBehaviour
             // runs both delegates on one click.
             set
             {
-                AppClickSoundEventClick clickSound = AppClickSoundEventClick.Get(m_tab.Colider.gameObject);
+                UIEventListener clickSound = AppClickSoundEventClick.Get(m_tab.Colider.gameObject);
                 clickSound.onClick += (go)=>
                 {
                     // value is captured when the setter runs, so a later null assignment does not

@@ -167,12 +167,12 @@ public class AdvancedDialogBelt : AdvancedDialogBase
 	}
 
     /// <summary>
-    /// Moves to the close animation only from steps up to Main. Calls made during or after closing
+    /// Moves to the close animation only from steps up to Display. Calls made during or after closing
     /// are ignored, so closing twice does no harm.
     /// </summary>
     public override void Close()
     {
-        if (m_step <= AdvancedDialogBase.enStep.Main)
+        if (m_step <= AdvancedDialogBase.enStep.Display)
             m_step = AdvancedDialogBase.enStep.StartCloseDialogAnim;
     }
 }

@@ -535,7 +535,7 @@ public class AdvancedDialogBox : AdvancedDialogBase
 
     public override void Close()
     {
-        if (m_step <= AdvancedDialogBase.enStep.Main)
+        if (m_step <= AdvancedDialogBase.enStep.Display)
             m_step = AdvancedDialogBase.enStep.StartCloseDialogAnim;
     }
 
