@@ -1,6 +1,4 @@
 using Comm;
-using Comm.Api.Enum;
-using Comm.Core.Api.GenericObjects.Master.MAppAssignVar;
 using Comm.Core.Api.GenericObjects.Master.MEvent;
 using Comm.Core.Api.GenericObjects.Master.MProgram;
 using Comm.Core.Api.GenericObjects.Master.MEventPointReward;
@@ -437,7 +435,7 @@ public class AppSceneEventPage : AppScene<AppSceneEventPage>, IAppScene
         // Without event performance data the list opens without ranking borders.
         if (ApiCommManager.Instance.DataStoreReader.MypageEventperformance == null)
         {
-            m_uiDialogRewardList.In(rewardTab_);
+            m_uiDialogRewardList.In(rewardTab_, null);
         }
         else
         {

@@ -314,7 +314,7 @@ public class DigestMain : MonoBehaviour
             tag: tagName
         );
         DigestChrName cChr02Name = cChr02NameGo.GetComponent<DigestChrName>();
-        cChr02Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName02, digestBasicData01: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr02" ].mArg1, digestBasicData02: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr02" ].mArg2);
+        cChr02Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName02, castStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr02" ].mArg1, castDescriptionStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr02" ].mArg2);
 
         // SdChr02
         {
@@ -351,7 +351,7 @@ public class DigestMain : MonoBehaviour
             tag: tagName
         );
         DigestChrName cChr03Name = b_Chr03_NameGo.GetComponent<DigestChrName>();
-        cChr03Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName03, digestBasicData01: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr03" ].mArg1, digestBasicData02: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr03" ].mArg2);
+        cChr03Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName03, castStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr03" ].mArg1, castDescriptionStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr03" ].mArg2);
 
 
         // SdChr03
@@ -389,7 +389,7 @@ public class DigestMain : MonoBehaviour
             tag: tagName
         );
         DigestChrName cChr04Name = b_Chr_04_NameGo.GetComponent<DigestChrName>();
-        cChr04Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName04, digestBasicData01: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr04" ].mArg1, digestBasicData02: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr04" ].mArg2);
+        cChr04Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName04, castStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr04" ].mArg1, castDescriptionStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr04" ].mArg2);
 
 
         // SdChr04
@@ -430,7 +430,7 @@ public class DigestMain : MonoBehaviour
             tag: tagName
         );
         DigestChrName cChr05Name = cChr05NameGo.GetComponent<DigestChrName>();
-        cChr05Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName05, digestBasicData01: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr05" ].mArg1, digestBasicData02: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr05" ].mArg2);
+        cChr05Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName05, castStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr05" ].mArg1, castDescriptionStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr05" ].mArg2);
 
         yield return true;
 
@@ -469,7 +469,7 @@ public class DigestMain : MonoBehaviour
             tag: tagName
         );
         DigestChrName cChr06Name = b_Chr06_NameGo.GetComponent<DigestChrName>();
-        cChr06Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName06, digestBasicData01: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr06" ].mArg1, digestBasicData02: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr06" ].mArg2);
+        cChr06Name.OnAwake(AppScene<AppSceneDigestMain>.Instance.chrName06, castStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr06" ].mArg1, castDescriptionStringId_: AppScene<AppSceneDigestMain>.Instance.digestBasicDataList[ "chr06" ].mArg2);
 
         yield return true;
 
@@ -549,7 +549,7 @@ public class DigestMain : MonoBehaviour
 
         // The lookup chain is deck slot 1 to the user's card, then the master card, then the
         // character, then that character's team type. The result picks the icon sprite.
-        var teamIconNo = SysMaster.GetCharaObject(charaId: SysMaster.GetCardObject(cardId: SysUser.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_1.Value).card_id).chara_id).team_type;
+        var teamIconNo = SysMaster.GetCharaObject(charaID: SysMaster.GetCardObject(cardID: SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_1.Value).card_id).chara_id).team_type;
         var BIcon01Go = AppUIManager.CreateInstance(
 			path: "Prefab/UI/DigestMain/Digest_B_Icon01",
 			root: m_anchor.m_anchorB,
@@ -595,11 +595,11 @@ public class DigestMain : MonoBehaviour
         );
         DigestCAllChr CAllChr = CAllChrGo.GetComponent<DigestCAllChr>();
         CAllChr.OnAwake(
-            chrData01: AppScene<AppSceneDigestMain>.Instance.chr01,
-            chrData02: AppScene<AppSceneDigestMain>.Instance.chr02,
-            chrData03: AppScene<AppSceneDigestMain>.Instance.chr03,
-            chrData04: AppScene<AppSceneDigestMain>.Instance.chr04,
-            chrData05: AppScene<AppSceneDigestMain>.Instance.chr05);
+            chr01: AppScene<AppSceneDigestMain>.Instance.chr01,
+            chr02: AppScene<AppSceneDigestMain>.Instance.chr02,
+            chr03: AppScene<AppSceneDigestMain>.Instance.chr03,
+            chr04: AppScene<AppSceneDigestMain>.Instance.chr04,
+            chr05: AppScene<AppSceneDigestMain>.Instance.chr05);
 
 		// The clear, failure and result panels are all created under the center anchor. Which of
 		// them appears is left to the code that reads these getters.
@@ -641,31 +641,31 @@ public class DigestMain : MonoBehaviour
             var idLists = new List<IdList>();
 
             var lIdList = new IdList();
-            lIdList.cardId = SysUser.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_1.Value).card_id;
-            lIdList.charId = SysMaster.GetCardObject(cardId: lIdList.cardId ).chara_id;
+            lIdList.cardId = SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_1.Value).card_id;
+            lIdList.charId = SysMaster.GetCardObject(cardID: lIdList.cardId ).chara_id;
             idLists.Add(lIdList);
             lIdList = new IdList();
-            lIdList.cardId = SysUser.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_2.Value).card_id;
-            lIdList.charId = SysMaster.GetCardObject(cardId: lIdList.cardId).chara_id;
+            lIdList.cardId = SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_2.Value).card_id;
+            lIdList.charId = SysMaster.GetCardObject(cardID: lIdList.cardId).chara_id;
             idLists.Add(lIdList);
             lIdList = new IdList();
-            lIdList.cardId = SysUser.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_3.Value).card_id;
-            lIdList.charId = SysMaster.GetCardObject(cardId: lIdList.cardId).chara_id;
+            lIdList.cardId = SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_3.Value).card_id;
+            lIdList.charId = SysMaster.GetCardObject(cardID: lIdList.cardId).chara_id;
             idLists.Add(lIdList);
             lIdList = new IdList();
-            lIdList.cardId = SysUser.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_4.Value).card_id;
-            lIdList.charId = SysMaster.GetCardObject(cardId: lIdList.cardId).chara_id;
+            lIdList.cardId = SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_4.Value).card_id;
+            lIdList.charId = SysMaster.GetCardObject(cardID: lIdList.cardId).chara_id;
             idLists.Add(lIdList);
             lIdList = new IdList();
-            lIdList.cardId = SysUser.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_5.Value).card_id;
-            lIdList.charId = SysMaster.GetCardObject(cardId: lIdList.cardId).chara_id;
+            lIdList.cardId = SysUser.GetCardObject(cardNumber: AppScene<AppSceneDigestMain>.Instance.DeckInfo.deckInfo.card_no_5.Value).card_id;
+            lIdList.charId = SysMaster.GetCardObject(cardID: lIdList.cardId).chara_id;
             idLists.Add(lIdList);
 
             lIdList = new IdList();
             // The guest's card id is used directly as a card id, with no lookup through SysUser as
             // the deck slots have.
             lIdList.cardId = AppScene<AppSceneDigestMain>.Instance.GuestInfo.cardId;
-            lIdList.charId = SysMaster.GetCardObject(cardId: AppScene<AppSceneDigestMain>.Instance.GuestInfo.cardId).chara_id;
+            lIdList.charId = SysMaster.GetCardObject(cardID: AppScene<AppSceneDigestMain>.Instance.GuestInfo.cardId).chara_id;
             idLists.Add(lIdList);
 
             // Loaded once and shared by every panel built below.
@@ -682,7 +682,7 @@ public class DigestMain : MonoBehaviour
                         tag: tagName
                     );
                 m_digestLinkSkillPaneMain1 = m_digestLinkSkillPanel1.GetComponent<DigestCLinkSkillPaneMain>();
-                m_digestLinkSkillPaneMain1.OnAwake(skillLinkDataSet: m_skillLinkDataSet, linkSkillData: AppScene<AppSceneDigestMain>.Instance.DeckInfo.skillLinlList[0], idLists: idLists);
+                m_digestLinkSkillPaneMain1.OnAwake(m_skillLinkDataSet: m_skillLinkDataSet, skillParamator_: AppScene<AppSceneDigestMain>.Instance.DeckInfo.skillLinlList[0], idList: idLists);
             }
 
             if( 2 <= skillCount )
@@ -694,7 +694,7 @@ public class DigestMain : MonoBehaviour
                         tag: tagName
                     );
                 m_digestLinkSkillPaneMain2 = m_digestLinkSkillPanel2.GetComponent<DigestCLinkSkillPaneMain>();
-                m_digestLinkSkillPaneMain2.OnAwake(skillLinkDataSet: m_skillLinkDataSet, linkSkillData: AppScene<AppSceneDigestMain>.Instance.DeckInfo.skillLinlList[1], idLists: idLists);
+                m_digestLinkSkillPaneMain2.OnAwake(m_skillLinkDataSet: m_skillLinkDataSet, skillParamator_: AppScene<AppSceneDigestMain>.Instance.DeckInfo.skillLinlList[1], idList: idLists);
             }
 
             if( 3 <= skillCount )
@@ -706,27 +706,27 @@ public class DigestMain : MonoBehaviour
                         tag: tagName
                     );
                 m_digestLinkSkillPaneMain3 = m_digestLinkSkillPanel3.GetComponent<DigestCLinkSkillPaneMain>();
-                m_digestLinkSkillPaneMain3.OnAwake(skillLinkDataSet: m_skillLinkDataSet, linkSkillData: AppScene<AppSceneDigestMain>.Instance.DeckInfo.skillLinlList[2], idLists: idLists);
+                m_digestLinkSkillPaneMain3.OnAwake(m_skillLinkDataSet: m_skillLinkDataSet, skillParamator_: AppScene<AppSceneDigestMain>.Instance.DeckInfo.skillLinlList[2], idList: idLists);
             }
 
             // ポジション更新
             if( skillCount >= 1 )
             {
-                m_digestLinkSkillPaneMain1.SetLocalPosition( localLinkSkillParam: 0 );
+                m_digestLinkSkillPaneMain1.SetLocalPosition( y_: 0 );
             }
             if( skillCount >= 2 )
             {
                 // These blocks run in order, and each later block overwrites the positions set by
                 // the earlier ones. The spacing is 0 for one panel, +100/-100 for two, and
                 // +150/0/-150 for three.
-                m_digestLinkSkillPaneMain1.SetLocalPosition( localLinkSkillParam: 100 );
-                m_digestLinkSkillPaneMain2.SetLocalPosition( localLinkSkillParam: -100 );
+                m_digestLinkSkillPaneMain1.SetLocalPosition( y_: 100 );
+                m_digestLinkSkillPaneMain2.SetLocalPosition( y_: -100 );
             }
             if( skillCount >= 3 )
             {
-                m_digestLinkSkillPaneMain1.SetLocalPosition( localLinkSkillParam: 150 );
-                m_digestLinkSkillPaneMain2.SetLocalPosition( localLinkSkillParam: 0 );
-                m_digestLinkSkillPaneMain3.SetLocalPosition( localLinkSkillParam: -150 );
+                m_digestLinkSkillPaneMain1.SetLocalPosition( y_: 150 );
+                m_digestLinkSkillPaneMain2.SetLocalPosition( y_: 0 );
+                m_digestLinkSkillPaneMain3.SetLocalPosition( y_: -150 );
             }
             #endregion
         }
@@ -777,7 +777,7 @@ public class DigestMain : MonoBehaviour
         if (skillCount > 0)
         {
             AnimatorHelper.Get(m_digestLinkSkillTitle)
-                .Play(name: "LinkSkillTitle_In", delegateOnEnd:delegate(GameObject go)
+                .Play(stateName: "LinkSkillTitle_In", finishDel: delegate(GameObject go)
                 {
                     // Once the In animation ends, the title switches to its On state and stays
                     // there until the Out sequence stops it.
@@ -815,7 +815,7 @@ public class DigestMain : MonoBehaviour
                                     // Out animation starts from the beginning rather than queueing
                                     // behind them.
                                     AnimatorHelper.Get(m_digestLinkSkillTitle).Stop();
-                                    AnimatorHelper.Get(m_digestLinkSkillTitle).Play(name: "LinkSkillTitle_Out", delegateOnEnd: delegate(GameObject go)
+                                    AnimatorHelper.Get(m_digestLinkSkillTitle).Play(stateName: "LinkSkillTitle_Out", finishDel: delegate(GameObject go)
                                     {
                                         m_digestLinkSkillTitleMain.linkSkillTitleAnimator.Play("LinkSkillTitle_Off");
                                         // Set only when the title's Out animation ends, so the
@@ -836,7 +836,7 @@ public class DigestMain : MonoBehaviour
                                 m_digestLinkSkillPaneMain1.PlayAnime("LinkSkillCutIn_Out");
                                 m_digestLinkSkillPaneMain2.PlayAnime("LinkSkillCutIn_Out");
                                 AnimatorHelper.Get(m_digestLinkSkillTitle).Stop();
-                                AnimatorHelper.Get(m_digestLinkSkillTitle).Play(name: "LinkSkillTitle_Out", delegateOnEnd: delegate (GameObject go)
+                                AnimatorHelper.Get(m_digestLinkSkillTitle).Play(stateName: "LinkSkillTitle_Out", finishDel: delegate (GameObject go)
                                 {
                                     m_digestLinkSkillTitleMain.linkSkillTitleAnimator.Play("LinkSkillTitle_Off");
                                     _skillEndFlag = true;
@@ -852,7 +852,7 @@ public class DigestMain : MonoBehaviour
                     CoDelayStart(0.16f, () => {
                         m_digestLinkSkillPaneMain1.PlayAnime("LinkSkillCutIn_Out");
                         AnimatorHelper.Get(m_digestLinkSkillTitle).Stop();
-                        AnimatorHelper.Get(m_digestLinkSkillTitle).Play(name: "LinkSkillTitle_Out", delegateOnEnd: delegate(GameObject go)
+                        AnimatorHelper.Get(m_digestLinkSkillTitle).Play(stateName: "LinkSkillTitle_Out", finishDel: delegate(GameObject go)
                         {
                             // Here the Off state is played through the title object's own Animator
                             // rather than through linkSkillTitleAnimator as in the other branches.
