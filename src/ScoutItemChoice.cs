@@ -2,11 +2,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using Comm;
-using Comm.Core.Api.Common;
 using Comm.Core.Api.GenericObjects.Master;
-using Comm.Core.Api.Protocol.DataTypes;
-using Comm.Core.Api.Protocol.ManagementResponse.Generic;
-using Comm.Core.Api.Protocol.ManagementResponse.Individual;
 using PrideRia;
 
 /// <summary>

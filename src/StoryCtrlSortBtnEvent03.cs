@@ -1,12 +1,9 @@
-using UnityEngine;
-
 /// <summary>
 /// Bookmark ticket count shared by the Event01 and Event02 panels.
 /// </summary>
 public class StoryCtrlSortBtnEvent03 : StoryBtnBase
 {
-	[SerializeField]
-	private UILabel m_ticketLabel;
+	public StoryBtnBase.Label ticket;
 
 	/// <summary>
 	/// True while the In animation has played and the Out animation has not.
@@ -15,6 +12,6 @@ public class StoryCtrlSortBtnEvent03 : StoryBtnBase
 
 	public void SetTicketLabel()
 	{
-		this.m_ticketLabel.text = SysUser.GetBookmarkItemCount().ToString();
+		this.ticket.SetLabel(SysUser.GetBookmarkItemCount().ToString());
 	}
 }

@@ -1034,7 +1034,7 @@ public abstract class UIScrollViewCameraBase : MonoBehaviour {
 
     }
 
-    public void OnStart(GameObject prefab, int itemNum, string tagName, Action<int, GameObject> insideCallBack, Action<int, GameObject> outsideCallBack) {
+    public void OnStart(GameObject prefab, int itemNum, string tagName, Action<int, GameObject> insideCallBack, Action<int, GameObject> outsideCallBack = null) {
         // Without an explicit size, the prefab's local scale is used as the size restored in show.
         Vector3 sca = prefab.transform.localScale;
         Vector2 size = new Vector2(sca.x, sca.y);
