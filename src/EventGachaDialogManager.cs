@@ -108,18 +108,18 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
         // not be reset to null while the dialog is open.
         if (_chengeBoxTypeDialog == null) {
             _chengeBoxTypeDialog = UIDialogManager.Create(
-                window: UIDialog.Window.Small,
-                icon: UIDialog.Icon.Info,
-                label: title,
-                contentPrefabPath: SIMPLE_DIALOG_S_PATH,
-                btn: UIDialog.Button.L_Mi,
-                btnCenterLabel: SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Close),
-                callbackCenter: (GameObject obj) =>
+                winSize: UIDialog.Window.Small,
+                iconType: UIDialog.Icon.Info,
+                titleText: title,
+                uiPath: SIMPLE_DIALOG_S_PATH,
+                buttonType: UIDialog.Button.L_Mi,
+                btnCenterStr: SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Close),
+                pressCenterDelegete: (GameObject obj) =>
                 {
                     _chengeBoxTypeDialog.Out();
                 },
-                canvas: App.UI.Front, //四角囲いのセリフ後にチュートリアルダイアログが表示されていたための修正
-                folder: "EventGacha"
+                ui: App.UI.Front, //四角囲いのセリフ後にチュートリアルダイアログが表示されていたための修正
+                tagName: "EventGacha"
             );
         }
 
@@ -151,13 +151,13 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
         if (_cautionPresentBoxLimitDialog == null)
         {
             _cautionPresentBoxLimitDialog = UIDialogManager.Create(
-                window: UIDialog.Window.Middle,
-                icon: UIDialog.Icon.Caution,
-                label: title,
-                contentPrefabPath: SIMPLE_DIALOG_M_PATH,
-                btn: UIDialog.Button.S_Mi_Ne_Po,
-                btnCenterLabel: SysString.GetCommon(FixedStringAppStringCmn.ID.ToPresent),
-                callbackCenter: (GameObject obj) =>
+                winSize: UIDialog.Window.Middle,
+                iconType: UIDialog.Icon.Caution,
+                titleText: title,
+                uiPath: SIMPLE_DIALOG_M_PATH,
+                buttonType: UIDialog.Button.S_Mi_Ne_Po,
+                btnCenterStr: SysString.GetCommon(FixedStringAppStringCmn.ID.ToPresent),
+                pressCenterDelegete: (GameObject obj) =>
                 {
                     _cautionPresentBoxLimitDialog.Out(
                         (GameObject obj2) =>
@@ -178,13 +178,13 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
                             }
                         });
                 },
-                btnLeftLabel: SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Cancel),
-                callbackLeft: (GameObject obj) =>
+                btnLeftStr: SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Cancel),
+                pressLeftDelegete: (GameObject obj) =>
                 {
                     _cautionPresentBoxLimitDialog.Out();
                 },
-                btnRightLabel: SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Ok),
-                callbackRight: (GameObject obj) =>
+                btnRightStr: SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Ok),
+                pressRightDelegete: (GameObject obj) =>
                 {
                     _cautionPresentBoxLimitDialog.Out(
                         (GameObject obj2) =>
@@ -195,8 +195,8 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
                             PlayGachaConnecting(m_dialogFinishDelegate, m_dialogBox, m_dialogPlayType);
                         });
                 },
-                canvas: App.UI.Fore,
-                folder: "EventGacha",
+                ui: App.UI.Fore,
+                tagName: "EventGacha",
                 showType: UIDialogManagerBase.WIN_SHOWTYPE.ShowType_None
             );
         }
@@ -450,13 +450,13 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
         if (_playGachaResultDialog == null)
         {
             _playGachaResultDialog = UIDialogManager.Create(
-                window: UIDialog.Window.Wide,
-                icon: UIDialog.Icon.None,
-                label: title,
-                contentPrefabPath: "Prefab/UI/Event/DialogContW_GachaResult.prefab",
-                btn: UIDialog.Button.S_Mi_Mi_Po,
-                btnCenterLabel: SysString.GetCommon(FixedStringAppStringCmn.ID.ToPresent),
-                callbackCenter: (GameObject obj) =>
+                winSize: UIDialog.Window.Wide,
+                iconType: UIDialog.Icon.None,
+                titleText: title,
+                uiPath: "Prefab/UI/Event/DialogContW_GachaResult.prefab",
+                buttonType: UIDialog.Button.S_Mi_Mi_Po,
+                btnCenterStr: SysString.GetCommon(FixedStringAppStringCmn.ID.ToPresent),
+                pressCenterDelegete: (GameObject obj) =>
                 {
                     _playGachaResultDialog.Out(
                         (GameObject obj2) =>
@@ -464,8 +464,8 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
                             pressentSceneNext();
                         });
                 },
-                btnLeftLabel: btnRightLabel,
-                callbackLeft: (GameObject obj) =>
+                btnLeftStr: btnRightLabel,
+                pressLeftDelegete: (GameObject obj) =>
                 {
 
                     // m_retryType is 1 for a single draw and 2 for ten draws, which matches the
@@ -497,8 +497,8 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
                         App.Log(string.Empty);
                     }
                 },
-                btnRightLabel: SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Ok),
-                callbackRight: (GameObject obj) =>
+                btnRightStr: SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Ok),
+                pressRightDelegete: (GameObject obj) =>
                 {
                     // The finish delegate runs before CompleteDialog, so the caller's screen
                     // refresh happens before the completion notice opens.
@@ -528,8 +528,8 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
                     // then rely on it to know whether the result dialog still needs closing.
                     m_playGachaResultAnimationFlag = false;
                 },
-                canvas: App.UI.Front,
-                folder: "EventGacha",
+                ui: App.UI.Front,
+                tagName: "EventGacha",
                 showType: UIDialogManagerBase.WIN_SHOWTYPE.ShowType_None
             );
         }
@@ -602,13 +602,13 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
         if (_completeDialog == null)
         {
             _completeDialog = UIDialogManager.Create(
-                window: UIDialog.Window.Small,
-                icon: UIDialog.Icon.Info,
-                label: title,
-                contentPrefabPath: SIMPLE_DIALOG_S_PATH,
-                btn: UIDialog.Button.L_Mi,
-                btnCenterLabel: SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Close),
-                callbackCenter: (GameObject obj) =>
+                winSize: UIDialog.Window.Small,
+                iconType: UIDialog.Icon.Info,
+                titleText: title,
+                uiPath: SIMPLE_DIALOG_S_PATH,
+                buttonType: UIDialog.Button.L_Mi,
+                btnCenterStr: SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Close),
+                pressCenterDelegete: (GameObject obj) =>
                 {
                     _completeDialog.Out(
                         (GameObject go) =>
@@ -630,8 +630,8 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
                         });
                     
                 },
-                canvas: App.UI.Fore,
-                folder: "EventGacha"
+                ui: App.UI.Fore,
+                tagName: "EventGacha"
 
                 );
         }
@@ -721,18 +721,18 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
         if (_boxRevivalDialog == null)
         {
             _boxRevivalDialog = UIDialogManager.Create(
-               window: UIDialog.Window.Small,
-               icon: UIDialog.Icon.Info,
-               label: title,
-               contentPrefabPath: SIMPLE_DIALOG_S_PATH,
-               btn: UIDialog.Button.L_Mi,
-               btnCenterLabel: SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Close),
-               callbackCenter: (GameObject obj) =>
+               winSize: UIDialog.Window.Small,
+               iconType: UIDialog.Icon.Info,
+               titleText: title,
+               uiPath: SIMPLE_DIALOG_S_PATH,
+               buttonType: UIDialog.Button.L_Mi,
+               btnCenterStr: SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Close),
+               pressCenterDelegete: (GameObject obj) =>
                {
                    _boxRevivalDialog.Out();
                },
-               canvas: App.UI.Fore,
-               folder: "EventGacha"
+               ui: App.UI.Fore,
+               tagName: "EventGacha"
                );
         }
 

@@ -222,7 +222,7 @@ public class MenuProfileDialogManager : MonoSingleton<MenuProfileDialogManager>
                 ),
                 inputErrorDialoigCallBack,
                 App.UI.Fore,
-                AppScreen.Parent.Member
+                AppSceneMember.TagNameMember
             );
         }
 
@@ -256,7 +256,7 @@ public class MenuProfileDialogManager : MonoSingleton<MenuProfileDialogManager>
             m_profileDialog = UIDialogManager.CreateCardDetail(
                 profileDialogCallback,
                 App.UI.Front,
-                AppScreen.Parent.Member
+                AppSceneMember.TagNameMember
             );
         }
 
@@ -313,7 +313,7 @@ public class MenuProfileDialogManager : MonoSingleton<MenuProfileDialogManager>
                     });
                 },
                 App.UI.Front,
-                AppScreen.Parent.Profile
+                AppSceneMenuProfile.TagName
             );
         }
 
@@ -414,7 +414,7 @@ public class MenuProfileDialogManager : MonoSingleton<MenuProfileDialogManager>
                     }, m_userNameChangeOkDel);
                 },
                 App.UI.Front,
-                AppScreen.Parent.Profile
+                AppSceneMenuProfile.TagName
             );
 
             // 現在の名前
@@ -487,7 +487,7 @@ public class MenuProfileDialogManager : MonoSingleton<MenuProfileDialogManager>
             m_userNameInputDialog = UIDialogManager.CreateInput_10words_Anything(
                 userNameInputCallback,
                 App.UI.Fore,
-                AppScreen.Parent.Profile
+                AppSceneMenuProfile.TagName
             );
         }
 
@@ -592,7 +592,7 @@ public class MenuProfileDialogManager : MonoSingleton<MenuProfileDialogManager>
                     }, m_hiroineNameChangeOkDel);
                 },
                 App.UI.Front,
-                AppScreen.Parent.Profile
+                AppSceneMenuProfile.TagName
             );
 
             // 現在の名前
@@ -660,7 +660,7 @@ public class MenuProfileDialogManager : MonoSingleton<MenuProfileDialogManager>
             m_heroineNameInputDialog = UIDialogManager.CreateInput_5words_Anything(
                 heroineNameInputCallback,
                 App.UI.Fore,
-                AppScreen.Parent.Profile
+                AppSceneMenuProfile.TagName
             );
         }
 
@@ -765,7 +765,7 @@ public class MenuProfileDialogManager : MonoSingleton<MenuProfileDialogManager>
                     }, m_commentChangeOkDel);
                 },
                 App.UI.Front,
-                AppScreen.Parent.Profile
+                AppSceneMenuProfile.TagName
             );
 
             // 現在の文字列
@@ -832,7 +832,7 @@ public class MenuProfileDialogManager : MonoSingleton<MenuProfileDialogManager>
             m_commentInputDialog = UIDialogManager.CreateInput_60words_Anything(
                 commentInputCallback,
                 App.UI.Fore,
-                AppScreen.Parent.Profile
+                AppSceneMenuProfile.TagName
             );
         }
 
@@ -898,7 +898,7 @@ public class MenuProfileDialogManager : MonoSingleton<MenuProfileDialogManager>
                     });
                 },
                 App.UI.Front,
-                AppScreen.Parent.Profile
+                AppSceneMenuProfile.TagName
             );
         }
 
