@@ -14,6 +14,12 @@ public class CriAtom : MonoBehaviour
 		if (CriAtomServer.instance == null) new GameObject("CriAtomServer").AddComponent<CriAtomServer>();
 	}
 
+	// The cue sheets go with the object that holds the library.
+	void OnDestroy()
+	{
+		foreach (string name in new List<string>(s_cueSheets.Keys)) RemoveCueSheet(name);
+	}
+
 	// Loads the cue sheet's ACB (a relative path is read from StreamingAssets) and keeps it under its name; a name already kept is returned as it is.
 	public static CriAtomCueSheet AddCueSheet(string name, string acbFile, string awbFile, CriFsBinder binder = null)
 	{
