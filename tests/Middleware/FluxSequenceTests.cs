@@ -44,4 +44,27 @@ public class FluxSequenceTests : IDisposable
         Assert.True(ended);
         Assert.False(sequence.IsPlaying);
     }
+
+    [Fact]
+    public void PlaySequenceEventRunsTheOwnersSequenceAndHoldsItAtItsEnd()
+    {
+        var inner = new GameObject("inner").AddComponent<FSequence>();
+        var outer = new GameObject("outer").AddComponent<FSequence>();
+        var timeline = Child<FTimeline>(Child<FContainer>(outer, "container"), "timeline");
+        timeline.SetOwner(inner.transform);
+        Child<FSequenceTrack>(timeline, "track").gameObject.AddComponent<FPlaySequenceEvent>().FrameRange = new FrameRange(60, 120);
+
+        outer.Play();
+        Run(0.5f);
+        Assert.False(inner.IsPlaying);
+        Run(1f);
+        Assert.True(inner.IsPlaying);
+        Assert.InRange(inner.CurrentTime, 0.45f, 0.55f);
+        Run(1f);
+        Assert.True(inner.IsPaused);
+        Assert.InRange(inner.CurrentTime, 0.95f, 1.05f);
+        outer.Stop();
+        Assert.False(inner.IsPlaying);
+        Assert.Equal(0f, inner.CurrentTime);
+    }
 }
