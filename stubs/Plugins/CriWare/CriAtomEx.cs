@@ -1,6 +1,7 @@
-// Stand-in for CRI Atom's sound playback (CriAtomEx, its ACB, player and playbacks). There is no sound device and nothing here decodes an ACB,
-// so an ACB knows none of its cues and no cue has a known length: a playback is "Playing" (paused or not) from its start until it is
-// stopped, by itself, its player or its source, or its ACB is released; then it is "Removed". Its time is the engine's game time since it started.
+// Stand-in for CRI Atom's sound playback: CriAtomEx, its ACBs, players and playbacks.
+// There is no sound device and nothing here decodes an ACB, so an ACB knows none of its cues and no cue has a known length: a playback is
+// Playing (paused or not) from its start until it is stopped, by itself, its player or its source, or its ACB is released, and then Removed;
+// its time is the engine's game time since it started, less its pauses.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,5 +1,6 @@
-// Stand-in for CRI Mana's movie playback. Nothing here decodes a movie, so a movie has no frames: a started movie whose file is there
-// plays until its first Update and then ends (PlayEnd), or plays on until stopped when it loops; a missing file gives Error.
+// Stand-in for CRI Mana's movie playback: CriMana.Player, CriManaPlugin and the texture holder.
+// Nothing here decodes a movie, so a movie has no frames: a started movie whose file is there plays until its first Update and then ends
+// (PlayEnd), or plays on until stopped when it loops; a missing file gives Error.
 using System;
 using System.Collections;
 using System.IO;
