@@ -685,7 +685,7 @@ public class AppSceneDigest : AppScene<AppSceneDigest>, IAppScene
 
 		#region Addition 20151112
 		// 使うライブの画面に戻る
-		MonoSingleton<StaticMenu>.Instance.SetBackDelegates(
+		MonoSingleton<StaticMenu>.Instance.AddDelegate(
 			() => {
 				m_digestUnitSelMain.OnOut(
 					() => {
@@ -694,7 +694,7 @@ public class AppSceneDigest : AppScene<AppSceneDigest>, IAppScene
 			});
 
 		// 戦術トップに戻る
-		MonoSingleton<StaticMenu>.Instance.SetPageTopDelegate(
+		MonoSingleton<StaticMenu>.Instance.SetPageTop(
 			() => {
 				m_digestUnitSelMain.OnOut(
 					() => {

@@ -40,7 +40,7 @@ public class PerformanceUnitSelDialogManager
             m_dialog.In(disableCardUnitNo, UIDialogMemberChange.UnitType.Theatergoing, 1, (obj_)=> {
                 m_scrollView.scrollViewCamera.SetTouchEnable(true);
                 m_scrollView.scrollViewCamera.Refresh();
-            }, eventBoostCardList:SysMaster.GetBoostCardObjectList( eventBoostId_ ) );
+            }, eventBoostCardObjectList:SysMaster.GetBoostCardObjectList( eventBoostId_ ) );
         }
 
         private void create()

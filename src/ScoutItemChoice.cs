@@ -184,10 +184,10 @@ public class ScoutItemChoice : MonoBehaviour
 			if( ScoutManager.instance._scoutCardIdList == null )
 			{
 				// 何も取得していない場合は通信
-				SysRequestScout.ChangeList( scoutId_, ( Api.enStatusCode statusCode ) =>
+				SysRequestScout.ChangeList( scoutId_, ( Comm.Api.enStatusCode statusCode ) =>
 				{
 					// エラーであれば処理を終了
-					if( Api.enStatusCode.OK != statusCode )
+					if( Comm.Api.enStatusCode.OK != statusCode )
 					{
 						// ネットワークエラーダイアログ
 						DialogNetworkError.OpenTop( statusCode );

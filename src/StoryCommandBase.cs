@@ -22,6 +22,11 @@ public abstract class StoryCommandBase
     }
     #endregion //protected method.
 
+    //! @brief Wait()の結果: 0は次へ進む、1は表示中(履歴に追加する)、2は次のコマンドへ移れる
+    public const sbyte Wait_Move = 0;
+    public const sbyte Wait_Add = 1;
+    public const sbyte Wait_Message = 2;
+
     #region virtual method.
     //! @brief コマンド処理中
     public virtual sbyte Wait() { return (0); }

@@ -50,6 +50,16 @@ public static class TutorialMainDef
 	}
 
 	/// <summary>
+	/// Steps the scout tutorial's last dialog moves to: reading goes on to story episode 4,
+	/// skipping the stories goes on to acting.
+	/// </summary>
+	public enum StepFlagIndex
+	{
+		ScoutPercentAfter = (int)ID.Story_Episode_4,
+		ScoutSkipStoryQA = (int)ID.Acting_Navi_Before,
+	}
+
+	/// <summary>
 	/// Values are implicit from 0, so reordering changes the meaning of stored values.
 	/// </summary>
 	public enum CursorType

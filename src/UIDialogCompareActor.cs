@@ -53,7 +53,7 @@ public class UIDialogCompareActor : UIDialogMemberChange
 
     protected override void onClick(long cardNumber)
     {
-        VData virtualData = MonoSingleton<CardIconManager>.Instance.GetVirtualData(cardNumber);
+        CardIconManager.VirtualData virtualData = MonoSingleton<CardIconManager>.Instance.GetVirtualData(cardNumber);
         // Greyed-out cards cannot be chosen; the tap is ignored.
         if (virtualData.tempData.greyedOut)
         {

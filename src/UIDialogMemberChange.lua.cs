@@ -419,10 +419,10 @@ public class UIDialogMemberChange : UIDialog
 				global::Comm.Core.Api.GenericObjects.User.UCard.UCardObject ucardObject = global::SysUser.GetCardObject(cardNum);
 				global::Comm.Core.Api.GenericObjects.Master.MCard.MCardObject mcardObject = global::SysMaster.GetCardObject(ucardObject.card_id);
 				global::Comm.Core.Api.GenericObjects.Master.MChara.MCharaObject mcharaObject = global::SysMaster.GetCharaObject(mcardObject.chara_id);
-				global::Sys.CharaType charaType = (global::Sys.CharaType)mcharaObject.chara_type;
-				if (charaType == global::Sys.CharaType.SpringEnsemble 
-				    || charaType == global::Sys.CharaType.SummerEnsemble
-				    || charaType == global::Sys.CharaType.AutumnEnsemble) {
+				global::Sys.TeamType charaType = (global::Sys.TeamType)mcharaObject.team_type;
+				if (charaType == global::Sys.TeamType.SpringEnsemble 
+				    || charaType == global::Sys.TeamType.SummerEnsemble
+				    || charaType == global::Sys.TeamType.AutumnEnsemble) {
                     continue;
                 }
 			}

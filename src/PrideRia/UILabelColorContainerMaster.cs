@@ -9,10 +9,14 @@ namespace PrideRia
 	{
 		[SerializeField] private UILabelColorContainer[] m_containers;	// まとめて色を変えるコンテナ
 
+		private int m_colorIndex;
+
 		public int ApplyColorIndex
 		{
+			get { return m_colorIndex; }
 			set
 			{
+				m_colorIndex = value;
 				if( m_containers == null )
 				{
 					return;
