@@ -5,7 +5,7 @@ using UnityEngine.UI;
 namespace XLua
 {
 	using UnityEngine.SceneManagement;
-    using Sys;
+    using static Sys;
 	
 	public partial class DelegateBridge : DelegateBridgeBase
 	{

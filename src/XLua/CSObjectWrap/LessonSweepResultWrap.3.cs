@@ -1,7 +1,6 @@
 #pragma warning disable 0219
 using System;
 using XLua;
-using UIWidgets;
 using LuaAPI = XLua.LuaDLL.Lua;
 
 
