@@ -5,6 +5,18 @@ namespace UnityEngine
 {
     public class Motion : Object { }
 
+    public struct Keyframe
+    {
+        public float time;
+        public float value;
+        public Keyframe(float time, float value) { this.time = time; this.value = value; }
+    }
+
+    public class AnimationCurve
+    {
+        public Keyframe[] keys = new Keyframe[0];
+    }
+
     public sealed class AnimationClip : Motion
     {
         public float length { get; set; }
