@@ -3,6 +3,7 @@ using System;
 using RealStatePtr = System.IntPtr;
 using System.Collections.Generic;
 using XLua;
+using LuaAPI = XLua.LuaDLL.Lua;
 
 namespace XLua.CSObjectWrap
 {
@@ -78,7 +79,7 @@ namespace XLua.CSObjectWrap
                 ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
                 // The only accepted shape is a single slot, the class table passed when Lua calls
                 // AppSceneEventPage(). Any extra argument ends at the error below.
-                if(LuaDLL.lua_gettop(L) == 1)
+                if(LuaAPI.lua_gettop(L) == 1)
                 {
                     
                     AppSceneEventPage gen_ret = new AppSceneEventPage();
@@ -89,9 +90,9 @@ namespace XLua.CSObjectWrap
             } catch(System.Exception gen_e) {
                 // A C# exception must not unwind through the native Lua frames, so it is rethrown
                 // as a Lua error carrying the exception text.
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
-            return LuaDLL.luaL_error(L, "invalid arguments to AppSceneEventPage constructor!");
+            return LuaAPI.luaL_error(L, "invalid arguments to AppSceneEventPage constructor!");
             
         }
         
@@ -120,7 +121,7 @@ namespace XLua.CSObjectWrap
                 // FromNext returns void, so nothing is pushed and Lua sees no results.
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -136,7 +137,7 @@ namespace XLua.CSObjectWrap
 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -154,7 +155,7 @@ namespace XLua.CSObjectWrap
 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -173,7 +174,7 @@ namespace XLua.CSObjectWrap
                 // The single return value is the enumerator pushed just above.
                 return 1;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -188,7 +189,7 @@ namespace XLua.CSObjectWrap
 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -206,7 +207,7 @@ namespace XLua.CSObjectWrap
                     
                 return 1;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -221,7 +222,7 @@ namespace XLua.CSObjectWrap
 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -237,7 +238,7 @@ namespace XLua.CSObjectWrap
 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         [MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
@@ -276,11 +277,11 @@ namespace XLua.CSObjectWrap
                 }
                 
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             // This is reached only when no overload check matched. Exceptions from inside a
             // matched overload return earlier through the catch.
-            return LuaDLL.luaL_error(L, "invalid arguments to AppSceneEventPage.NextRewardDialogOpen!");
+            return LuaAPI.luaL_error(L, "invalid arguments to AppSceneEventPage.NextRewardDialogOpen!");
             
         }
         
@@ -298,7 +299,7 @@ namespace XLua.CSObjectWrap
 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -313,7 +314,7 @@ namespace XLua.CSObjectWrap
 
                 return 0;
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
         }
         
@@ -326,7 +327,7 @@ namespace XLua.CSObjectWrap
 			    AppSceneEventPage gen_to_be_invoked = (AppSceneEventPage)translator.FastGetCSObj(L, 1);
                 translator.Push(L, gen_to_be_invoked.EventPage);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             // The value is pushed inside the try and counted here. A null property reaches Lua as
             // nil.
@@ -341,7 +342,7 @@ namespace XLua.CSObjectWrap
 			    AppSceneEventPage gen_to_be_invoked = (AppSceneEventPage)translator.FastGetCSObj(L, 1);
                 translator.Push(L, gen_to_be_invoked.EventPageSubTutorial);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -355,7 +356,7 @@ namespace XLua.CSObjectWrap
                 // EventId is pushed as a Lua integer, not as a wrapped object.
                 LuaAPI.xlua_pushinteger(L, gen_to_be_invoked.EventId);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -368,7 +369,7 @@ namespace XLua.CSObjectWrap
 			    AppSceneEventPage gen_to_be_invoked = (AppSceneEventPage)translator.FastGetCSObj(L, 1);
                 translator.Push(L, gen_to_be_invoked.MEventObj);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -381,7 +382,7 @@ namespace XLua.CSObjectWrap
 			    AppSceneEventPage gen_to_be_invoked = (AppSceneEventPage)translator.FastGetCSObj(L, 1);
                 translator.Push(L, gen_to_be_invoked.MProgramObj);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -394,7 +395,7 @@ namespace XLua.CSObjectWrap
 			    AppSceneEventPage gen_to_be_invoked = (AppSceneEventPage)translator.FastGetCSObj(L, 1);
                 translator.Push(L, gen_to_be_invoked.MEventPointRewardObjList);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }
@@ -407,7 +408,7 @@ namespace XLua.CSObjectWrap
 			    AppSceneEventPage gen_to_be_invoked = (AppSceneEventPage)translator.FastGetCSObj(L, 1);
                 translator.Push(L, gen_to_be_invoked.MStoryEventEpisodeObjList);
             } catch(System.Exception gen_e) {
-                return LuaDLL.luaL_error(L, "c# exception:" + gen_e);
+                return LuaAPI.luaL_error(L, "c# exception:" + gen_e);
             }
             return 1;
         }

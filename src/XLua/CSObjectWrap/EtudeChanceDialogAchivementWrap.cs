@@ -1,6 +1,7 @@
 using System;
 using RealStatePtr = System.IntPtr;
 using XLua;
+using LuaAPI = XLua.LuaDLL.Lua;
 
 
 namespace XLua.CSObjectWrap

@@ -6,22 +6,22 @@ using UnityEngine.Events;
 
 namespace Flux
 {
+	[Serializable]
+	public class SequenceFinishedEvent
+	{
+		private readonly List<UnityAction<FSequence>> _listeners = new List<UnityAction<FSequence>>();
+
+		public void AddListener(UnityAction<FSequence> call) { _listeners.Add(call); }
+		public void RemoveAllListeners() { _listeners.Clear(); }
+
+		public void Invoke(FSequence sequence)
+		{
+			foreach (UnityAction<FSequence> call in _listeners.ToArray()) call(sequence);
+		}
+	}
+
 	public class FSequence : MonoBehaviour
 	{
-		[Serializable]
-		public class FSequenceEvent
-		{
-			private readonly List<UnityAction<FSequence>> _listeners = new List<UnityAction<FSequence>>();
-
-			public void AddListener(UnityAction<FSequence> call) { _listeners.Add(call); }
-			public void RemoveAllListeners() { _listeners.Clear(); }
-
-			public void Invoke(FSequence sequence)
-			{
-				foreach (UnityAction<FSequence> call in _listeners.ToArray()) call(sequence);
-			}
-		}
-
 		[SerializeField]
 		private int _length = 600;
 		[SerializeField]
@@ -31,7 +31,7 @@ namespace Flux
 		[SerializeField]
 		private bool _playOnStart;
 
-		private FSequenceEvent _onFinishedCallback = new FSequenceEvent();
+		private SequenceFinishedEvent _onFinishedCallback = new SequenceFinishedEvent();
 		private List<FContainer> _containers;
 		private bool _isInit;
 		private bool _isPlaying;
@@ -41,7 +41,7 @@ namespace Flux
 		private float _currentTime;
 		private int _currentFrame = -1;
 
-		public FSequenceEvent OnFinishedCallback { get { return _onFinishedCallback; } }
+		public SequenceFinishedEvent OnFinishedCallback { get { return _onFinishedCallback; } }
 
 		// The containers are the sequence's child objects that hold an FContainer.
 		public List<FContainer> Containers

@@ -294,6 +294,11 @@ namespace XLua
             PushObject(L, o);
         }
 
+        public void PushDecimal(IntPtr L, decimal val)
+        {
+            LuaAPI.lua_pushnumber(L, (double)val);
+        }
+
         public void Get<T>(IntPtr L, int index, out T v)
         {
             object o = GetObject(L, index, typeof(T));
