@@ -58,11 +58,13 @@ local function make_newindex(setters, base)
     end
 end
 
-local function make_cls_index(getters)
+local function make_cls_index(getters, name)
     return function(cls, k)
         local g = getters[k]
         if g ~= nil then return g() end
-        return nil
+        local nested = import_type(name .. '.' .. k)
+        if nested ~= nil then rawset(cls, k, nested) end
+        return nested
     end
 end
 

@@ -118,18 +118,22 @@ namespace XLua
             LuaAPI.lua_getref(L, typeMetaRefs[type]);
         }
 
-        /// <summary>Pushes the class table of a type (running its wrapper); false if it has none.</summary>
-        internal bool GetClassTable(IntPtr L, Type type)
+        /// <summary>
+        /// Pushes the class table of a type (running its wrapper). A type without a wrapper gets one without
+        /// members, which still names the type (UnderlyingSystemType) for xlua.hotfix.
+        /// </summary>
+        internal void GetClassTable(IntPtr L, Type type)
         {
             GetTypeMetatable(L, type);
             LuaAPI.lua_pop(L, 1);
             int reference;
             if (!classRefs.TryGetValue(type, out reference))
             {
-                return false;
+                Utils.BeginClassRegister(type, L, null, 1, 0, 0);
+                Utils.EndClassRegister(type, L, this);
+                reference = classRefs[type];
             }
             LuaAPI.lua_getref(L, reference);
-            return true;
         }
 
         internal static void MarkObjectMetatable(IntPtr L, int meta)

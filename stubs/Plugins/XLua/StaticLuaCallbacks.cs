@@ -37,7 +37,7 @@ namespace XLua
             }
         }
 
-        /// <summary>CS.&lt;name&gt;: the class table of the named type, or nil when no such type has a wrapper.</summary>
+        /// <summary>CS.&lt;name&gt;: the class table of the named type, or nil when there is no such type.</summary>
         [MonoPInvokeCallback(typeof(LuaDLL.lua_CSFunction))]
         public static int ImportType(IntPtr L)
         {
@@ -45,9 +45,13 @@ namespace XLua
             {
                 ObjectTranslator translator = ObjectTranslatorPool.Instance.Find(L);
                 Type type = ObjectTranslator.FindType(LuaAPI.lua_tostring(L, 1));
-                if (type == null || !translator.GetClassTable(L, type))
+                if (type == null)
                 {
                     LuaAPI.lua_pushnil(L);
+                }
+                else
+                {
+                    translator.GetClassTable(L, type);
                 }
                 return 1;
             }

@@ -96,8 +96,8 @@ namespace XLua
         }
 
         /// <summary>
-        /// Sets the class table's metatable (static getters and setters), puts it at CS.&lt;full name&gt; and pops the
-        /// four tables.
+        /// Sets the class table's metatable (static getters, then nested types; static setters), puts it at
+        /// CS.&lt;full name&gt; and pops the four tables.
         /// </summary>
         public static void EndClassRegister(Type type, IntPtr L, ObjectTranslator translator)
         {
@@ -108,7 +108,8 @@ namespace XLua
             LuaAPI.lua_pushstring(L, "__index");
             LuaAPI.lua_getref(L, translator.makeClsIndexRef);
             LuaAPI.lua_pushvalue(L, top - 1);
-            LuaAPI.lua_pcall(L, 1, 1, 0);
+            LuaAPI.lua_pushstring(L, type.FullName.Replace('+', '.'));
+            LuaAPI.lua_pcall(L, 2, 1, 0);
             LuaAPI.lua_rawset(L, meta);
 
             LuaAPI.lua_pushstring(L, "__newindex");
