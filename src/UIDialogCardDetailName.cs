@@ -1,5 +1,6 @@
 using UnityEngine;
 using PrideRia;
+using Comm.Api;
 using Comm.Core.Api;
 using Comm.Core.Api.GenericObjects.User;
 using Comm.Core.Api.GenericObjects.User.UCard;
