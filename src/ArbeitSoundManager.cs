@@ -6,6 +6,8 @@ using System.Collections.Generic;
 /// Regist, then play calls, then Remove.
 /// </summary>
 public class ArbeitSoundManager : MonoSingleton<ArbeitSoundManager> {
+	// Cues of the basic BGM sheet that the arbeit plays.
+	public enum eBgm { BGM_STREET }
 	// SE
 	public SEData SE { get { return m_seData; } }
 	// BGM

@@ -1,5 +1,6 @@
 /// <summary>
-/// Holds the string IDs for the scout screen. STRING_COUNT, 56, must match the member count.
+/// Holds the string IDs for the scout screen. STRING_COUNT, 56, must match the member count (the two
+/// ScoutChoiceDialog names stand for the scout dialog's title and text, which ScoutItemNormal reads by number).
 /// </summary>
 public class FixedStringAppStringScout
 {
@@ -11,6 +12,7 @@ public class FixedStringAppStringScout
         Sc_Title01_FlowText02 = 2149,
         Sc_Title01_FlowText03 = 2150,
         Sc_Dialog_Title01 = 2152,
+        ScoutChoiceDialogTitle = Sc_Dialog_Title01,
         Sc_Dialog_Title02 = 2153,
         Sc_Dialog_Title03 = 2154,
         Sc_Dialog_Title04 = 2155,
@@ -23,6 +25,7 @@ public class FixedStringAppStringScout
         Sc_Select_One = 2166,
         Sc_Select_Ten = 2167,
         Sc_Dialog_Text01 = 2169,
+        ScoutChoiceDialogPaidMassage = Sc_Dialog_Text01,
         Sc_Dialog_Text02 = 2170,
         Sc_Dialog_Text03 = 2171,
         Sc_Dialog_Text04 = 2172,

@@ -33,6 +33,7 @@ public class FixedStringAppCategory
 		D_LastName = 18,
 		D_FirstName = 19,
 		D_Profile = 20,
+		CharacterProfile = D_Profile,
 		D_CardName = 21,
 		D_LinkSkili = 22,
 		D_Program = 23,

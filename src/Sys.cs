@@ -153,6 +153,10 @@ public static class Sys
         /// 出售的成员卡片(显示角色与入手方法，出售价格等).
         /// </summary>
         SellOthers = 6,
+
+        // The idol hunter's Kizuna and Friend cards, which the performance's unit picks leave out.
+        GAID_Kizuna = 7,
+        GAID_Friend = 8,
     }
 
     public enum ItemCategory

@@ -8,6 +8,9 @@ using PrideRia;
 
 public static class SysMaster
 {
+	// Special training is shown out of 3 and the adlib level (training + 1) out of 4, as MemberParamUpInfo shows them.
+	public const int MAX_SPECIAL_TRAINING_NUMBER = 3;
+	public const int MAX_ADLIB_SKILL_LEVEL = 4;
 
 
 

@@ -54,7 +54,8 @@ namespace UnityEngine
         // A state without its clip lasts this long.
         const float StateLength = 1f;
 
-        string m_State = "";
+        int m_NameHash = StringToHash("");
+        int m_FullPathHash = StringToHash("Base Layer.");
         float m_StartTime;
         float m_StartNormalized;
         float m_Updated;
@@ -74,7 +75,14 @@ namespace UnityEngine
 
         public void Play(string stateName, int layer, float normalizedTime)
         {
-            m_State = stateName;
+            Play(StringToHash(stateName), layer, normalizedTime);
+            m_FullPathHash = StringToHash("Base Layer." + stateName);
+        }
+
+        // A state named by its hash (short name or full path) reports that hash as both.
+        public void Play(int stateNameHash, int layer, float normalizedTime)
+        {
+            m_NameHash = m_FullPathHash = stateNameHash;
             m_StartTime = Time.time;
             m_StartNormalized = float.IsNegativeInfinity(normalizedTime) ? 0f : normalizedTime;
             m_Updated = 0f;
@@ -91,8 +99,8 @@ namespace UnityEngine
             float elapsed = (Time.time - m_StartTime + m_Updated) * speed;
             return new AnimatorStateInfo
             {
-                m_Name = StringToHash(m_State),
-                m_FullPath = StringToHash("Base Layer." + m_State),
+                m_Name = m_NameHash,
+                m_FullPath = m_FullPathHash,
                 m_NormalizedTime = m_StartNormalized + elapsed / StateLength,
                 m_Length = StateLength,
             };
