@@ -119,8 +119,8 @@ namespace XLua
         }
 
         /// <summary>
-        /// Pushes the class table of a type (running its wrapper). A type without a wrapper gets one without
-        /// members, which still names the type (UnderlyingSystemType) for xlua.hotfix.
+        /// Pushes the class table of a type (running its wrapper). A type without a wrapper gets one that
+        /// still names the type (UnderlyingSystemType) for xlua.hotfix, and holds its values if it is an enum.
         /// </summary>
         internal void GetClassTable(IntPtr L, Type type)
         {
@@ -129,7 +129,12 @@ namespace XLua
             int reference;
             if (!classRefs.TryGetValue(type, out reference))
             {
-                Utils.BeginClassRegister(type, L, null, 1, 0, 0);
+                string[] names = type.IsEnum ? Enum.GetNames(type) : new string[0];
+                Utils.BeginClassRegister(type, L, null, names.Length + 1, 0, 0);
+                foreach (string name in names)
+                {
+                    Utils.RegisterObject(L, this, Utils.CLS_IDX, name, Enum.Parse(type, name));
+                }
                 Utils.EndClassRegister(type, L, this);
                 reference = classRefs[type];
             }
