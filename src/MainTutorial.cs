@@ -5,7 +5,7 @@ public static class MainTutorial
 {
 	public enum TutorialId
 	{
-		DiceSet = 6,	// ScoutManager moves step 6 to 7 after the draw
+		DiceSet = (int)TutorialMainDef.ID.Scout_Navi,	// ScoutManager moves step 6 to 7 after the draw
 	}
 
 	public enum ActStatus
