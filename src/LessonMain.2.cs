@@ -137,7 +137,7 @@ public partial class LessonMain : MonoBehaviour
 		// the change.
 		yield	return	new	WaitForSeconds(.3f);
 
-		MonoSingleton<AppSceneContainer>.Instance.ActiveScreen.Ignore	=	false;
+		AppScreenCollider.Off();
     }
 
 	/********************

@@ -161,7 +161,7 @@ public partial class LessonMain : MonoBehaviour
         yield return new WaitForSeconds(1.0f);
         AnimatorHelper.Get(ctrlStartAnimation).Play("Out");
         yield return new WaitForSeconds(1.0f);
-		StartCoroutine(lessonStartAnimation2());
+		StartCoroutine(lessonMainStart());
     }
 
     /// <summary>
@@ -169,13 +169,13 @@ public partial class LessonMain : MonoBehaviour
     /// </summary>
 	private void _botInformation()
 	{
-		// This dialog is a local with no overlay layer and no out animation, so the close button
-		// destroys it at once.
-		var dialog =  UIDialogManager.Create(UIDialog.Window.Large, UIDialog.Icon.Caution, "", "Prefab/UI/LessonUnitSel/DialogContL_MissionInfo", UIDialog.Button.S_Mi, PrideRia.FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.Cmn, 921), (o) =>
+		// This dialog is a local with no out animation, so the close button destroys it at once.
+		UIDialog dialog = null;
+		dialog = UIDialogManager.Create(UIDialog.Window.Large, UIDialog.Icon.Caution, "", "Prefab/UI/LessonUnitSel/DialogContL_MissionInfo", UIDialog.Button.S_Mi, PrideRia.FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.Cmn, 921), (o) =>
 			{
 				Destroy(dialog.gameObject);
 			}, 
-			null, 
+			App.UI.Overlay, 
 			"Lesson");
 
         dialog.ui.gameObject.GetComponent<LessonDialogMissionInfo>().Init(AppScene<AppSceneLesson>.Instance.programId, AppScene<AppSceneLesson>.Instance.lessonId);

@@ -467,7 +467,7 @@ public partial class LessonMain : MonoBehaviour {
             // メニューボタンクリック時の処理
             AppClickSoundEventClick.Get(ctrlInfoBtnMenu.gameObject).onClick += delegate(GameObject go) {
                 // メニュー表示
-                MenuRootUIController.instance.OnOpenMenuPushButton();
+                MonoSingleton<StaticMenu>.Instance.MenuOn();
             };
         }
 

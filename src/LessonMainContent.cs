@@ -127,7 +127,7 @@ public partial class LessonMain{
                 _lessonLogCount++;
 				if(_eventSceneType != 0)
                 {
-                    if(_eventSceneType == (int)EventSceneType.StrongOponent)
+                    if(_eventSceneType == (int)EventSceneNextType.kEtude)
                     {
 						bool wait = true;
 

@@ -14,7 +14,7 @@ public partial class  LessonMain : MonoBehaviour
   private IEnumerator lessonResultEffect()
   {
     // The result UI must be set up before any of its animators are played.
-    yield return StartCoroutine(lessonResultInit());
+    yield return StartCoroutine(StartView());
 
     App.Log("リザルト演出開始");
 
@@ -119,10 +119,10 @@ public partial class  LessonMain : MonoBehaviour
 
       // The gauge coroutines run in parallel and are not awaited here. Gauge index count-1 lines
       // up with the end flag added above for this slot, and the wait loop below reads those flags.
-      StartCoroutine(crossenesGaugeUpCall( count - 1, count, addCrossnessValue + addextra));
+      StartCoroutine(endChr( count - 1, count, addCrossnessValue + addextra));
 		}
 
-		StartCoroutine(expGaugeUpCall(unitCount));
+		StartCoroutine(ExpValueUp(unitCount));
 
     // Both the exp gauge and the five affinity gauges must report done before the belts change.
     // Indices 0 to 4 mean this expects five slots after slot 0, so unitCount must be at least 6 or
@@ -298,7 +298,7 @@ public partial class  LessonMain : MonoBehaviour
 		AppLoading.Off();
 
     // Started rather than awaited, so this coroutine ends right after the results display begins.
-    StartCoroutine(lessonResultNextAnimation()); //リザルト表示演出
+    StartCoroutine(lessonClearAnimation(null, null, null)); //リザルト表示演出
 
 		yield return 0;
   }
@@ -340,7 +340,7 @@ public partial class  LessonMain : MonoBehaviour
   /// Requests the icon for the item type and option id under the "Lesson" tag, then polls IsDone
   /// once per frame until it completes.
   /// </summary>
-  private IEnumerator ResourcesDownLoad( int itemType_ , int? optionId_ )
+  public IEnumerator ResourcesDownLoad( int itemType_ , int? optionId_ )
   {
     AppResourceManager.Request request = AppResourceManager.Download(SysPath.GetIcon(itemType_, optionId_), "Lesson");
     
