@@ -60,7 +60,6 @@ public class AppSceneLesson : AppScene<AppSceneLesson>, IAppScene
 	public UnityEngine.GameObject lessonMainEvCutin{ get; private set; }
 	public UnityEngine.GameObject lessonMainEtudeCutin{ get; private set; }
 	public UnityEngine.GameObject lessonMainRival{ get; private set; }
-	public UnityEngine.GameObject lessonMainEnd{ get; private set; }
 
 	/// <summary>
 	/// Each read goes straight to the data store, so the value always reflects the most recent

@@ -864,38 +864,6 @@ public partial class LessonMain : MonoBehaviour
 	}
 
 	/********************
-     * レッスンが終わったときの処理
-     * @return IEnumerator
-     ********************/
-	IEnumerator	lessonEndAnimation()
-	{
-		yield	return	new	WaitForSeconds(0.5f);
-		// _lessonEndFlag 1 always shows the finished text. Otherwise the clear line and sound play
-		// only while lessons have been counted, then the line is hidden after 0.9 seconds.
-		if (_lessonEndFlag	==	1)
-		{
-			AppScene<AppSceneLesson>.Instance.lessonMainEnd.GetComponent<UILabel>	().text	=	PrideRia.FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.Cmn,1113);
-		}
-		else
-		{
-			/**	残りレッスンがある場合	**/
-			if (0	<	_myRestLessonValue)
-			{
-				AnimatorHelper.Get(ctrlEndPlayingLine).Play("In_PerfectClear",ChangeState);
-				AppScene<AppSceneLesson>.Instance.lessonSeCueSheet	.playSe("se_Lesson11",null);
-
-				AppScene<AppSceneLesson>.Instance.lessonMainEnd.GetComponent<UILabel>	().text	=	PrideRia.FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.Cmn,1114);
-				yield	return	new	WaitForSeconds(0.9f);
-				AnimatorHelper.Get(ctrlEndPlayingLine).Play("Out_PerfectClear");
-			}
-			else
-			{
-				AppScene<AppSceneLesson>.Instance.lessonMainEnd.GetComponent<UILabel>	().text	=	PrideRia.FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.Cmn,1113);
-			}
-		}
-	}
-
-	/********************
      * BGMを停止する
      * @return void
      ********************/

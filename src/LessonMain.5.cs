@@ -333,18 +333,18 @@ public partial class LessonMain : MonoBehaviour
 		// here.
 		if(main_tutorial_id < 20)
 		{
-			SysRequestTutorial.SetMainTutorialID(AppScene<AppScene>.Tutorial.TutorialDateMoong, (statusCode)=>
+			SysRequestTutorial.SetMainTutorialID((int)TutorialMainDef.ID.Acting_Navi_After, (statusCode)=>
 			                                     {
 				if(statusCode != Comm.Api.enStatusCode.OK) {
 					DialogNetworkError.OpenTop(statusCode);
 					return;
 				}
-				StartCoroutine(lessonResultStartAnimation());
+				StartCoroutine(lessonResultEffect());
 			});
 		}
 		else
 		{
-			StartCoroutine(lessonResultStartAnimation());
+			StartCoroutine(lessonResultEffect());
 		}
 		yield return 0;
 	}

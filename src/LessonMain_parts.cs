@@ -16,13 +16,7 @@ public partial class LessonMain : MonoBehaviour
     }
 
     public GameObject ctrlMaster;
-    public GameObject ctrlEndPlayingLine;
     public List<UISprite> uiSpritePerformaceParameterList;
-
-    /// <summary>
-    /// レッスン終了フラグ（1：終了表示のみ）
-    /// </summary>
-    private int _lessonEndFlag;
 
     /// <summary>
     /// 初回開始時のアニメーション（開始帯のイン・アウトの後にレッスン開始）
