@@ -45,10 +45,15 @@ namespace Player
 
         static bool s_Resolving;
 
-        // The boot scene: an object with AppBoot, whose serialized fields name plain objects under it (the notices and the splash logos).
-        // As Unity's scene loading does, the fields are set while the object is inactive, so AppBoot's Awake sees them.
+        // The boot scene: an object with AppBoot, whose serialized fields name plain objects under it (the notices and the splash logos),
+        // and the SDK objects whose Instance App and TitleMain use, which no code creates. As Unity's scene loading does, the fields
+        // are set while the object is inactive, so AppBoot's Awake sees them. The build's version asset is not here and App can't go
+        // on without one: a blank one stands in its place.
         public static GameObject Build()
         {
+            Resources.placeholders[App.VersionAssetName] = ScriptableObject.CreateInstance<AppVersionData>();
+            new GameObject("BSCallbackListerner").AddComponent<BSCallbackListerner>();
+            new GameObject("BLSdkManagerAndroid").AddComponent<BLSdkManagerAndroid>();
             Type bootType = Type.GetType("AppBoot, " + GameAssembly, true);
             var boot = new GameObject("AppBoot");
             boot.SetActive(false);
