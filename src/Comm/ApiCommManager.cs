@@ -675,7 +675,8 @@ namespace Comm
 		/// </summary>
 		public override byte[] CreateReqBodyAsMsgPack(Api.enApiType apiType, object target)
 		{
-			App.Log("<color=red>body:</color>\n{0}", JsonMapper.ToJson(target));
+			// LitJson writes no value outside an array or object, so a request without a body logs "null".
+			App.Log("<color=red>body:</color>\n{0}", target == null ? "null" : JsonMapper.ToJson(target));
 
 			MemoryStream memory = null;
 

@@ -56,7 +56,7 @@ public class BootTests : IDisposable
 
     // Comm.ApiCommManager.CreateReqBodyAsMsgPack logs JsonMapper.ToJson(target); LitJson 0.19.0 throws on a null target, so a
     // request with no body never goes out. With that line mended the test passes.
-    [Fact(Skip = "LitJson 0.19.0's JsonMapper.ToJson(null) throws in ApiCommManager.CreateReqBodyAsMsgPack's log line")]
+    [Fact]
     public void NetworkConfigComesFromTheServerInTheConfigAndLandsInTheDataStore()
     {
         int port = ServerTests.FreePort();
