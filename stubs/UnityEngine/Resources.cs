@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Resources, TextAsset, ScriptableObject and AssetBundle: text assets load from a folder, other assets are not here.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 
@@ -16,6 +17,9 @@ namespace UnityEngine
             set { s_RootPath = value; }
         }
 
+        // Assets the starter puts in, by path: a blank one in place of an asset the code can't go on without.
+        public static readonly Dictionary<string, Object> placeholders = new Dictionary<string, Object>();
+
         static readonly string[] s_TextExtensions = { ".txt", ".bytes", ".json", ".xml", ".csv", ".html", ".htm", ".yaml", ".fnt" };
 
         public static Object Load(string path) { return Load(path, typeof(Object)); }
@@ -25,6 +29,8 @@ namespace UnityEngine
         // Only text assets are files here; prefabs, textures, sounds and other assets load as null.
         public static Object Load(string path, Type systemTypeInstance)
         {
+            Object placeholder;
+            if (placeholders.TryGetValue(path, out placeholder) && systemTypeInstance.IsInstanceOfType(placeholder)) return placeholder;
             if (!systemTypeInstance.IsAssignableFrom(typeof(TextAsset))) return null;
             string basePath = Path.Combine(rootPath, path);
             foreach (string ext in s_TextExtensions)
