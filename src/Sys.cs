@@ -154,7 +154,7 @@ public static class Sys
         /// </summary>
         SellOthers = 6,
 
-        // The idol hunter's Kizuna and Friend cards, which the performance's unit picks leave out.
+        // The idol hunter's Kizuna and Friend cards, which the performance's unit picks leave out (no file gives their values).
         GAID_Kizuna = 7,
         GAID_Friend = 8,
     }
