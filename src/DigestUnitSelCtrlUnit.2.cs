@@ -475,13 +475,13 @@ public partial class DigestUnitSelCtrlUnit : MonoBehaviour
             // boost column is an exact multiple of it. For example, 1234.7 floors to 1234, and
             // boost 3 gives 3702.
             double doublesTempUnit = Math.Floor(ProtectionSorceryDouble.Decrypt(answerLead.OutputCrypted()));
-            answerLead = (ProtectionSorceryDouble)Int64.Parse(doublesTempUnit.ToString());
+            answerLead = Int64.Parse(doublesTempUnit.ToString());
 
             double doublesTempSkill = Math.Floor(ProtectionSorceryDouble.Decrypt(skillLeadGuest.OutputCrypted()));
-            skillLeadGuest = (ProtectionSorceryDouble)Int64.Parse(doublesTempSkill.ToString());
+            skillLeadGuest = Int64.Parse(doublesTempSkill.ToString());
 
             double doublesTempGuest = Math.Floor(ProtectionSorceryDouble.Decrypt(answerGuest.OutputCrypted()));
-            answerGuest = (ProtectionSorceryDouble)Int64.Parse(doublesTempGuest.ToString());
+            answerGuest = Int64.Parse(doublesTempGuest.ToString());
 
             AppScene<AppSceneDigest>.Instance.DigestDataInfo.Etude.DeckPoint[unitNo_].pointDefault = new Int64[m_boostList.Length];
             AppScene<AppSceneDigest>.Instance.DigestDataInfo.Etude.DeckPoint[unitNo_].pointLead = new Int64[m_boostList.Length];
@@ -540,7 +540,7 @@ public partial class DigestUnitSelCtrlUnit : MonoBehaviour
             // The total is floored to a whole number before the boosts are applied. With 15780 and
             // boost 3, the stored point is 47340.
             double doubles = Math.Floor(ProtectionSorceryDouble.Decrypt(cv.totalUnit.OutputCrypted()));
-            cv.totalUnit = (ProtectionSorceryDouble)Int64.Parse(doubles.ToString());
+            cv.totalUnit = Int64.Parse(doubles.ToString());
 
             AppScene<AppSceneDigest>.Instance.DigestDataInfo.Digest.DeckPoint[unitNo_] = new DigestData.Digest.DeckPointDigest();
             for (int loopI = 0; loopI < m_boostList.Length; loopI++)
@@ -731,7 +731,7 @@ public partial class DigestUnitSelCtrlUnit : MonoBehaviour
         // yields no bonus.
         AdlibSkill returnTmp = new AdlibSkill();
         returnTmp.rateNum = 0;
-        returnTmp.effectValue = (ProtectionSorceryDouble)(0 + 0);
+        returnTmp.effectValue = 0 + 0;
         SysMaster.AdlibSkillSet adlibSkillSet = SysMaster.GetAdlibSkillSet(cardId, skillAdlivLevel, MonoSingleton<DigestUnitSelDataManager>.Instance.SkillAdlibData);
         if (adlibSkillSet != null)
         {

@@ -83,7 +83,7 @@ public struct ProtectionSorceryDouble
         return Div(psd1, psd2);
     }
 
-    public static explicit operator ProtectionSorceryDouble(double value)
+    public static implicit operator ProtectionSorceryDouble(double value)
     {
         return new ProtectionSorceryDouble(Encrypt(value));
     }
