@@ -133,6 +133,25 @@ public partial class LessonMain : MonoBehaviour
      ********************/
     IEnumerator progressCommunication()
     {
+		// The turn's progress goes out as step _myRestLessonValue + 1, as End sends it. An OK answer
+		// builds the turn's log page; an error sets _errorFlag, which ends the main loop.
+		bool	wait	=	true;
+		SysRequestLesson.Step(AppScene<AppSceneLesson>.Instance.programId, AppScene<AppSceneLesson>.Instance.lessonId, AppScene<AppSceneLesson>.Instance.hash, _myRestLessonValue + 1, (statusCode) =>
+		{
+			wait	=	false;
+			if (statusCode != Comm.Api.enStatusCode.OK)
+			{
+				_errorFlag	=	true;
+				DialogNetworkError.OpenTop(statusCode);
+				return;
+			}
+			responseLogAdd();
+		});
+		while (wait)
+		{
+			yield return null;
+		}
+
 		// Screen input stays ignored for 0.3 seconds after a response, so taps do not land during
 		// the change.
 		yield	return	new	WaitForSeconds(.3f);
