@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using UnityEngine;
+using PrideRia;
 
 /// <summary>
 /// アルバイトメイン
@@ -41,9 +42,13 @@ public class ArbeitMain : MonoBehaviour
     {
         m_map = map_;
         m_btnStart = startInGame;
-        m_ui.score.Init();
+        m_ui.title.SetTitle(FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.ArbeitMain, 1402));
+        m_ui.title.SetTitleScroll(FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.ArbeitMain, 1403));
+        m_ui.title.btnBack.AddEventClick(() => { AppSceneManager.Next(AppScreen.ScreenType.Arbeit_Top); });
         m_ui.jumpBtn.Regist((int spotId_) => { m_map.SetSpotJump(spotId_); });
         m_ui.jumpBtn.SetActives();
+        m_ui.spotInfo.SetPossibleTime(FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.ArbeitMain, 108));
+        m_ui.spotInfo.SetBtnName(FixedStringManager.Instance.GetString(FixedStringAppCategory.ID.ArbeitMain, 107));
         m_ui.spotInfo.btnStart.AddEventClick(() => { m_btnStart(); });
         dispSpot();
 
@@ -59,6 +64,7 @@ public class ArbeitMain : MonoBehaviour
     public void onStart()
     {
         m_ui.title.In();
+        StartCoroutine(m_ui.title.ScrollAnimation());
         m_ui.jumpBtn.In();
         m_ui.spotInfo.In(() =>
         {
@@ -131,14 +137,18 @@ public class ArbeitMain : MonoBehaviour
     private IEnumerator ready()
     {
         var scene = AppScene<AppSceneArbeit>.Instance;
+        ArbeitDataManager.Instance.Change(SpotId);
         yield return StartCoroutine(scene.InGame.Ready(SpotId, () =>
         {
             m_ui.score.Init();
             m_ui.score.In();
         }));
+        m_ui.balloon.SetTalkStart();
+        m_ui.balloon.In();
         scene.BeltStart.Active(true);
         scene.BeltStart.InOut(() =>
         {
+            m_ui.balloon.Out();
             scene.BeltStart.Active(false);
             scene.TouchScreen.SetActive(true);
             AppUICollider.Off(1);
@@ -169,6 +179,8 @@ public class ArbeitMain : MonoBehaviour
         scene.InGame.EndTapItems();
         scene.InGame.End();
         ArbeitSoundManager.Instance.BGM.StopGameBGM();
+        m_ui.balloon.SetTalkEnd();
+        m_ui.balloon.In();
         scene.BeltFinish.Active(true);
         scene.BeltFinish.InOut(() =>
         {
@@ -186,6 +198,7 @@ public class ArbeitMain : MonoBehaviour
         var scene = AppScene<AppSceneArbeit>.Instance;
         var manager = MonoSingleton<ArbeitManager>.Instance;
         m_ui.score.Out();
+        m_ui.balloon.Out();
         AppUICollider.Off(1);
         ArbeitSoundManager.Instance.BGM.PlayResult();
         scene.Result.SetCoin(manager.PrevCoin(), manager.TotalCoin(), manager.GetCoin())
