@@ -7,26 +7,28 @@ using UnityEngine;
 public class MemberStagingResultLevelUp : MonoBehaviour
 {
     //画像
-    [Header("テクスチャ")]
-    public UITexture imgChr;
+    [SerializeField][Header("テクスチャ")]
+    private UITexture imgChr;
 
     //名前
-    [Header("名前")]
-    public UILabel labelByName;
-    public UILabel labelName;
+    [SerializeField][Header("名前")]
+    private UILabel labelByName;
+    [SerializeField]
+    private UILabel labelName;
 
     //レベル
-    [Header("レベル")]
-    public UILabel labelLevel;
+    [SerializeField][Header("レベル")]
+    private UILabel labelLevel;
 
     //経験値
-    [Header("経験値")]
-    public UILabel labelExp;
-    public UISprite expGauge;
+    [SerializeField][Header("経験値")]
+    private UILabel labelExp;
+    [SerializeField]
+    private UISprite expGauge;
 
     //スキルスター
-    [Header("スキルスター")]
-    public UILabel labelSkillStar;
+    [SerializeField][Header("スキルスター")]
+    private UILabel labelSkillStar;
 
     //文字列設定
     private string m_strColorDefault;//黒

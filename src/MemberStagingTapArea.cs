@@ -18,6 +18,7 @@ public class MemberStagingTapArea : MonoBehaviour {
 
     void OnDestroy()
     {
-        instance = null;
+        if (instance == this)
+            instance = null;
     }
 }
