@@ -105,7 +105,7 @@ public class AppSceneEventRanking : AppScene<AppSceneEventRanking>, IAppScene
                 return false;
             }
 
-            return (m_data.event_type == (int)Sys.EventType.Camp);
+            return (m_data.event_type == (int)WebAPI.Response.EventInformation.EVENT_TYPE.EVENT_CAMPAIGN);
         }
     }
 
@@ -300,7 +300,7 @@ public class AppSceneEventRanking : AppScene<AppSceneEventRanking>, IAppScene
             }
 
             //公開終了状態なら終了
-            if ( obj.event_ed_flag == 1 )
+            if ( obj.event_ed_flag == (int)WebAPI.Response.EventInformation.SEND_FLAG.END )
             {
                 return true;
             }

@@ -1,3 +1,4 @@
+// Stand-in for the account and payment SDK's callback listener: no SDK runs here to call it.
 using LitJson;
 using UnityEngine;
 

@@ -10,7 +10,7 @@ using UnityEngine;
 /// being shown runs JumpSceneTop; any other press opens that area's top screen, through
 /// StaticMenu.NextSceneCallBack when a scene has set one (the callback then calls Next).
 /// Badge checks count the user data marked new or unread: programs and work spots with new_flag,
-/// story episodes with read_flag 0, and the limited scouts on offer.
+/// story episodes with read_flag 0, and the first-purchase limited scout until it is used.
 public class CommonFooterManager : MonoBehaviour
 {
     /// ステート
@@ -182,8 +182,13 @@ public class CommonFooterManager : MonoBehaviour
 
     public void BadgeCheckScout()
     {
-        int count = SysUser.Instance.u_scout_limited == null ? 0 : SysUser.Instance.u_scout_limited.Length;
-        BadgeSetup(ButtonType.Scout, count > 0, count);
+        // A u_scout_limited record marks a limited offer used, as ScoutItemNormal reads it.
+        bool used = false;
+        if (SysUser.Instance.u_scout_limited != null)
+        {
+            foreach (var limited in SysUser.Instance.u_scout_limited) { if (limited.limited_period_type == (int)ScoutLimitedType.FIRST_PURCHASE_LIMITED) used = true; }
+        }
+        BadgeSetup(ButtonType.Scout, !used);
     }
 
     /// <summary>

@@ -40,6 +40,9 @@ public class DownloadShort : MonoBehaviour
         {
             this.m_proc.FuncUpdate = new System.Action(this.networkConfigWait);
         }
+        // The screen's Init ends here, so the scene manager is idle while the download runs and
+        // AppSceneManager.JumpTop can restart it.
+        m_isCompleted = true;
         return;
     }
 
@@ -62,7 +65,6 @@ public class DownloadShort : MonoBehaviour
 
     private void nextScene()
     {
-        m_isCompleted = true;
         AppSceneManager.Next(AppScreen.ScreenType.DownloadShort_Wait);
         return;
     }

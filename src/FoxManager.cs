@@ -1,3 +1,4 @@
+// Stand-in for the F.O.X ad-measurement SDK's manager: events are logged, not sent.
 using UnityEngine;
 
 /// <summary>

@@ -1,3 +1,4 @@
+// Stand-in for the Growth Push SDK's manager: events are logged, not sent.
 using UnityEngine;
 using Comm.Api;
 

@@ -3,49 +3,30 @@ using UnityEngine;
 
 /// <summary>
 /// Device services behind one face: on Android they go to the Java plug-ins through
-/// PluginAndroid; on other platforms the engine's paths and the machine itself answer.
+/// PluginAndroid; on other platforms the engine's paths and the machine's drive answer, and the
+/// battery is full and not charging.
 /// </summary>
 public class PluginManager : MonoBehaviour
 {
-	private const string PowerSupplyDir = "/sys/class/power_supply";
-
 	private static bool isAndroid
 	{
 		get { return Application.platform == RuntimePlatform.Android; }
 	}
 
 	/// <summary>
-	/// 1 while charging (or on mains power with no battery), 0 otherwise.
+	/// 1 while charging, 0 otherwise; 0 off Android.
 	/// </summary>
 	public static int BatteryState()
 	{
-		if (isAndroid)
-		{
-			return PluginAndroid.BatteryState();
-		}
-		string battery = findBattery();
-		if (battery == null)
-		{
-			return 1;
-		}
-		return (File.ReadAllText(Path.Combine(battery, "status")).Trim() == "Charging") ? 1 : 0;
+		return isAndroid ? PluginAndroid.BatteryState() : 0;
 	}
 
 	/// <summary>
-	/// Remaining charge from 0 to 100; 100 on mains power with no battery.
+	/// Remaining charge from 0 to 100; 100 off Android.
 	/// </summary>
 	public static int BatteryPercent()
 	{
-		if (isAndroid)
-		{
-			return PluginAndroid.BatteryPercent();
-		}
-		string battery = findBattery();
-		if (battery == null)
-		{
-			return 100;
-		}
-		return int.Parse(File.ReadAllText(Path.Combine(battery, "capacity")).Trim());
+		return isAndroid ? PluginAndroid.BatteryPercent() : 100;
 	}
 
 	public static void ClipboardCopy(string str)
@@ -77,21 +58,5 @@ public class PluginManager : MonoBehaviour
 	public static string GetCacheDir()
 	{
 		return isAndroid ? PluginAndroid.GetCacheDir() : Application.temporaryCachePath;
-	}
-
-	private static string findBattery()
-	{
-		if (!Directory.Exists(PowerSupplyDir))
-		{
-			return null;
-		}
-		foreach (string dir in Directory.GetDirectories(PowerSupplyDir))
-		{
-			if (File.Exists(Path.Combine(dir, "capacity")) && File.Exists(Path.Combine(dir, "status")))
-			{
-				return dir;
-			}
-		}
-		return null;
 	}
 }

@@ -1,3 +1,4 @@
+// Stand-in for the UTNotifications local-notification manager: a reservation is kept with its time and never shown.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
