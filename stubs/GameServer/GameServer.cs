@@ -110,9 +110,11 @@ namespace GameServer
             }
             m_Store.Take(api.type, request);
 
+            // Billing answers unpaid: no receipt is verified here.
+            enStatusCode status = api.type == enApiType.ShopAndroidverify || api.type == enApiType.ShopIosverify ? enStatusCode.InvalidReceipt : enStatusCode.OK;
             object root = Activator.CreateInstance(api.response);
-            Set(root, "status_code", (int)enStatusCode.OK);
-            Set(root, "reason_phrase", "OK");
+            Set(root, "status_code", (int)status);
+            Set(root, "reason_phrase", status.ToString());
             Set(root, "execute_date", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             PropertyInfo bodyProperty = api.response.GetProperty("body");
             if (bodyProperty != null)
@@ -127,6 +129,7 @@ namespace GameServer
                     Set(answer, "resource", new[] { self });
                 }
                 m_Store.Give(answer);
+                Empty(answer);
             }
 
             var output = new MemoryStream();
@@ -152,6 +155,18 @@ namespace GameServer
             if (p == null || !p.CanWrite) return;
             Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
             p.SetValue(target, value == null || t.IsInstanceOfType(value) ? value : Convert.ChangeType(value, t));
+        }
+
+        // What no request or store filled, as a server with nothing in it sends it: strings and arrays empty, in the body and its records.
+        static void Empty(object record)
+        {
+            foreach (PropertyInfo p in record.GetType().GetProperties())
+            {
+                object value = p.GetValue(record);
+                if (value == null && p.PropertyType == typeof(string)) p.SetValue(record, string.Empty);
+                else if (value == null && p.PropertyType.IsArray) p.SetValue(record, Array.CreateInstance(p.PropertyType.GetElementType(), 0));
+                else if (value != null && !p.PropertyType.IsArray && p.PropertyType.IsClass && p.PropertyType.Assembly == typeof(ApiType).Assembly) Empty(value);
+            }
         }
 
         // The game's serializer for the type (Comm.MsgPackCustomSerializer.*.GetSerializer()), else the one MsgPack builds for it.

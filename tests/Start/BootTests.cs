@@ -1,5 +1,4 @@
 using System;
-using Comm.Api;
 using PrideRia;
 using UnityEngine;
 using Xunit;
@@ -35,13 +34,5 @@ public class BootTests : IDisposable
         // gone and the services were never moved under AppTagManager.
         Assert.True(boot == null);
         Assert.Null(services.transform.parent);
-    }
-
-    [Fact]
-    public void NetworkConfigComesFromTheServerInTheConfigAndLandsInTheDataStore()
-    {
-        m_Game.BootOnServer();
-        Assert.Equal(enStatusCode.OK, TestGame.Send(done => SysRequestNetWorkConfig.go(App.A3Channnel, done)));
-        Assert.Equal(new[] { m_Game.Url }, TestGame.Store.NetworkConfig.body.server);
     }
 }

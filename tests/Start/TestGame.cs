@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using Comm.Api;
 using UnityEngine;
@@ -10,6 +12,7 @@ sealed class TestGame : IDisposable
 {
     public readonly string Dir = Path.Combine(Path.GetTempPath(), "boot-" + Guid.NewGuid().ToString("N"));
     public string Url;
+    public UIDialog ErrorDialog;
     readonly TextWriter m_Out = Console.Out;
     GameServer.Server m_Server;
 
@@ -24,6 +27,15 @@ sealed class TestGame : IDisposable
         Directory.Delete(Dir, true);
     }
 
+    public static int FreePort()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
+    }
+
     public static void Run(float seconds)
     {
         for (float t = 0; t < seconds; t += 0.1f) EngineLoop.Step(0.1f);
@@ -36,10 +48,11 @@ sealed class TestGame : IDisposable
     }
 
     // The server, the boot run past its splashes, and what App.prefab's scene manager gives a request: the user's clock, the
-    // connecting indicator and the screen and UI colliders (each over the SmartPointerObject of its prefab, not here).
+    // connecting indicator and the screen and UI colliders (each over the SmartPointerObject of its prefab, not here), and the
+    // network error dialog (the window, title and text that it sets, in place of its prefab).
     public void BootOnServer()
     {
-        int port = ServerTests.FreePort();
+        int port = FreePort();
         Url = "http://127.0.0.1:" + port + "/";
         string streaming = Path.Combine(Dir, "StreamingAssets");
         string source = Player.BootScene.CheckoutStreamingAssets();
@@ -59,6 +72,18 @@ sealed class TestGame : IDisposable
         app.AddComponent<AppUser>();
         foreach (MonoBehaviour indicator in new MonoBehaviour[] { app.AddComponent<AppConnecting>(), app.AddComponent<AppScreenCollider>(), app.AddComponent<AppUICollider>() })
             indicator.GetType().GetField("m_ui", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(indicator, new GameObject("ui").AddComponent<SmartPointerObject>());
+        ErrorDialog = new GameObject("DialogNetworkError").AddComponent<UIDialog>();
+        ErrorDialog.window = new GameObject("window").AddComponent<UIDialogWindow>();
+        ErrorDialog.window.anime = ErrorDialog.window.gameObject.AddComponent<Animator>();
+        ErrorDialog.window.backCollider = ErrorDialog.window.gameObject.AddComponent<BoxCollider>();
+        ErrorDialog.window.gameObject.SetActive(false);
+        ErrorDialog.title = new GameObject("title").AddComponent<UIDialogTitle>();
+        ErrorDialog.title.label = ErrorDialog.title.gameObject.AddComponent<UILabel>();
+        ErrorDialog.ui = new GameObject("ui");
+        ErrorDialog.ui.AddComponent<UIDialogText>().label = ErrorDialog.ui.AddComponent<UILabel>();
+        var error = ErrorDialog.ui.AddComponent<LoadingRequestDialogError>();
+        typeof(LoadingRequestDialog).GetField("m_dialog", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(error, ErrorDialog);
+        typeof(DialogNetworkError).GetField("m_dialog", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(app.AddComponent<DialogNetworkError>(), error);
     }
 
     // Sends one request through the game's own call and runs frames until its answer comes back (null if none in 10 s).

@@ -18,7 +18,7 @@ public class DownloadTests : IDisposable
         Resources.placeholders[App.VersionAssetName] = ScriptableObject.CreateInstance<AppVersionData>();
         new System.Random(7).NextBytes(_served);
         Directory.CreateDirectory(Path.GetDirectoryName(_path));
-        _url = "http://127.0.0.1:" + ServerTests.FreePort() + "/";
+        _url = "http://127.0.0.1:" + TestGame.FreePort() + "/";
         _listener.Prefixes.Add(_url);
         _listener.Start();
         new Thread(Serve) { IsBackground = true }.Start();

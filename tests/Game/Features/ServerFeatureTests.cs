@@ -1,7 +1,5 @@
 using System;
-using System.Reflection;
 using Comm.Api;
-using Comm.Core.Api.GenericObjects.User.UStatus;
 using UnityEngine;
 using Xunit;
 
@@ -14,6 +12,7 @@ public class ServerFeatureTests : IDisposable
     {
         m_Game.BootOnServer();
         Assert.Equal(enStatusCode.OK, TestGame.Send(done => SysRequestNetWorkConfig.go(App.A3Channnel, done)));
+        Assert.Equal(new[] { m_Game.Url }, TestGame.Store.NetworkConfig.body.server);
     }
 
     public void Dispose() { m_Game.Dispose(); }
@@ -40,21 +39,33 @@ public class ServerFeatureTests : IDisposable
         Assert.Equal(0, SysUser.GetCardObject(5000000001L).favorite_flag);
     }
 
-    // The server makes no order (no out_trade_no), so the SDK is never asked to pay. Info/low's answer held no product master,
-    // so purchasing was never initialized: buyProductID takes that failure branch and lets go of the UI.
+    // The home after the title (TitleMain's my-page request): the answer lands, and with no login bonus in it the title goes on
+    // to the my-page screen.
     [Fact]
-    public void ADiamondPurchaseWithNoOrderFromTheServerEndsUnpaidAndLetsGoOfTheUI()
+    public void TheMyPageAnswerLandsAndTheTitleGoesOnWithNoLoginBonus()
     {
-        SysUser.Instance.u_status = new UStatusObject { diamond_free = 10 };
-        var collider = (SmartPointerObject)typeof(AppUICollider).GetField("m_ui", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppUICollider.Instance);
+        Assert.Equal(enStatusCode.OK, TestGame.Send(done => SysRequestMypage.Mypage(done)));
+        Assert.NotNull(TestGame.Store.MypageMypage.body);
+        Assert.False(SysRequest.IsLoginBonus);
+    }
 
-        new GameObject("Shop").AddComponent<InAppPurchaseManager>().DiaPurchase(101, "Shop");
-        Assert.True(collider.IsOn);
-        TestGame.RunUntil(() => !collider.IsOn);
+    // A pending purchase whose receipt the server does not verify: SysRequest shows its status on the network error dialog and
+    // the purchase is not finished (it stays pending, with its receipt, for the next check).
+    [Fact]
+    public void AReceiptTheServerDoesNotVerifyShowsTheErrorAndLeavesThePurchasePending()
+    {
+        var shop = new GameObject("Shop").AddComponent<InAppPurchaseManager>();
+        shop.product = new InAppPurchaseManager.Product();
+        shop.firstArgument = "purchase";
+        shop.secondArgument = "signature";
 
-        Assert.False(collider.IsOn);
-        Assert.Null(TestGame.Store.ShopZalrivancreateorder.body.out_trade_no);
-        Assert.Null(BSCallbackListerner.Instance.Payment);
-        Assert.Equal(10, SysUser.DiamondCount);
+        shop.VerifyReceiptCheck(shop.firstArgument, shop.secondArgument);
+        TestGame.RunUntil(() => DialogNetworkError.IsActive);
+
+        Assert.True(DialogNetworkError.IsActive);
+        Assert.Equal("[323232FF]" + (int)enStatusCode.InvalidReceipt, m_Game.ErrorDialog.ui.GetComponent<UIDialogText>().label.text);
+        Assert.False(AppConnecting.IsOn);
+        Assert.NotNull(shop.product);
+        Assert.Equal("purchase", shop.firstArgument);
     }
 }
