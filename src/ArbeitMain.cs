@@ -110,6 +110,7 @@ public class ArbeitMain : MonoBehaviour
         // The map's spot changes by flick or jump; the panel follows it.
         if (m_dispSpotId != SpotId)
         {
+            ArbeitSoundManager.Instance.SE.PlayDispSpot();
             dispSpot();
         }
         m_ui.spotInfo.UpdateTime(SpotId);
@@ -145,6 +146,8 @@ public class ArbeitMain : MonoBehaviour
         }));
         m_ui.balloon.SetTalkStart();
         m_ui.balloon.In();
+        ArbeitSoundManager.Instance.Voice.PlayStart();
+        ArbeitSoundManager.Instance.SE.PlayGameStart();
         scene.BeltStart.Active(true);
         scene.BeltStart.InOut(() =>
         {
@@ -181,6 +184,8 @@ public class ArbeitMain : MonoBehaviour
         ArbeitSoundManager.Instance.BGM.StopGameBGM();
         m_ui.balloon.SetTalkEnd();
         m_ui.balloon.In();
+        ArbeitSoundManager.Instance.Voice.PlayEnd();
+        ArbeitSoundManager.Instance.SE.PlayGameEnd();
         scene.BeltFinish.Active(true);
         scene.BeltFinish.InOut(() =>
         {
@@ -197,6 +202,7 @@ public class ArbeitMain : MonoBehaviour
     {
         var scene = AppScene<AppSceneArbeit>.Instance;
         var manager = MonoSingleton<ArbeitManager>.Instance;
+        ArbeitDataManager.Instance.DataUpdate(SpotId);
         m_ui.score.Out();
         m_ui.balloon.Out();
         AppUICollider.Off(1);

@@ -134,7 +134,8 @@ public partial class LessonMain : MonoBehaviour
     IEnumerator progressCommunication()
     {
 		// The turn's progress goes out as step _myRestLessonValue + 1, as End sends it. An OK answer
-		// builds the turn's log page; an error sets _errorFlag, which ends the main loop.
+		// clears the last turn's memo and builds the turn's log page; an error sets _errorFlag,
+		// which ends the main loop.
 		bool	wait	=	true;
 		SysRequestLesson.Step(AppScene<AppSceneLesson>.Instance.programId, AppScene<AppSceneLesson>.Instance.lessonId, AppScene<AppSceneLesson>.Instance.hash, _myRestLessonValue + 1, (statusCode) =>
 		{
@@ -145,6 +146,7 @@ public partial class LessonMain : MonoBehaviour
 				DialogNetworkError.OpenTop(statusCode);
 				return;
 			}
+			logReset();
 			responseLogAdd();
 		});
 		while (wait)
@@ -358,11 +360,12 @@ public partial class LessonMain : MonoBehaviour
 	IEnumerator charactorSlideIn()
 	{			
 		// Waits 0.5 seconds before sliding the character in. ChangeState is called when the
-		// Move_In animation ends.
+		// Move_In animation ends; the turn's character and balloon then slide in.
 		yield	return	new	WaitForSeconds(.5f);
 		headerMasterButtonPress		(0);
 		AnimatorHelper	.Get(ctrlMaster)	.Play("Move_In",		ChangeState);
 		AppScene<AppSceneLesson>.Instance.lessonSeCueSheet	.playSe("se_Lesson04",	null);
+		yield	return	connectBConstructSilhouetteAnimation();
 	}
 
 	/********************
@@ -372,9 +375,9 @@ public partial class LessonMain : MonoBehaviour
 	IEnumerator logCreate(int count_)
 	{
 		App.Log("ログメソッド呼ばれた");
-		// Waits one second before each log entry's animation.
+		// Waits one second before each log entry's memo line; the caller then plays its effect.
 		yield	return	new	WaitForSeconds(1f);
-		logContentAnimation(count_);
+		yield	return	memoAnimation(count_);
 	}
 
 	/********************

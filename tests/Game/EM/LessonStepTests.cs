@@ -33,6 +33,9 @@ public class LessonStepTests : IDisposable
         // lessonInit (Start) reads the lesson screen's prefab, not here; the turn's coroutine runs on the disabled script.
         var lesson = new GameObject("LessonMain").AddComponent<LessonMain>();
         lesson.enabled = false;
+        // The memo's six lines, which the answer clears before the turn's page is built.
+        foreach (var line in new[] { "01", "02", "03", "04", "05", "06" })
+            typeof(LessonMain).GetField("ctrlMemoLabelText" + line).SetValue(lesson, new GameObject(line).AddComponent<UILabel>());
 
         bool done = false;
         IEnumerator Turn()
