@@ -66,15 +66,23 @@ namespace GameServer
                 }
                 try
                 {
-                    Answer(context);
+                    try
+                    {
+                        Answer(context);
+                    }
+                    catch (Exception e) when (m_Listener.IsListening)
+                    {
+                        Console.Error.WriteLine(e);
+                        context.Response.StatusCode = 500;
+                    }
+                    Console.WriteLine("{0} {1} -> {2}", context.Request.HttpMethod, context.Request.Url.AbsolutePath, context.Response.StatusCode);
+                    context.Response.Close();
                 }
-                catch (Exception e)
+                catch (Exception) when (!m_Listener.IsListening)
                 {
-                    Console.Error.WriteLine(e);
-                    context.Response.StatusCode = 500;
+                    // Stopped while answering: the answer's response is already closed.
+                    return;
                 }
-                Console.WriteLine("{0} {1} -> {2}", context.Request.HttpMethod, context.Request.Url.AbsolutePath, context.Response.StatusCode);
-                context.Response.Close();
             }
         }
 
