@@ -1,10 +1,9 @@
-// Stand-in for BestHTTP's HTTPRequestStates: where a request is, from Initial to one of its final states.
+// Stand-in for BestHTTP's HTTPRequestStates: where a request is, from queued to one of its final states.
 namespace BestHTTP
 {
     public enum HTTPRequestStates
     {
-        Initial,
-        Queued,
+        Queued = 1,
         Processing,
         Finished,
         Error,

@@ -86,5 +86,3 @@ public class CriAtomSource : MonoBehaviour
 }
 
 public class CriAtomListener : MonoBehaviour { }
-public class CriAtomAcfInfo { }
-public class CriAtomConfig { }

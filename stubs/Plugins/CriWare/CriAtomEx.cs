@@ -178,8 +178,7 @@ public struct CriAtomExPlayback
 {
 	public enum Status
 	{
-		Prep,
-		Playing,
+		Playing = 1,
 		Removed
 	}
 
@@ -281,8 +280,3 @@ public class CriAtomExAsr
 }
 
 public class CriAtomEx3dListener { }
-public class CriAtomEx3dSource { }
-public class CriAtomExCategory { }
-public class CriAtomExLatencyEstimator { }
-public class CriAtomExPlayerOutputAnalyzer { }
-public class CriAtomExSequencer { }

@@ -63,8 +63,6 @@ public class CriWareErrorHandler : MonoBehaviour
 	public static string errorMessage;
 }
 
-public class CriWareInitializer : MonoBehaviour { }
-
 public class CriFsBinder { }
 
 public class CriFsPlugin

@@ -40,7 +40,6 @@ namespace Flux
 		public float LengthTime { get { return _frameRange.Length * Sequence.InverseFrameRate; } }
 
 		internal bool HasTriggered { get { return _hasTriggered; } }
-		internal bool HasFinished { get { return _hasFinished; } }
 
 		// The event's place on its track, counted from 0 in the order of their start frames.
 		public int GetId() { return _id; }

@@ -129,8 +129,6 @@ namespace Flux
 			_from = from;
 			_to = to;
 		}
-
-		public abstract T GetValue(float t);
 	}
 
 	[Serializable]
@@ -138,7 +136,7 @@ namespace Flux
 	{
 		public FTweenFloat() { }
 		public FTweenFloat(float from, float to) : base(from, to) { }
-		public override float GetValue(float t) { return _from + (_to - _from) * Ease(t); }
+		public float GetValue(float t) { return _from + (_to - _from) * Ease(t); }
 	}
 
 	[Serializable]
@@ -146,24 +144,24 @@ namespace Flux
 	{
 		public FTweenColor() { }
 		public FTweenColor(Color from, Color to) : base(from, to) { }
-		public override Color GetValue(float t) { return _from + (_to - _from) * Ease(t); }
+		public Color GetValue(float t) { return _from + (_to - _from) * Ease(t); }
 	}
 
 	[Serializable]
 	public class FTweenVector2 : FTween<Vector2>
 	{
-		public override Vector2 GetValue(float t) { return _from + (_to - _from) * Ease(t); }
+		public Vector2 GetValue(float t) { return _from + (_to - _from) * Ease(t); }
 	}
 
 	[Serializable]
 	public class FTweenVector3 : FTween<Vector3>
 	{
-		public override Vector3 GetValue(float t) { return _from + (_to - _from) * Ease(t); }
+		public Vector3 GetValue(float t) { return _from + (_to - _from) * Ease(t); }
 	}
 
 	[Serializable]
 	public class FTweenVector4 : FTween<Vector4>
 	{
-		public override Vector4 GetValue(float t) { return _from + (_to - _from) * Ease(t); }
+		public Vector4 GetValue(float t) { return _from + (_to - _from) * Ease(t); }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for TextFx's anchor and vertex colour types and its demo's setting panels, as the Lua wrappers name them.
+// Stand-in for TextFx's anchor and vertex colour types and its demo's setting panels, as src/XLua names them.
 using System;
 using System.Collections.Generic;
 using TextFx;
@@ -23,12 +23,7 @@ public enum TextfxTextAnchor
 
 public class VertexColour { }
 
-public class TextFxAnimationConfigs { }
-public class TextFxQuickSetupAnimConfigs { }
-public class TextFxDemoManager : MonoBehaviour { }
-
 public class BaseVariableSetting : MonoBehaviour { }
-public class FloatVariableSetting : BaseVariableSetting { }
 
 // A panel that picks the from, to and then colours of an effect's variable.
 public class ColourVariableSetting : BaseVariableSetting

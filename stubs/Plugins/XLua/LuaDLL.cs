@@ -17,7 +17,6 @@ namespace XLua
         LUA_TTABLE = 5,
         LUA_TFUNCTION = 6,
         LUA_TUSERDATA = 7,
-        LUA_TTHREAD = 8,
     }
 
     public class MonoPInvokeCallbackAttribute : LuaDLL.MonoPInvokeCallbackAttribute

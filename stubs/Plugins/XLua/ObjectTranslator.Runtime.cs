@@ -17,11 +17,9 @@ namespace XLua
         readonly List<object> objects = new List<object>();
         readonly Stack<int> freeSlots = new Stack<int>();
         readonly Dictionary<object, int> reverseMap = new Dictionary<object, int>(new SharedObjectComparer());
-        readonly Dictionary<Type, Action<IntPtr>> delayWrap = new Dictionary<Type, Action<IntPtr>>();
         readonly HashSet<Type> wrapTried = new HashSet<Type>();
         internal readonly Dictionary<Type, int> typeMetaRefs = new Dictionary<Type, int>();
         internal readonly Dictionary<Type, int> classRefs = new Dictionary<Type, int>();
-        readonly Dictionary<Type, Func<int, LuaEnv, LuaBase>> interfaceBridgeCreators = new Dictionary<Type, Func<int, LuaEnv, LuaBase>>();
         readonly Dictionary<Type, Action<IntPtr, object>> customPushers = new Dictionary<Type, Action<IntPtr, object>>();
         readonly Dictionary<Type, Action<IntPtr, int, object>> customUpdaters = new Dictionary<Type, Action<IntPtr, int, object>>();
         readonly Dictionary<IntPtr, WeakReference> delegateBridges = new Dictionary<IntPtr, WeakReference>();
@@ -56,42 +54,24 @@ namespace XLua
             cacheRef = LuaAPI.luaL_ref(L);
         }
 
-        public void DelayWrapLoader(Type type, Action<IntPtr> loader)
-        {
-            delayWrap[type] = loader;
-        }
-
-        public void AddInterfaceBridgeCreator(Type type, Func<int, LuaEnv, LuaBase> creator)
-        {
-            interfaceBridgeCreators[type] = creator;
-        }
-
-        // Runs the type's generated wrapper once: the one DelayWrapLoader named, else XLua.CSObjectWrap.<full name>Wrap.
+        // Runs the type's generated wrapper, XLua.CSObjectWrap.<full name>Wrap, once.
         bool LoadWrap(IntPtr L, Type type)
         {
             if (!wrapTried.Add(type))
             {
                 return false;
             }
-            Action<IntPtr> loader;
-            if (delayWrap.TryGetValue(type, out loader))
+            if (type.FullName == null)
             {
-                delayWrap.Remove(type);
+                return false;
             }
-            else
+            Type wrap = typeof(ObjectTranslator).Assembly.GetType("XLua.CSObjectWrap." + type.FullName.Replace(".", "").Replace("+", "") + "Wrap");
+            MethodInfo register = wrap == null ? null : wrap.GetMethod("__Register", BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null);
+            if (register == null)
             {
-                if (type.FullName == null)
-                {
-                    return false;
-                }
-                Type wrap = typeof(ObjectTranslator).Assembly.GetType("XLua.CSObjectWrap." + type.FullName.Replace(".", "").Replace("+", "") + "Wrap");
-                MethodInfo register = wrap == null ? null : wrap.GetMethod("__Register", BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(IntPtr) }, null);
-                if (register == null)
-                {
-                    return false;
-                }
-                loader = (Action<IntPtr>)Delegate.CreateDelegate(typeof(Action<IntPtr>), register);
+                return false;
             }
+            Action<IntPtr> loader = (Action<IntPtr>)Delegate.CreateDelegate(typeof(Action<IntPtr>), register);
             int top = LuaAPI.lua_gettop(L);
             loader(L);
             LuaAPI.lua_settop(L, top);
@@ -388,7 +368,7 @@ namespace XLua
                 case LuaTypes.LUA_TUSERDATA:
                     return underlying.IsInstanceOfType(FastGetCSObj(L, index));
                 case LuaTypes.LUA_TTABLE:
-                    return type.IsAssignableFrom(typeof(LuaTable)) || type.IsArray || interfaceBridgeCreators.ContainsKey(type);
+                    return type.IsAssignableFrom(typeof(LuaTable)) || type.IsArray;
                 case LuaTypes.LUA_TFUNCTION:
                     return type.IsAssignableFrom(typeof(LuaFunction)) || typeof(Delegate).IsAssignableFrom(type);
                 default:
@@ -424,12 +404,7 @@ namespace XLua
                     {
                         return GetArray(L, index, type.GetElementType());
                     }
-                    Func<int, LuaEnv, LuaBase> creator;
                     LuaAPI.lua_pushvalue(L, index);
-                    if (interfaceBridgeCreators.TryGetValue(type, out creator))
-                    {
-                        return creator(LuaAPI.luaL_ref(L), luaEnv);
-                    }
                     return new LuaTable(LuaAPI.luaL_ref(L), luaEnv);
                 case LuaTypes.LUA_TFUNCTION:
                     if (typeof(Delegate).IsAssignableFrom(type) && type != typeof(Delegate))

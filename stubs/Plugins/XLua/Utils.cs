@@ -7,13 +7,11 @@ namespace XLua
     public static class Utils
     {
         // Stack places (from the top) of the four tables between Begin/EndObjectRegister ...
-        public const int OBJ_META_IDX = -4;
         public const int METHOD_IDX = -3;
         public const int GETTER_IDX = -2;
         public const int SETTER_IDX = -1;
         // ... and between Begin/EndClassRegister.
         public const int CLS_IDX = -4;
-        public const int CLS_META_IDX = -3;
         public const int CLS_GETTER_IDX = -2;
         public const int CLS_SETTER_IDX = -1;
 
