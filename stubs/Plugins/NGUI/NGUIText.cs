@@ -3,6 +3,7 @@ using UnityEngine;
 
 public static class NGUIText
 {
+    // Every value stays: StoryMonologueManager parses an alignment by name from the scenario data.
     public enum Alignment
     {
         Automatic,

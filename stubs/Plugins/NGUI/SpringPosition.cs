@@ -22,16 +22,4 @@ public class SpringPosition : MonoBehaviour
         enabled = false;
         if (onFinished != null) onFinished();
     }
-
-    // Starts (or redirects) the object's spring toward the position.
-    public static SpringPosition Begin(GameObject go, Vector3 pos, float strength)
-    {
-        SpringPosition sp = go.GetComponent<SpringPosition>();
-        if (sp == null) sp = go.AddComponent<SpringPosition>();
-        sp.target = pos;
-        sp.strength = strength;
-        sp.onFinished = null;
-        if (!sp.enabled) sp.enabled = true;
-        return sp;
-    }
 }

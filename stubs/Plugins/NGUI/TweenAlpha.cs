@@ -17,17 +17,4 @@ public class TweenAlpha : UITweener
     UIRect Rect { get { if (mRect == null) mRect = GetComponent<UIRect>(); return mRect; } }
 
     protected override void OnUpdate(float factor, bool isFinished) { value = Mathf.Lerp(from, to, factor); }
-
-    public static TweenAlpha Begin(GameObject go, float duration, float alpha)
-    {
-        TweenAlpha comp = UITweener.Begin<TweenAlpha>(go, duration);
-        comp.from = comp.value;
-        comp.to = alpha;
-        if (duration <= 0f)
-        {
-            comp.Sample(1f, true);
-            comp.enabled = false;
-        }
-        return comp;
-    }
 }

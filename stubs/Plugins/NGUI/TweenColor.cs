@@ -17,17 +17,4 @@ public class TweenColor : UITweener
     UIWidget Widget { get { if (mWidget == null) mWidget = GetComponent<UIWidget>(); return mWidget; } }
 
     protected override void OnUpdate(float factor, bool isFinished) { value = Color.Lerp(from, to, factor); }
-
-    public static TweenColor Begin(GameObject go, float duration, Color color)
-    {
-        TweenColor comp = UITweener.Begin<TweenColor>(go, duration);
-        comp.from = comp.value;
-        comp.to = color;
-        if (duration <= 0f)
-        {
-            comp.Sample(1f, true);
-            comp.enabled = false;
-        }
-        return comp;
-    }
 }

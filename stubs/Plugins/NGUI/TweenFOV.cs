@@ -17,17 +17,4 @@ public class TweenFOV : UITweener
     Camera Cam { get { if (mCam == null) mCam = GetComponent<Camera>(); return mCam; } }
 
     protected override void OnUpdate(float factor, bool isFinished) { value = Mathf.Lerp(from, to, factor); }
-
-    public static TweenFOV Begin(GameObject go, float duration, float to)
-    {
-        TweenFOV comp = UITweener.Begin<TweenFOV>(go, duration);
-        comp.from = comp.value;
-        comp.to = to;
-        if (duration <= 0f)
-        {
-            comp.Sample(1f, true);
-            comp.enabled = false;
-        }
-        return comp;
-    }
 }

@@ -17,17 +17,4 @@ public class TweenFill : UITweener
     UIBasicSprite Sprite { get { if (mSprite == null) mSprite = GetComponent<UIBasicSprite>(); return mSprite; } }
 
     protected override void OnUpdate(float factor, bool isFinished) { value = Mathf.Lerp(from, to, factor); }
-
-    public static TweenFill Begin(GameObject go, float duration, float fill)
-    {
-        TweenFill comp = UITweener.Begin<TweenFill>(go, duration);
-        comp.from = comp.value;
-        comp.to = fill;
-        if (duration <= 0f)
-        {
-            comp.Sample(1f, true);
-            comp.enabled = false;
-        }
-        return comp;
-    }
 }

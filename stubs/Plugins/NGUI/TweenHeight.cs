@@ -17,17 +17,4 @@ public class TweenHeight : UITweener
     UIWidget Widget { get { if (mWidget == null) mWidget = GetComponent<UIWidget>(); return mWidget; } }
 
     protected override void OnUpdate(float factor, bool isFinished) { value = Mathf.FloorToInt(Mathf.Lerp(from, to, factor) + 0.5f); }
-
-    public static TweenHeight Begin(UIWidget widget, float duration, int height)
-    {
-        TweenHeight comp = UITweener.Begin<TweenHeight>(widget.gameObject, duration);
-        comp.from = widget.height;
-        comp.to = height;
-        if (duration <= 0f)
-        {
-            comp.Sample(1f, true);
-            comp.enabled = false;
-        }
-        return comp;
-    }
 }

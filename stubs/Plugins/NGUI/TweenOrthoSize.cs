@@ -17,17 +17,4 @@ public class TweenOrthoSize : UITweener
     Camera Cam { get { if (mCam == null) mCam = GetComponent<Camera>(); return mCam; } }
 
     protected override void OnUpdate(float factor, bool isFinished) { value = Mathf.Lerp(from, to, factor); }
-
-    public static TweenOrthoSize Begin(GameObject go, float duration, float to)
-    {
-        TweenOrthoSize comp = UITweener.Begin<TweenOrthoSize>(go, duration);
-        comp.from = comp.value;
-        comp.to = to;
-        if (duration <= 0f)
-        {
-            comp.Sample(1f, true);
-            comp.enabled = false;
-        }
-        return comp;
-    }
 }

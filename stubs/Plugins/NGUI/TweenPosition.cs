@@ -15,20 +15,4 @@ public class TweenPosition : UITweener
     }
 
     protected override void OnUpdate(float factor, bool isFinished) { value = Vector3.Lerp(from, to, factor); }
-
-    public static TweenPosition Begin(GameObject go, float duration, Vector3 pos) { return Begin(go, duration, pos, false); }
-
-    public static TweenPosition Begin(GameObject go, float duration, Vector3 pos, bool worldSpace)
-    {
-        TweenPosition comp = UITweener.Begin<TweenPosition>(go, duration);
-        comp.worldSpace = worldSpace;
-        comp.from = comp.value;
-        comp.to = pos;
-        if (duration <= 0f)
-        {
-            comp.Sample(1f, true);
-            comp.enabled = false;
-        }
-        return comp;
-    }
 }

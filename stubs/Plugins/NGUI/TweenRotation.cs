@@ -13,17 +13,4 @@ public class TweenRotation : UITweener
     }
 
     protected override void OnUpdate(float factor, bool isFinished) { value = Quaternion.Euler(Vector3.Lerp(from, to, factor)); }
-
-    public static TweenRotation Begin(GameObject go, float duration, Quaternion rot)
-    {
-        TweenRotation comp = UITweener.Begin<TweenRotation>(go, duration);
-        comp.from = comp.value.eulerAngles;
-        comp.to = rot.eulerAngles;
-        if (duration <= 0f)
-        {
-            comp.Sample(1f, true);
-            comp.enabled = false;
-        }
-        return comp;
-    }
 }

@@ -13,17 +13,4 @@ public class TweenScale : UITweener
     }
 
     protected override void OnUpdate(float factor, bool isFinished) { value = Vector3.Lerp(from, to, factor); }
-
-    public static TweenScale Begin(GameObject go, float duration, Vector3 scale)
-    {
-        TweenScale comp = UITweener.Begin<TweenScale>(go, duration);
-        comp.from = comp.value;
-        comp.to = scale;
-        if (duration <= 0f)
-        {
-            comp.Sample(1f, true);
-            comp.enabled = false;
-        }
-        return comp;
-    }
 }

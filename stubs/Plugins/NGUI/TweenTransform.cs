@@ -27,18 +27,4 @@ public class TweenTransform : UITweener
         transform.rotation = Quaternion.Euler(Vector3.Lerp(mRot, to.rotation.eulerAngles, factor));
         transform.localScale = Vector3.Lerp(mScale, to.localScale, factor);
     }
-
-    public static TweenTransform Begin(GameObject go, float duration, Transform to)
-    {
-        TweenTransform comp = UITweener.Begin<TweenTransform>(go, duration);
-        comp.from = null;
-        comp.to = to;
-        comp.mCached = false;
-        if (duration <= 0f)
-        {
-            comp.Sample(1f, true);
-            comp.enabled = false;
-        }
-        return comp;
-    }
 }

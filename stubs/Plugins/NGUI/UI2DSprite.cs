@@ -10,14 +10,4 @@ public class UI2DSprite : UIBasicSprite
         get { return mSprite; }
         set { mSprite = value; }
     }
-
-    public override Texture mainTexture
-    {
-        get
-        {
-            if (mSprite != null) return mSprite.texture;
-            return mMat != null ? mMat.mainTexture : null;
-        }
-        set { }
-    }
 }

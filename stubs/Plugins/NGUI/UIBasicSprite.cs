@@ -5,19 +5,13 @@ public abstract class UIBasicSprite : UIWidget
 {
     public enum Type
     {
-        Simple,
-        Sliced,
-        Tiled,
-        Filled,
-        Advanced,
+        Simple = 0,
+        Filled = 3,
     }
 
     public enum Flip
     {
         Nothing,
-        Horizontally,
-        Vertically,
-        Both,
     }
 
     [HideInInspector] [SerializeField] protected Type mType = Type.Simple;

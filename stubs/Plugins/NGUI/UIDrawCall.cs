@@ -6,9 +6,7 @@ public class UIDrawCall : MonoBehaviour
     public enum Clipping
     {
         None = 0,
-        TextureMask = 1,
         SoftClip = 3,
-        ConstrainButDontClip = 4,
     }
 
     [System.NonSerialized] public Material dynamicMaterial;

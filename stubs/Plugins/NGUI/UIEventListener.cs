@@ -14,7 +14,6 @@ public class UIEventListener : MonoBehaviour
     public VoidDelegate onDragEnd;
 
     void OnClick() { if (onClick != null) onClick(gameObject); }
-    void OnDoubleClick() { if (onDoubleClick != null) onDoubleClick(gameObject); }
     void OnPress(bool isPressed) { if (onPress != null) onPress(gameObject, isPressed); }
     void OnDrag(Vector2 delta) { if (onDrag != null) onDrag(gameObject, delta); }
     void OnDragEnd() { if (onDragEnd != null) onDragEnd(gameObject); }

@@ -1,4 +1,4 @@
-// Stand-in for NGUI's UIInput (with the game's PushSelect): an input field's text, limits and change/submit callbacks.
+// Stand-in for NGUI's UIInput (with the game's PushSelect): an input field's text and limits; a change runs onChange, onSubmit is kept (no keyboard submits here).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -8,22 +8,13 @@ public class UIInput : MonoBehaviour
     {
         Default = 0,
         ASCIICapable = 1,
-        NumbersAndPunctuation = 2,
-        URL = 3,
-        NumberPad = 4,
-        PhonePad = 5,
-        NamePhonePad = 6,
-        EmailAddress = 7,
     }
 
     public enum Validation
     {
-        None,
-        Integer,
-        Float,
-        Alphanumeric,
-        Username,
-        Name,
+        None = 0,
+        Integer = 1,
+        Alphanumeric = 3,
     }
 
     public UILabel label;
@@ -56,11 +47,5 @@ public class UIInput : MonoBehaviour
     public void PushSelect(bool select)
     {
         isSelected = select;
-    }
-
-    // Ends the input as the keyboard's return key does: runs onSubmit.
-    public void Submit()
-    {
-        if (NGUITools.GetActive(this)) EventDelegate.Execute(onSubmit);
     }
 }

@@ -6,9 +6,6 @@ public class UILabel : UIWidget
     public enum Effect
     {
         None,
-        Shadow,
-        Outline,
-        Outline8,
     }
 
     [HideInInspector] [SerializeField] string mText = "";

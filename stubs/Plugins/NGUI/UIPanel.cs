@@ -59,7 +59,7 @@ public class UIPanel : UIRect
     public float width { get { return mClipping != UIDrawCall.Clipping.None ? mClipRange.z : Screen.width; } }
     public float height { get { return mClipping != UIDrawCall.Clipping.None ? mClipRange.w : Screen.height; } }
 
-    public override Vector3[] localCorners
+    public Vector3[] localCorners
     {
         get
         {

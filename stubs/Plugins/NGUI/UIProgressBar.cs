@@ -6,10 +6,6 @@ public class UIProgressBar : UIWidgetContainer
 {
     public enum FillDirection
     {
-        LeftToRight,
-        RightToLeft,
-        BottomToTop,
-        TopToBottom,
     }
 
     [HideInInspector] [SerializeField] protected UIWidget mBG;

@@ -44,7 +44,6 @@ public abstract class UIRect : MonoBehaviour
         }
     }
 
-    public abstract Vector3[] localCorners { get; }
     public abstract Vector3[] worldCorners { get; }
 
     // Moves the rect's edges to the anchors' targets.

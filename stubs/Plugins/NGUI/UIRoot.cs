@@ -5,17 +5,10 @@ public class UIRoot : MonoBehaviour
 {
     public enum Scaling
     {
-        Flexible,
-        Constrained,
-        ConstrainedOnMobiles,
     }
 
     public enum Constraint
     {
-        Fit,
-        Fill,
-        FitWidth,
-        FitHeight,
     }
 
     public int manualWidth = 1280;

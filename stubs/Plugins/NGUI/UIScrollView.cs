@@ -9,7 +9,6 @@ public class UIScrollView : MonoBehaviour
         Horizontal,
         Vertical,
         Unrestricted,
-        Custom,
     }
 
     public Movement movement = Movement.Horizontal;

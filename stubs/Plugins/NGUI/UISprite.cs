@@ -23,10 +23,4 @@ public class UISprite : UIBasicSprite
         get { return mAtlas != null ? mAtlas.spriteMaterial : null; }
         set { }
     }
-
-    public override Texture mainTexture
-    {
-        get { Material mat = material; return mat != null ? mat.mainTexture : null; }
-        set { }
-    }
 }

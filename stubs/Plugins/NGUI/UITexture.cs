@@ -5,7 +5,7 @@ public class UITexture : UIBasicSprite
 {
     [HideInInspector] [SerializeField] Texture mTexture;
 
-    public override Texture mainTexture
+    public virtual Texture mainTexture
     {
         get
         {

@@ -1,4 +1,4 @@
-// Stand-in for NGUI's UITweener: moves a value from its start to its end over a duration on the frames, then runs onFinished.
+// Stand-in for NGUI's UITweener: moves a value from its start to its end over a duration on the frames, once (then runs onFinished), looped or ping-pong.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -26,69 +26,35 @@ public abstract class UITweener : MonoBehaviour
     public float duration = 1f;
     public List<EventDelegate> onFinished = new List<EventDelegate>();
 
-    bool mStarted = false;
-    float mDelayLeft = 0f;
-    float mDuration = 0f;
-    float mAmountPerDelta = 1000f;
-    float mFactor = 0f;
+    float mWaited;
+    float mRunTime;
 
-    // How much of the tween one second covers, signed by the direction it runs.
-    float amountPerDelta
-    {
-        get
-        {
-            if (duration == 0f) return 1000f;
-            if (mDuration != duration)
-            {
-                mDuration = duration;
-                mAmountPerDelta = Mathf.Abs(1f / duration) * Mathf.Sign(mAmountPerDelta);
-            }
-            return mAmountPerDelta;
-        }
-    }
-
+    // Once the delay has gone by, the time run so far, counted in durations, says where the value is:
+    // Once stops at the end (sampling it, switching itself off and running onFinished), Loop starts over
+    // from the beginning, PingPong runs back to the beginning and out again.
     protected virtual void Update()
     {
-        float delta = ignoreTimeScale ? RealTime.deltaTime : Time.deltaTime;
-        if (!mStarted)
+        float step = ignoreTimeScale ? RealTime.deltaTime : Time.deltaTime;
+        if (mWaited < delay)
         {
-            mStarted = true;
-            mDelayLeft = delay;
-        }
-        if (mDelayLeft > 0f)
-        {
-            mDelayLeft -= delta;
+            mWaited += step;
             return;
         }
-
-        mFactor += duration == 0f ? 1f : amountPerDelta * delta;
-        if (style == Style.Loop)
-        {
-            if (mFactor > 1f) mFactor -= Mathf.FloorToInt(mFactor);
-        }
+        mRunTime += step;
+        float laps = duration > 0f ? mRunTime / duration : 1f;
+        if (style == Style.Loop) Sample(laps % 1f, false);
         else if (style == Style.PingPong)
         {
-            if (mFactor > 1f)
-            {
-                mFactor = 1f - (mFactor - Mathf.FloorToInt(mFactor));
-                mAmountPerDelta = -mAmountPerDelta;
-            }
-            else if (mFactor < 0f)
-            {
-                mFactor = -mFactor;
-                mFactor -= Mathf.FloorToInt(mFactor);
-                mAmountPerDelta = -mAmountPerDelta;
-            }
+            float leg = laps % 2f;
+            Sample(leg <= 1f ? leg : 2f - leg, false);
         }
-
-        if (style == Style.Once && (duration == 0f || mFactor > 1f || mFactor < 0f))
+        else if (laps < 1f) Sample(laps, false);
+        else
         {
-            mFactor = Mathf.Clamp01(mFactor);
-            Sample(mFactor, true);
+            Sample(1f, true);
             enabled = false;
             EventDelegate.Execute(onFinished);
         }
-        else Sample(mFactor, false);
     }
 
     // Applies the value at this point of the tween, eased by the method.
@@ -103,18 +69,4 @@ public abstract class UITweener : MonoBehaviour
     }
 
     protected abstract void OnUpdate(float factor, bool isFinished);
-
-    // Starts a fresh tween of the kind on the object, running once forward over the duration.
-    public static T Begin<T>(GameObject go, float duration) where T : UITweener
-    {
-        T comp = go.GetComponent<T>();
-        if (comp == null) comp = go.AddComponent<T>();
-        comp.mStarted = false;
-        comp.duration = duration;
-        comp.mFactor = 0f;
-        comp.mAmountPerDelta = Mathf.Abs(comp.amountPerDelta);
-        comp.style = Style.Once;
-        comp.enabled = true;
-        return comp;
-    }
 }

@@ -11,9 +11,8 @@ public class UIWidget : UIRect
         Left,
         Center,
         Right,
-        BottomLeft,
-        Bottom,
-        BottomRight,
+        Bottom = 7,
+        BottomRight = 8,
     }
 
     public delegate bool HitCheck(Vector3 worldPos);
@@ -86,12 +85,6 @@ public class UIWidget : UIRect
         set { mMat = value; }
     }
 
-    public virtual Texture mainTexture
-    {
-        get { Material mat = material; return mat != null ? mat.mainTexture : null; }
-        set { }
-    }
-
     public bool isVisible { get { return enabled && gameObject.activeInHierarchy && finalAlpha > 0.001f; } }
 
     public void SetDimensions(int w, int h)
@@ -110,7 +103,7 @@ public class UIWidget : UIRect
         box.size = new Vector3(mWidth, mHeight, box.size.z);
     }
 
-    public override Vector3[] localCorners
+    public Vector3[] localCorners
     {
         get
         {

@@ -73,20 +73,6 @@ public class UIWrapContent : MonoBehaviour
         UpdateItem(item, index);
     }
 
-    // Moves every child back by the given number of items, as after that many items went away.
-    public void ResetPos(int diff)
-    {
-        foreach (Transform t in mChildren)
-        {
-            if (t == null) continue;
-            Vector3 pos = t.localPosition;
-            if (mHorizontal) pos.x -= diff * itemSize;
-            else pos.y += diff * itemSize;
-            t.localPosition = pos;
-            UpdateItem(t, mChildren.IndexOf(t));
-        }
-    }
-
     // Moves the scroll view by the amount, which wraps the children again.
     public void SetScrollMove(Vector3 move)
     {
