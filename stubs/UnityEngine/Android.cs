@@ -7,14 +7,8 @@ namespace UnityEngine
 
         public void Call(string methodName, params object[] args) { }
         public ReturnType Call<ReturnType>(string methodName, params object[] args) { return default(ReturnType); }
-        public void CallStatic(string methodName, params object[] args) { }
-        public ReturnType CallStatic<ReturnType>(string methodName, params object[] args) { return default(ReturnType); }
-        public FieldType GetStatic<FieldType>(string fieldName) { return default(FieldType); }
         public void Dispose() { }
     }
 
-    public class AndroidJavaClass : AndroidJavaObject
-    {
-        public AndroidJavaClass(string className) : base(className) { }
-    }
+    public class AndroidJavaClass { }
 }

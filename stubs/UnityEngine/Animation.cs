@@ -8,8 +8,6 @@ namespace UnityEngine
     public struct Keyframe
     {
         public float time;
-        public float value;
-        public Keyframe(float time, float value) { this.time = time; this.value = value; }
     }
 
     public class AnimationCurve
@@ -23,10 +21,7 @@ namespace UnityEngine
         public void SampleAnimation(GameObject go, float time) { }
     }
 
-    public class RuntimeAnimatorController : Object
-    {
-        public AnimationClip[] animationClips { get { return new AnimationClip[0]; } }
-    }
+    public class RuntimeAnimatorController : Object { }
 
     public struct AnimatorStateInfo
     {
@@ -46,7 +41,6 @@ namespace UnityEngine
     public struct AnimatorClipInfo
     {
         public AnimationClip clip { get { return null; } }
-        public float weight { get { return 0f; } }
     }
 
     public class Animator : Behaviour
@@ -88,8 +82,6 @@ namespace UnityEngine
             m_Updated = 0f;
         }
 
-        public void CrossFade(string stateName, float transitionDuration) { Play(stateName); }
-        public void CrossFade(string stateName, float transitionDuration, int layer) { Play(stateName, layer); }
         public void CrossFade(string stateName, float transitionDuration, int layer, float normalizedTime) { Play(stateName, layer, normalizedTime); }
 
         public void Update(float deltaTime) { m_Updated += deltaTime; }
@@ -112,18 +104,7 @@ namespace UnityEngine
         readonly System.Collections.Generic.Dictionary<int, float> m_LayerWeights = new System.Collections.Generic.Dictionary<int, float>();
 
         public void SetFloat(string name, float value) { m_Parameters[name] = value; }
-        public void SetBool(string name, bool value) { m_Parameters[name] = value; }
-        public void SetInteger(string name, int value) { m_Parameters[name] = value; }
-        public void SetTrigger(string name) { m_Parameters[name] = true; }
         public void SetLayerWeight(int layerIndex, float weight) { m_LayerWeights[layerIndex] = weight; }
-    }
-
-    public class Animation : Behaviour
-    {
-        public AnimationClip clip { get; set; }
-        public bool isPlaying { get; private set; }
-        public bool Play() { isPlaying = clip != null; return isPlaying; }
-        public void Stop() { isPlaying = false; }
     }
 
     public class ParticleSystem : Component

@@ -46,18 +46,10 @@ namespace UnityEngine
         public virtual void Reset() { }
     }
 
-    public class WaitForSecondsRealtime : CustomYieldInstruction
-    {
-        readonly float m_WaitUntil;
-        public WaitForSecondsRealtime(float time) { m_WaitUntil = Time.realtimeSinceStartup + time; }
-        public override bool keepWaiting { get { return Time.realtimeSinceStartup < m_WaitUntil; } }
-    }
-
     public class AsyncOperation : YieldInstruction
     {
         internal Func<bool> m_IsDone;
         internal bool m_Done;
-        internal Action<AsyncOperation> m_Completed;
 
         public virtual bool isDone
         {
@@ -69,20 +61,8 @@ namespace UnityEngine
         }
 
         public float progress { get { return isDone ? 1f : 0f; } }
-        public int priority { get; set; }
 
-        public event Action<AsyncOperation> completed
-        {
-            add { if (isDone) value(this); else m_Completed += value; }
-            remove { m_Completed -= value; }
-        }
-
-        internal void Finish()
-        {
-            if (m_Done) return;
-            m_Done = true;
-            m_Completed?.Invoke(this);
-        }
+        internal void Finish() { m_Done = true; }
     }
 
     public class ResourceRequest : AsyncOperation

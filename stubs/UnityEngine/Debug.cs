@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine
 {
-    public enum LogType { Error, Assert, Warning, Log, Exception }
+    public enum LogType { Error, Warning = 2, Log, Exception }
 
     public interface ILogHandler
     {
@@ -14,11 +14,8 @@ namespace UnityEngine
     public interface ILogger : ILogHandler
     {
         ILogHandler logHandler { get; set; }
-        bool logEnabled { get; set; }
-        LogType filterLogType { get; set; }
         void Log(string tag, object message);
         void LogWarning(string tag, object message);
-        void LogError(string tag, object message);
         void LogException(Exception exception);
     }
 
@@ -34,7 +31,6 @@ namespace UnityEngine
 
         public void Log(string tag, object message) { LogFormat(LogType.Log, null, "{0}: {1}", tag, message); }
         public void LogWarning(string tag, object message) { LogFormat(LogType.Warning, null, "{0}: {1}", tag, message); }
-        public void LogError(string tag, object message) { LogFormat(LogType.Error, null, "{0}: {1}", tag, message); }
         public void LogException(Exception exception) { LogException(exception, null); }
 
         public void LogFormat(LogType logType, Object context, string format, params object[] args)
@@ -74,13 +70,9 @@ namespace UnityEngine
         public static void Log(object message) { s_Logger.LogFormat(LogType.Log, null, "{0}", Text(message)); }
         public static void Log(object message, Object context) { s_Logger.LogFormat(LogType.Log, context, "{0}", Text(message)); }
         public static void LogFormat(string format, params object[] args) { s_Logger.LogFormat(LogType.Log, null, format, args); }
-        public static void LogFormat(Object context, string format, params object[] args) { s_Logger.LogFormat(LogType.Log, context, format, args); }
         public static void LogWarning(object message) { s_Logger.LogFormat(LogType.Warning, null, "{0}", Text(message)); }
-        public static void LogWarning(object message, Object context) { s_Logger.LogFormat(LogType.Warning, context, "{0}", Text(message)); }
         public static void LogError(object message) { s_Logger.LogFormat(LogType.Error, null, "{0}", Text(message)); }
-        public static void LogError(object message, Object context) { s_Logger.LogFormat(LogType.Error, context, "{0}", Text(message)); }
         public static void LogErrorFormat(string format, params object[] args) { s_Logger.LogFormat(LogType.Error, null, format, args); }
         public static void LogException(Exception exception) { s_Logger.LogException(exception, null); }
-        public static void LogException(Exception exception, Object context) { s_Logger.LogException(exception, context); }
     }
 }

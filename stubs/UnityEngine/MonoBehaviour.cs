@@ -11,8 +11,6 @@ namespace UnityEngine
         internal bool m_Started;
         internal readonly List<Coroutine> m_Coroutines = new List<Coroutine>();
 
-        public static void print(object message) { Debug.Log(message); }
-
         // Brings the script's state in line with its object: Awake once active, OnEnable/OnDisable as it turns on and off.
         internal void Refresh()
         {

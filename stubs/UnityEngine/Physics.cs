@@ -1,10 +1,9 @@
-// Stand-in for Unity's physics and sound components: colliders keep their shape, nothing collides, no ray hits.
+// Stand-in for Unity's physics: colliders keep their shape, nothing collides, no ray hits.
 namespace UnityEngine
 {
     public class Collider : Component
     {
         public bool enabled { get; set; } = true;
-        public bool isTrigger { get; set; }
     }
 
     public class BoxCollider : Collider
@@ -22,12 +21,5 @@ namespace UnityEngine
     public class Physics
     {
         public static RaycastHit[] RaycastAll(Ray ray, float maxDistance, int layerMask) { return new RaycastHit[0]; }
-    }
-
-    public class AudioSource : Behaviour
-    {
-        public bool isPlaying { get; private set; }
-        public void Play() { isPlaying = true; }
-        public void Stop() { isPlaying = false; }
     }
 }

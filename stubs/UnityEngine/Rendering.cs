@@ -4,10 +4,10 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum TextureFormat { ARGB32 = 5, RGBA32 = 4, RGB24 = 3 }
-    public enum FilterMode { Point, Bilinear, Trilinear }
-    public enum TextureWrapMode { Repeat, Clamp }
-    public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
+    public enum TextureFormat { ARGB32 = 5 }
+    public enum FilterMode { Bilinear = 1 }
+    public enum TextureWrapMode { Clamp = 1 }
+    public enum FontStyle { }
 
     public class Camera : Behaviour
     {
@@ -97,7 +97,6 @@ namespace UnityEngine
     public class Texture2D : Texture
     {
         public Texture2D(int width, int height) { this.width = width; this.height = height; }
-        public Texture2D(int width, int height, TextureFormat format, bool mipChain) : this(width, height) { }
         public Texture2D(int width, int height, TextureFormat format, bool mipChain, bool linear) : this(width, height) { }
 
         public float mipMapBias { get; set; }
@@ -155,7 +154,6 @@ namespace UnityEngine
         readonly Dictionary<string, object> m_Properties = new Dictionary<string, object>();
 
         public Material(Shader shader) { this.shader = shader; }
-        public Material(Material source) { shader = source.shader; m_Properties = new Dictionary<string, object>(source.m_Properties); }
 
         public Shader shader { get; set; }
         public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
@@ -193,7 +191,6 @@ namespace UnityEngine
     public class GUITexture : Behaviour
     {
         public Color color { get; set; } = Color.gray;
-        public Texture texture { get; set; }
     }
 
     public sealed class Graphics
@@ -214,7 +211,6 @@ namespace UnityEngine
     {
         int m_Mask;
 
-        public int value { get { return m_Mask; } set { m_Mask = value; } }
         public static implicit operator int(LayerMask mask) { return mask.m_Mask; }
         public static implicit operator LayerMask(int intVal) { return new LayerMask { m_Mask = intVal }; }
 

@@ -96,7 +96,6 @@ namespace UnityEngine
 
     public class AssetBundleRequest : AsyncOperation
     {
-        public Object asset { get { return null; } }
         public Object[] allAssets { get { return new Object[0]; } }
     }
 

@@ -1,26 +1,15 @@
-// Stand-in for UnityEngine.SceneManagement: scenes are not in the repo, so a load keeps the name, unloads as Unity does and logs.
-using System;
+// Stand-in for UnityEngine.SceneManagement: scenes are not in the repo, so a load unloads as Unity does and logs.
 using System.Collections.Generic;
 
 namespace UnityEngine.SceneManagement
 {
     public enum LoadSceneMode { Single, Additive }
 
-    public struct Scene
-    {
-        internal string m_Name;
-
-        public string name { get { return m_Name; } }
-    }
+    public struct Scene { }
 
     public class SceneManager
     {
-        static string s_ActiveScene = "";
         static readonly List<KeyValuePair<AsyncOperation, KeyValuePair<string, LoadSceneMode>>> s_Pending = new List<KeyValuePair<AsyncOperation, KeyValuePair<string, LoadSceneMode>>>();
-
-        public static event Action<Scene, LoadSceneMode> sceneLoaded;
-
-        public static Scene GetActiveScene() { return new Scene { m_Name = s_ActiveScene }; }
 
         // As in Unity, the load happens at the start of the next frame.
         public static void LoadScene(string sceneName, LoadSceneMode mode = LoadSceneMode.Single) { LoadSceneAsync(sceneName, mode); }
@@ -40,22 +29,15 @@ namespace UnityEngine.SceneManagement
             {
                 string sceneName = load.Value.Key;
                 LoadSceneMode mode = load.Value.Value;
-                if (mode == LoadSceneMode.Single)
-                {
-                    EngineLoop.UnloadSceneObjects();
-                    s_ActiveScene = sceneName;
-                }
+                if (mode == LoadSceneMode.Single) EngineLoop.UnloadSceneObjects();
                 Debug.Log("Scene '" + sceneName + "' loaded (" + mode + "): its content is not in the repo.");
                 load.Key.Finish();
-                sceneLoaded?.Invoke(new Scene { m_Name = sceneName }, mode);
             }
         }
 
         internal static void Reset()
         {
-            s_ActiveScene = "";
             s_Pending.Clear();
-            sceneLoaded = null;
         }
     }
 }

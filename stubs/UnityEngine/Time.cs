@@ -5,7 +5,6 @@ namespace UnityEngine
 {
     public class Time
     {
-        static float s_TimeScale = 1f;
         static readonly Stopwatch s_Clock = Stopwatch.StartNew();
 
         public static float time { get; private set; }
@@ -15,17 +14,11 @@ namespace UnityEngine
         public static int frameCount { get; private set; }
         public static float fixedDeltaTime { get; set; } = 0.02f;
 
-        public static float timeScale
-        {
-            get { return s_TimeScale; }
-            set { s_TimeScale = value < 0f ? 0f : value; }
-        }
-
         internal static void BeginFrame(float dt)
         {
             frameCount++;
             unscaledDeltaTime = dt;
-            deltaTime = dt * s_TimeScale;
+            deltaTime = dt;
         }
 
         internal static void EndFrame()
@@ -38,7 +31,6 @@ namespace UnityEngine
             time = deltaTime = unscaledDeltaTime = 0f;
             s_Clock.Restart();
             frameCount = 0;
-            s_TimeScale = 1f;
             fixedDeltaTime = 0.02f;
         }
     }

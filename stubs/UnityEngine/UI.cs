@@ -12,19 +12,13 @@ namespace UnityEngine.EventSystems
 
 namespace UnityEngine.UI
 {
-    public enum CanvasUpdate { Prelayout, Layout, PostLayout, PreRender, LatePreRender, MaxUpdateValue }
+    public enum CanvasUpdate { }
 
-    public abstract class Graphic : EventSystems.UIBehaviour
-    {
-        public virtual Color color { get; set; } = Color.white;
-    }
+    public abstract class Graphic : EventSystems.UIBehaviour { }
 
     public class Image : Graphic { }
 
-    public class Text : Graphic
-    {
-        public virtual string text { get; set; } = "";
-    }
+    public class Text : Graphic { }
 
     public class Toggle : EventSystems.UIBehaviour
     {

@@ -1,11 +1,13 @@
-// Stand-in for UnityEngine.WWW and UnityEngine.Networking.UnityWebRequest: real reads of file paths, file:// and http(s):// URLs on a worker thread.
+// Stand-in for UnityEngine.WWW: real reads of file paths, file:// and http(s):// URLs on a worker thread.
 using System;
 using System.IO;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
+using UnityEngine.Networking;
 
-namespace UnityEngine
+// The transfer lies in UnityEngine.Networking, the namespace that App.cs names in a using.
+namespace UnityEngine.Networking
 {
     // One transfer; the game polls isDone, both from the frame loop and in busy-wait loops, so it ends on its own thread.
     sealed class WebTransfer
@@ -45,7 +47,10 @@ namespace UnityEngine
             }
         }
     }
+}
 
+namespace UnityEngine
+{
     public class WWW : CustomYieldInstruction, IDisposable
     {
         readonly WebTransfer m_Transfer;
@@ -64,42 +69,6 @@ namespace UnityEngine
         public string text { get { return Encoding.UTF8.GetString(bytes); } }
 
         public static string UnEscapeURL(string s) { return Uri.UnescapeDataString(s.Replace('+', ' ')); }
-
-        public void Dispose() { }
-    }
-}
-
-namespace UnityEngine.Networking
-{
-    public class DownloadHandler
-    {
-        internal WebTransfer m_Transfer;
-        public byte[] data { get { return m_Transfer != null && m_Transfer.isDone ? m_Transfer.bytes : null; } }
-        public string text { get { byte[] d = data; return d == null ? null : Encoding.UTF8.GetString(d); } }
-    }
-
-    public class UnityWebRequestAsyncOperation : AsyncOperation { }
-
-    public class UnityWebRequest : IDisposable
-    {
-        WebTransfer m_Transfer;
-
-        public UnityWebRequest(string url) { this.url = url; }
-
-        public static UnityWebRequest Get(string uri) { return new UnityWebRequest(uri); }
-
-        public string url { get; set; }
-        public DownloadHandler downloadHandler { get; } = new DownloadHandler();
-        public bool isDone { get { return m_Transfer != null && m_Transfer.isDone; } }
-        public string error { get { return isDone ? m_Transfer.error : null; } }
-        public long responseCode { get { return isDone ? m_Transfer.responseCode : 0; } }
-
-        public UnityWebRequestAsyncOperation SendWebRequest()
-        {
-            m_Transfer = new WebTransfer(url);
-            downloadHandler.m_Transfer = m_Transfer;
-            return new UnityWebRequestAsyncOperation { m_IsDone = () => m_Transfer.isDone };
-        }
 
         public void Dispose() { }
     }
