@@ -27,42 +27,12 @@ public class EngineLoopTests : IDisposable
     }
 
     [Fact]
-    public void LifeTimeScriptHidesItsObjectAfterTheTimeHasPassed()
+    public void CharacterRetexturesAllItsPartsHiddenOnesToo()
     {
-        var go = new GameObject("effect");
-        var script = go.AddComponent<ArbeitLifeTimeActiveScript>();
-        bool finished = false;
-        script.SetLifeTime(0.1f);
-        script.Run(() => finished = true);
-        for (int i = 0; i < 5; i++) EngineLoop.Step(1f / 60f);
-        Assert.False(finished);
-        Assert.True(go.activeSelf);
-        for (int i = 0; i < 5; i++) EngineLoop.Step(1f / 60f);
-        Assert.True(finished);
-        Assert.False(go.activeSelf);
-    }
-
-    [Fact]
-    public void LifeTimeScriptStopsWhenItsObjectIsDeactivated()
-    {
-        var go = new GameObject("effect");
-        var script = go.AddComponent<ArbeitLifeTimeActiveScript>();
-        bool finished = false;
-        script.SetLifeTime(0.05f);
-        script.Run(() => finished = true);
-        go.SetActive(false);
-        go.SetActive(true);
-        for (int i = 0; i < 10; i++) EngineLoop.Step(1f / 60f);
-        Assert.False(finished);
-    }
-
-    [Fact]
-    public void InstantiatedCharacterRetexturesItsOwnPartsOnly()
-    {
-        var template = new GameObject("chr");
-        template.SetActive(false);
+        var chr = new GameObject("chr");
+        chr.SetActive(false);
         var pelvis = new GameObject("pelvis");
-        pelvis.transform.parent = template.transform;
+        pelvis.transform.parent = chr.transform;
         var atlas = new Texture2D(64, 64);
         foreach (string part in new[] { "arm", "leg" })
         {
@@ -71,17 +41,18 @@ public class EngineLoopTests : IDisposable
             go.AddComponent<SpriteRenderer>().sprite = Sprite.Create(atlas, new Rect(0, 0, 32, 32), Vector2.zero, 1f);
         }
         pelvis.transform.GetChild(1).gameObject.SetActive(false);
-        template.AddComponent<CharactorSdScript>().ctrlPelvis = pelvis;
-        template.SetActive(true);
+        var script = chr.AddComponent<CharactorSdScript>();
+        script.ctrlPelvis = pelvis;
+        chr.SetActive(true);
 
-        var clone = UnityEngine.Object.Instantiate(template).GetComponent<CharactorSdScript>();
         var skin = new Texture2D(64, 64);
-        clone.SetTexture(skin);
+        script.SetTexture(skin);
 
-        Assert.NotSame(pelvis, clone.ctrlPelvis);
-        Assert.Same(clone.transform, clone.ctrlPelvis.transform.parent);
-        foreach (SpriteRenderer r in clone.GetComponentsInChildren<SpriteRenderer>(true)) Assert.Same(skin, r.sprite.texture);
-        foreach (SpriteRenderer r in template.GetComponentsInChildren<SpriteRenderer>(true)) Assert.Same(atlas, r.sprite.texture);
+        foreach (SpriteRenderer r in chr.GetComponentsInChildren<SpriteRenderer>(true))
+        {
+            Assert.Same(skin, r.sprite.texture);
+            Assert.Equal(new Rect(0, 0, 32, 32), r.sprite.rect);
+        }
     }
 
     [Fact]

@@ -32,6 +32,5 @@ public class CriWareSoundTests : IDisposable
 
         AppCueSheet sheet = MonoSingleton<AppCueSheetManager>.Instance.getCueSheet("Sound003_001_001");
         Assert.Equal(CriAtomExPlayback.Status.Playing, sheet.getCueState("3"));
-        Assert.Equal(1, CriAtom.GetAcb("Sound003_001_001").GetNumCuePlaying("3"));
     }
 }

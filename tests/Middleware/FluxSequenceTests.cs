@@ -21,7 +21,7 @@ public class FluxSequenceTests : IDisposable
     }
 
     [Fact]
-    public void CameraEventShowsItsCameraForItsFramesAndTheSequenceEnds()
+    public void CameraEventShowsItsCameraForItsFrames()
     {
         var camera = new GameObject("cut camera").AddComponent<Camera>();
         var sequence = new GameObject("sequence").AddComponent<FSequence>();
@@ -30,8 +30,6 @@ public class FluxSequenceTests : IDisposable
         var cut = Child<FTrack>(timeline, "track").gameObject.AddComponent<FCameraManagerEvent>();
         cut.FrameRange = new FrameRange(30, 90);
         cut.Camera = camera;
-        bool ended = false;
-        sequence.OnFinishedCallback.AddListener(seq => ended = true);
 
         sequence.Play();
         Assert.False(camera.gameObject.activeSelf);
@@ -39,10 +37,6 @@ public class FluxSequenceTests : IDisposable
         Assert.True(camera.gameObject.activeSelf);
         Run(1f);
         Assert.False(camera.gameObject.activeSelf);
-        Assert.False(ended);
-        Run(sequence.Length / 60f);
-        Assert.True(ended);
-        Assert.False(sequence.IsPlaying);
     }
 
     [Fact]

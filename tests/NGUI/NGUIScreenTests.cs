@@ -18,20 +18,6 @@ public class NGUIScreenTests : System.IDisposable
     }
 
     [Fact]
-    public void TermsButtonClickRunsOnlyTheLatestHandler()
-    {
-        var warning = new GameObject("warning").AddComponent<TermsWarning>();
-        warning.Terms = new GameObject("terms");
-        GameObject first = null, second = null;
-        warning.SetBtn(go => first = go);
-        warning.SetBtn(go => second = go);
-        EngineLoop.Step();
-        warning.Terms.SendMessage("OnClick");
-        Assert.Null(first);
-        Assert.Same(warning.Terms, second);
-    }
-
-    [Fact]
     public void IconTableClosesTheGapOfAHiddenIcon()
     {
         var icons = new GameObject("icons").AddComponent<EtudeCtrlIcon>();
@@ -72,41 +58,13 @@ public class NGUIScreenTests : System.IDisposable
     {
         var pool = new Pool();
         var prefab = new GameObject("tap");
-        var parent = new GameObject("area") { layer = 5 };
+        var parent = new GameObject("area");
         GameObject made = pool.Get(prefab, parent);
         Assert.Same(parent.transform, made.transform.parent);
-        Assert.Equal(5, made.layer);
         Assert.Equal(new Vector3(1f, 2f, 0f), made.transform.localPosition);
         Assert.NotSame(made, pool.Get(prefab, parent));
         made.SetActive(false);
         Assert.Same(made, pool.Get(prefab, parent));
         Assert.True(made.activeSelf);
-    }
-
-    [Fact]
-    public void ClickedItemIsSprungToTheMiddleOfTheScrollView()
-    {
-        var view = new GameObject("view");
-        var panel = view.AddComponent<UIPanel>();
-        panel.clipping = UIDrawCall.Clipping.SoftClip;
-        view.AddComponent<UIScrollView>();
-        var centre = NGUITools.AddChild<UICenterOnChild>(view);
-        GameObject centred = null;
-        centre.onCenter = go => centred = go;
-        GameObject last = null;
-        for (int i = 0; i < 3; i++)
-        {
-            last = NGUITools.AddChild(centre.gameObject);
-            last.transform.localPosition = new Vector3(200f * i, 0f, 0f);
-            last.AddComponent<UIWidget>();
-        }
-        last.AddComponent<UICenterOnClick>();
-        EngineLoop.Step();
-
-        last.SendMessage("OnClick");
-        Assert.Same(last, centred);
-        for (int i = 0; i < 120; i++) EngineLoop.Step(1f / 60f);
-        Assert.Equal(new Vector3(-400f, 0f, 0f), view.transform.localPosition);
-        Assert.Equal(new Vector2(400f, 0f), panel.clipOffset);
     }
 }

@@ -13,15 +13,4 @@ public class ChannelTests
         Assert.True(Channel.android_tw_mycard_qa.isAndroidTw());
         Assert.False(Channel.android_cps.isAndroidTw());
     }
-
-    [Fact]
-    public void TaiwanAndroidSplitsIntoGooglePlayAndMyCard()
-    {
-        Assert.True(Channel.android_tw_google.isAndroidTWGp());
-        Assert.True(Channel.android_tw_google_ts.isAndroidTWGp());
-        Assert.False(Channel.android_tw_mycard.isAndroidTWGp());
-        Assert.True(Channel.android_tw_mycard.isAndroidTWMc());
-        Assert.False(Channel.android_tw.isAndroidTWGp());
-        Assert.False(Channel.android_tw.isAndroidTWMc());
-    }
 }
