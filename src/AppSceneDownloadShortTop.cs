@@ -78,9 +78,9 @@ public class AppSceneDownloadShortTop : AppScene<AppSceneDownloadShortTop>, IApp
         MonoSingleton<AppBgmManager>.Instance.BgmReset();
         SysOption.SetLandscape();
         SysOption.SetFrameRate();
-        // The component is only added after the static-string flag clears, and it is never added
-        // while the flag stays set.
-        while (AppSceneManager.IsStaticString)
+        // The component is only added once the static strings are loaded, as AppBoot and
+        // DownloadShort wait for them.
+        while (!AppSceneManager.IsStaticString)
         {
             yield return null;
         }

@@ -16,6 +16,9 @@ public class DownloadShortTests : IDisposable
         _game.BootOnServer();
         new GameObject("Sound").AddComponent<AppCueSheetManager>();
         new GameObject("Bgm").AddComponent<AppBgmManager>();
+        // The static strings, loaded before the scene manager starts this screen.
+        AppSceneManager.CreateStaticString();
+        TestGame.RunUntil(() => AppSceneManager.IsStaticString);
         IEnumerator init = new GameObject("DownloadShortTop").AddComponent<AppSceneDownloadShortTop>().Init();
 
         bool running = true;
