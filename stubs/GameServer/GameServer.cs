@@ -136,8 +136,18 @@ namespace GameServer
                     Set(answer, "server", new[] { self });
                     Set(answer, "resource", new[] { self });
                 }
+                else if (api.type == enApiType.ScoutPlay)
+                {
+                    // The drawn items, which the draw screen reads: none.
+                    Set(answer, "scout", new Comm.Core.Api.GenericObjects.Others.ItemEventInfoRoot.ItemEventInfoRootObject());
+                }
                 m_Store.Give(answer);
                 Empty(answer);
+                if (api.type == enApiType.InfoBasic)
+                {
+                    // The master with no table in it, as from a server whose master has not changed: the game keeps the tables it holds.
+                    Set(answer, "master", new Comm.Core.Api.GenericObjects.Master.MasterObject());
+                }
             }
 
             var output = new MemoryStream();

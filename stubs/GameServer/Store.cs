@@ -1,4 +1,4 @@
-// Stand-in for the server's player data: what earlier requests set (the names a player registered or changed, each card's lock flag), given back in later answers.
+// Stand-in for the server's player data: what earlier requests set (the names a player registered or changed, each card's lock flag), given back in later answers, with the records every player has.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -9,6 +9,7 @@ namespace GameServer
     sealed class Store
     {
         static readonly string[] s_PlayerFields = { "player_name", "heroine_name", "self_introduction", "birthday" };
+        static readonly string[] s_PlayerRecords = { "u_status", "u_continue", "u_mypage_announce", "u_option" };
 
         readonly Dictionary<string, string> m_Player = new Dictionary<string, string>();
         readonly SortedDictionary<long, int> m_CardLocks = new SortedDictionary<long, int>();
@@ -43,6 +44,12 @@ namespace GameServer
                 object record = Activator.CreateInstance(p.PropertyType);
                 p.SetValue(body, record);
                 foreach (KeyValuePair<string, string> field in m_Player) Server.Set(record, field.Key, field.Value);
+                // Every player has these records, as a new player's.
+                foreach (string single in name == "user" ? s_PlayerRecords : new string[0])
+                {
+                    PropertyInfo r = record.GetType().GetProperty(single);
+                    if (r != null) r.SetValue(record, Activator.CreateInstance(r.PropertyType));
+                }
                 PropertyInfo cards = record.GetType().GetProperty("u_card");
                 if (cards == null || !cards.PropertyType.IsArray || m_CardLocks.Count == 0) continue;
                 Type cardType = cards.PropertyType.GetElementType();

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Comm.Api;
 using UnityEngine;
 using Xunit;
@@ -28,6 +29,28 @@ public class ServerFeatureTests : IDisposable
         Assert.Equal(enStatusCode.OK, TestGame.Send(done => SysRequestMenuProfile.UpdateBirthday("2000-01-01", done)));
         Assert.Equal("Aoi", SysUser.Instance.player_name);
         Assert.Equal("Hina", SysUser.Instance.heroine_name);
+    }
+
+    // info/basic over the master snapshot that the long download leaves in private storage (packed here with the game's own
+    // serializer): the answer's master, with no table in it, keeps the snapshot's tables, and the player's record has its status.
+    [Fact]
+    public void InfoBasicKeepsTheSnapshotsMasterAndGivesThePlayersStatus()
+    {
+        string path = AppAssetManager.PathPrivate + "resource/string/infobasic.bin";
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        var snapshot = new Comm.Core.Api.Info.Basic.Response.Root { body = new Comm.Core.Api.Info.Basic.Response.Main { master = new Comm.Core.Api.GenericObjects.Master.MasterObject { m_scout = new[] { new Comm.Core.Api.GenericObjects.Master.MScout.MScoutObject { scout_id = 7 } } } } };
+        using (FileStream file = File.Create(path)) Comm.MsgPackCustomSerializer.Info.Basic.Response.MsgPackSerializer.GetSerializer().Pack(file, snapshot);
+        try
+        {
+            Assert.Equal(enStatusCode.OK, TestGame.Send(SysRequestVersion.GetVersionResource));
+            Assert.Equal(enStatusCode.OK, TestGame.Send(SysRequestInfo.Basic));
+            Assert.Equal(7, SysMaster.GetScoutObject(7).scout_id);
+            Assert.Equal(0, SysUser.DiamondCount);
+        }
+        finally
+        {
+            File.Delete(path);
+        }
     }
 
     [Fact]
