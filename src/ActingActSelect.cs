@@ -294,6 +294,7 @@ public class ActingActSelect : MonoBehaviour {
 		case Sys.ProgramType.EventCamp:
 		case Sys.ProgramType.Etude:
 			window = m_windowEvent;
+			programType = Sys.ProgramType.Event;
 			break;
 			
 		default:
