@@ -20,6 +20,8 @@ public class ActingDialogManager : MonoSingleton<ActingDialogManager>
 
     private GameObjectDelegate m_resumeDel;
 
+    private System.Action m_jumpAction;
+
     public void InStopLessonDialog(int program_id, int lesson_id, GameObjectDelegate onDestruction, GameObjectDelegate onResume)
     {
         // The callbacks are stored in fields rather than captured. This lets the cached dialog's
@@ -75,11 +77,12 @@ public class ActingDialogManager : MonoSingleton<ActingDialogManager>
     }
 
     /// <summary>
-    /// The jump callback is captured only when the dialog is first created. Later calls reuse the
-    /// first jump and ignore the new argument.
+    /// The jump callback is stored in a field, so the cached dialog runs the jump passed by the
+    /// latest call.
     /// </summary>
     public void InConditionEventDialog(System.Action jump)
     {
+        this.m_jumpAction = jump;
         if (this.m_endConditionEventDialog == null)
         {
             this.m_endConditionEventDialog = UIDialogManager.CreateSimple_Ne_Po(UIDialog.Icon.Caution, SysString.GetActing(3944), SysString.GetActing(3945), SysString.GetCommon(921), delegate(GameObject go)
@@ -90,9 +93,9 @@ public class ActingDialogManager : MonoSingleton<ActingDialogManager>
                 // Jump runs only after the close animation has finished.
                 this.m_endConditionEventDialog.Out(delegate(GameObject outGo)
                 {
-                    if (jump != null)
+                    if (this.m_jumpAction != null)
                     {
-                        jump();
+                        this.m_jumpAction();
                     }
                 }, null);
             }, App.UI.Front, "Acting");
