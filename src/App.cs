@@ -168,6 +168,8 @@ public class App : MonoSingleton<App>
 
     static DebugSocket.Server mDebugServer = null;
 
+    static bool mDebugServerFailed = false;
+
     public static int LogLevel = 0;
 
     public static string BundleIdentity
@@ -407,7 +409,7 @@ public class App : MonoSingleton<App>
     {
         get
         {
-            if(mDebugServer == null)
+            if(mDebugServer == null && !mDebugServerFailed)
             {
                 var assert = Resources.Load<AppVersionData>(VersionAssetName);
                 int ChannelId = (int)assert.m_A3Channel;
@@ -418,7 +420,7 @@ public class App : MonoSingleton<App>
                 Debug.LogFormat("DebugServer listen at: {0}", ChannelId);
                 try
                 {
-                    mDebugServer = new DebugSocket.Server(new System.Net.IPEndPoint(System.Net.IPAddress.Any, ChannelId));
+                    mDebugServer = new DebugSocket.Server(new System.Net.IPEndPoint(System.Net.IPAddress.Loopback, ChannelId));
                     mDebugServer.OnClientConnected += delegate (object sender, DebugSocket.OnClientConnectedHandler e)
                     {
                         mDebugServer.SendCacheMessage(e.GetClient());
@@ -457,7 +459,8 @@ public class App : MonoSingleton<App>
                 catch (Exception e)
                 {
                     Debug.LogErrorFormat("DebugServer: {0}", e.ToString());
-                    throw e;
+                    mDebugServerFailed = true;
+                    mDebugServer = null;
                 }
             }
             return mDebugServer;
