@@ -18,7 +18,10 @@ public class AppAnimationSoundManager : MonoSingleton<AppAnimationSoundManager>
 			                                                                          cueSheetPath );
 			// Only banks this manager loaded are tracked, so RemoveCueSheet unloads those and
 			// leaves banks already loaded by others.
-			appCueSheetList.Add( appCueSheet );
+			if( appCueSheet !=  null )
+			{
+				appCueSheetList.Add( appCueSheet );
+			}
 		}
 
 		// addCueSheetList may return null, in which case nothing plays.
