@@ -263,6 +263,10 @@ public class AppAsset
                 {
                     //Manifest用のassetにリネームを適応する
                     this.CopyBaniry();
+                    if (m_fileInfo == null)
+                    {
+                        return false;
+                    }
                 }
                 else
                 {
@@ -332,8 +336,8 @@ public class AppAsset
                         return;
                     }
                 }
-                m_fileInfo = new AppFileInfo("Asset/resource/" + m_name, AppPath.Type.Private);
             }
+            m_fileInfo = new AppFileInfo("Asset/resource/" + m_name, AppPath.Type.Private);
         }
     }
 
