@@ -224,8 +224,11 @@ public class AppAssetBundleManager
         // open tag, which can unload the bundle while the object lives on.
         Open(tagName, asset, false);
         var obj = asset.Load();
-        asset.Obj = resetShader(obj);
-        addObject(asset);
+        if (obj != null)
+        {
+            asset.Obj = resetShader(obj);
+            addObject(asset);
+        }
         Close(tagName, asset, false);
 
         return asset.GetObj(tagName);
