@@ -149,7 +149,8 @@ public class AppAssetJob
                 Progress = 1;
                 // Only the first loaded asset is handed over, before finish, so the object
                 // callback always precedes the completion callback.
-                m_objDel(m_bundleRequest.allAssets[0]);
+                var assets = m_bundleRequest.allAssets;
+                m_objDel(assets != null && assets.Length > 0 ? assets[0] : null);
                 finish();
             }
             else
