@@ -357,7 +357,7 @@ public class AppAssetManager
             }
             orderCount++;
             order.Update();
-            if (!order.IsDone)
+            if (order.IsDone)
             {
                 orderCount--;
             }
@@ -633,6 +633,7 @@ public class AppAssetManager
         for (int j = 0; j < count2; j++)
         {
             m_assets.Remove(removeNames[j]);
+            m_bundles.Remove(removeNames[j]);
         }
     }
 
