@@ -625,10 +625,13 @@ public class AppAssetOrder
 
                                 m_request.Dispose();
                                 m_request = null;
-                                // verify may raise onError. finish() runs anyway and then passes
-                                // ErrorType on to the callers.
+                                // verify may raise onError, which handles the order itself, so
+                                // finish() runs here only when there is no error.
                                 verify();
-                                finish();
+                                if (!IsError)
+                                {
+                                    finish();
+                                }
                             }
                         }
                         else
