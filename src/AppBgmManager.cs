@@ -138,10 +138,23 @@ public class AppBgmManager : MonoSingleton<AppBgmManager>
                 App.Log ("[BGM:Play]" + _cueSheetInfo.cueSheet.cueSheetName + " => " + _cueSheetInfo.cueName);
                 _cueSheetInfo.cueSheet.setLoopFlg (false);
                 _cueSheetInfo.cueSheet.setFadeOutTime (fadeOutTime);
-                _cueSheetInfo.cueSheet.playBgm (_cueSheetInfo.cueName, delegate {
-                });
+                _cueSheetInfo.cueSheet.playBgm (_cueSheetInfo.cueName, basicRePlayAction);
                 addCueSheetInfo (_cueSheetInfo);
             }
+        }
+    }
+
+    /// <summary>
+    /// Restarts the current screen cue when it ends, for as long as the status is still Basic. A
+    /// cue stopped by a switch to another screen cue leaves the new cue, still playing, alone.
+    /// </summary>
+    private void basicRePlayAction()
+    {
+        if (bgmPlayStatus == BgmPlayStatus.Basic && m_cueSheetInfoArray [m_currentCueSheetInfoNo].cueSheet != null
+            && m_cueSheetInfoArray [m_currentCueSheetInfoNo].cueSheet.getCueState (m_cueSheetInfoArray [m_currentCueSheetInfoNo].cueName) == CriAtomExPlayback.Status.Removed) {
+            m_cueSheetInfoArray [m_currentCueSheetInfoNo].cueSheet.setLoopFlg (false);
+            m_cueSheetInfoArray [m_currentCueSheetInfoNo].cueSheet.setFadeOutTime (fadeOutTime);
+            m_cueSheetInfoArray [m_currentCueSheetInfoNo].cueSheet.playBgm (m_cueSheetInfoArray [m_currentCueSheetInfoNo].cueName, basicRePlayAction);
         }
     }
 
