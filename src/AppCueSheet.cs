@@ -624,6 +624,10 @@ public class AppCueSheet : MonoBehaviour
 				// Built once and cached. Later changes to the sheet are not seen. A sheet with no
 				// cues leaves the list null.
 				CriAtomExAcb acb        = CriAtom.GetAcb(_atomSource.cueSheet);
+				if (acb == null)
+				{
+					return _cueNameList;
+				}
 				var infoList            = acb.GetCueInfoList();
 				int count               = infoList.Length;
 				if( count > 0 ) _cueNameList = new List<string>();
