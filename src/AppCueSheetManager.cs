@@ -216,8 +216,8 @@ public class AppCueSheetManager : MonoSingleton<AppCueSheetManager>
             {
                 this.removeCueSheetDictionary(cueSheetName_);
             }
-            // Find by path only matches when this object is named "Sound" at the root.
-            GameObject gameObject = GameObject.Find("Sound/" + cueSheetName_);
+            // Uses the sheet's own object when known; the path lookup only matches when this object is named "Sound" at the root.
+            GameObject gameObject = (appCueSheet != null) ? appCueSheet.gameObject : GameObject.Find("Sound/" + cueSheetName_);
             if (gameObject != null)
             {
                 UnityEngine.Object.Destroy(gameObject);
