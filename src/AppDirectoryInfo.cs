@@ -58,8 +58,8 @@ public class AppDirectoryInfo
             dir_path = dir_path.Substring(0, dir_path.Length - 1);
         }
 
-        // Slashes are normalised to backslashes before comparing with parent FullName values.
-        string cur_path = m_current.Replace("/", "\\");
+        // Separators are normalised to the platform's own before comparing with parent FullName values.
+        string cur_path = m_current.Replace(Path.AltDirectorySeparatorChar, Path.DirectorySeparatorChar);
         end_marker = cur_path[cur_path.Length - 1];
         if (end_marker == '/' || end_marker == '\\')
         {
