@@ -38,6 +38,7 @@ public class AppMoviePlayer : MonoBehaviour
                     Destroy(m_material);
                 }
                 m_material = value;
+                m_materialOwn = false;
                 isMaterialAvailable = false;
             }
         }
