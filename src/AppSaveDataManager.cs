@@ -492,6 +492,8 @@ public class AppSaveDataManager : MonoSingleton<AppSaveDataManager>
 		string uuid = Comm.ApiCommManager.Instance.Uuid;
 		// An empty id or the all-zero form counts as not stored.
 		if (uuid == null || uuid.Length == 0 || uuid == uuidDefault) return false;
+		// データが読み込めない場合.
+		if (data == null) return false;
 
         // 所持している場合.
         return true;
