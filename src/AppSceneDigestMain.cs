@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using Comm.Core.Api.GenericObjects.Others;
 using PrideRia;
 using UnityEngine;
@@ -613,10 +614,10 @@ public class AppSceneDigestMain : AppScene<AppSceneDigestMain>, IAppScene
             string cueSheetPath = digestSoundDataList[digestSoundDataKeys[i]].mType + "/" + digestSoundDataList[digestSoundDataKeys[i]].mCueSheet;
 			AppCueSheet appCueSheet = AppCueSheetManager.Instance.addCueSheetList(digestSoundDataList[digestSoundDataKeys[i]].mCueSheet, false, cueSheetPath);
 			// Volume, fade and seek values are stored as strings and parsed here. A malformed or
-			// empty value throws FormatException. The parse follows the current culture, so a
-			// comma decimal separator changes the result.
-			appCueSheet.setStatus(float.Parse(digestSoundDataList[digestSoundDataKeys[i]].mVolume), false, float.Parse(digestSoundDataList[digestSoundDataKeys[i]].mFadeInTime), float.Parse(digestSoundDataList[digestSoundDataKeys[i]].mFadeOutTime));
-			appCueSheet.setSeek(float.Parse(digestSoundDataList[digestSoundDataKeys[i]].mSeekSecond));
+			// empty value throws FormatException. The parse uses the invariant culture, so the
+			// device's decimal separator does not change the result.
+			appCueSheet.setStatus(float.Parse(digestSoundDataList[digestSoundDataKeys[i]].mVolume, CultureInfo.InvariantCulture), false, float.Parse(digestSoundDataList[digestSoundDataKeys[i]].mFadeInTime, CultureInfo.InvariantCulture), float.Parse(digestSoundDataList[digestSoundDataKeys[i]].mFadeOutTime, CultureInfo.InvariantCulture));
+			appCueSheet.setSeek(float.Parse(digestSoundDataList[digestSoundDataKeys[i]].mSeekSecond, CultureInfo.InvariantCulture));
 			// seq名をキーにしてAppcueSheetを保持
 			appCueSheetList.Add(digestSoundDataList[digestSoundDataKeys[i]].mSeq, appCueSheet);
 		}
