@@ -357,9 +357,9 @@ public class AppSceneMember : AppScene<AppSceneMember>, IAppScene {
             StartSceneJumpType = Jump.Sale;
             break;
         case AppScreen.ScreenType.Member_MemberList:
-            // listType is not set on this path, so the list opens in whatever mode an earlier jump
-            // left behind.
+            // This path opens the general member list.
             StartSceneJumpType = Jump.List;
+            listType = ListType.List;
             break;
         default:
             break;
@@ -559,17 +559,26 @@ public class AppSceneMember : AppScene<AppSceneMember>, IAppScene {
 			CurrentJumpType = Jump.LevelUp;
 			if (m_memberLevlelUp == null) {
                 m_memberLevlelUp = AppUIManager.CreateInstance(PathMemberLevelUp, App.UI.Main, TagNameMember);
-				// The base card is handed to MemberManager and cleared only on this deferred
-				// first-screen path. When the delegate is already set, GetBaseCardNum is left as
-				// it was.
+				// The base card is handed to MemberManager and cleared before the screen is
+				// initialised.
 				if (m_onStartDel==null){
 					MonoSingleton<MemberManager>.Instance.SaveCardNum (GetBaseCardNum);
 					GetBaseCardNum = 0;
 					m_onStartDel = m_memberLevlelUp.GetComponent<MemberLevelUp> ().Init;
 				}
-				else m_memberLevlelUp.GetComponent<MemberLevelUp> ().Init ();
+				else {
+					if (GetBaseCardNum != 0) {
+						MonoSingleton<MemberManager>.Instance.SaveCardNum (GetBaseCardNum);
+						GetBaseCardNum = 0;
+					}
+					m_memberLevlelUp.GetComponent<MemberLevelUp> ().Init ();
+				}
 			} else {
 				m_memberLevlelUp.SetActive (true);
+				if (GetBaseCardNum != 0) {
+					MonoSingleton<MemberManager>.Instance.SaveCardNum (GetBaseCardNum);
+					GetBaseCardNum = 0;
+				}
 				m_memberLevlelUp.GetComponent<MemberLevelUp> ().Init ();
 			}
 		
@@ -599,9 +608,19 @@ public class AppSceneMember : AppScene<AppSceneMember>, IAppScene {
 					GetBaseCardNum = 0;
 					m_onStartDel = m_memberEvolution.GetComponent<MemberEvolution> ().Init;
 				}
-				else m_memberEvolution.GetComponent<MemberEvolution> ().Init ();
+				else {
+					if (GetBaseCardNum != 0) {
+						MonoSingleton<MemberManager>.Instance.SaveCardNum (GetBaseCardNum);
+						GetBaseCardNum = 0;
+					}
+					m_memberEvolution.GetComponent<MemberEvolution> ().Init ();
+				}
 			} else {
 				m_memberEvolution.SetActive (true);
+				if (GetBaseCardNum != 0) {
+					MonoSingleton<MemberManager>.Instance.SaveCardNum (GetBaseCardNum);
+					GetBaseCardNum = 0;
+				}
 				m_memberEvolution.GetComponent<MemberEvolution> ().Init ();
 			}
 
