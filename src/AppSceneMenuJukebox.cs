@@ -66,7 +66,7 @@ public class AppSceneMenuJukebox : AppScene<AppSceneMenuJukebox>, IAppScene
 	protected override void onAwake ()
 	{
         // Only the first scene instance creates the data manager and loads local data; a second
-        // Awake reuses the existing singleton, so its MusicList keeps the earlier entries.
+        // Awake reuses the existing singleton; DownloadResource clears its lists before filling them.
         if (MonoSingleton<MenuJukeboxDataManager>.Instance == null) {
           gameObject.AddComponent<MenuJukeboxDataManager>();
           MonoSingleton<MenuJukeboxDataManager>.Instance.InitLocalData();
@@ -132,6 +132,8 @@ public class AppSceneMenuJukebox : AppScene<AppSceneMenuJukebox>, IAppScene
 		}
 
 		int userMusicListNum = SysUser.Instance.u_music.Length;
+		MonoSingleton<MenuJukeboxDataManager>.Instance.MusicList.Clear ();
+		MonoSingleton<MenuJukeboxDataManager>.Instance.NewMusicIdList.Clear ();
 
 		//	ユーザの所有楽曲リスト
 		for (int i=0; i<userMusicListNum; ++i)
