@@ -265,7 +265,7 @@ public class AppSceneMenuProfile : AppScene<AppSceneMenuProfile>, IAppScene
         }
 
         var pathCount = list.Count;
-        if (pathCount == fullCnt)
+        if (pathCount < fullCnt)
         {
             m_downloadPath.Add("Img/Card01/Card01_000_000.png");
         }
