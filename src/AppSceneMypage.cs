@@ -209,9 +209,8 @@ public class AppSceneMypage : AppScene<AppSceneMypage>, IAppScene
 			appCueSheetList.Add(MonoSingleton<AppCueSheetManager>.Instance.addCueSheetList(myPageVoice.cueSheetName, false, myPageVoice.cueSheetPath, null));
 			string path = string.Format("ScriptableObject/Mypage/MypageMain_{0:000}.asset", m_charaIdList[i]);
 			MypageMainDataScriptableObject mypageMainDataScriptableObject = AppResourceManager.Load<MypageMainDataScriptableObject>(path, "Mypage");
-			// When argDataList is null no voice lists are added for this character, which shifts
-			// the indices of every later character in the voice lists against m_charaIdList and
-			// appCueSheetList.
+			// When argDataList is null empty voice lists are added for this character, so the
+			// voice lists stay indexed like m_charaIdList and appCueSheetList.
 			if (mypageMainDataScriptableObject.argDataList != null)
 			{
 				List<int> list = new List<int>();
@@ -395,6 +394,13 @@ public class AppSceneMypage : AppScene<AppSceneMypage>, IAppScene
 					}
 				}
 				m_mypagePriorityCueNameList.Add(list6);
+			}
+			else
+			{
+				m_mypageCueNameList.Add(new List<int>());
+				m_mypageVoiceTextList.Add(new List<string>());
+				m_mypagePriorityVoiceTextList.Add(new List<string>());
+				m_mypagePriorityCueNameList.Add(new List<int>());
 			}
 		}
 	}
