@@ -50,10 +50,10 @@ public class AppValue
     {
         if (IsFloat(key))
         {
-            // Absolute values are compared within 0.001, so 1.0 to 1.0005 is not a change, and
-            // neither is 2.0 to -2.0.
-            float abs_new_val = Math.Abs(val);
-            float abs_old_val = Math.Abs(m_floats[key]);
+            // Values are compared within 0.001, so 1.0 to 1.0005 is not a change, but 2.0 to
+            // -2.0 is.
+            float abs_new_val = val;
+            float abs_old_val = m_floats[key];
             if ((abs_old_val - 0.001f) <= abs_new_val && abs_new_val <= (abs_old_val + 0.001f)) { return; }
         }
         m_floats[key] = val;
