@@ -163,6 +163,8 @@ public class AppWebViewManager : MonoBehaviour
 
 	private bool m_hidingForSuspending = false; // suspendしている場合、WebViewを消しているかどうか。
 	private bool m_showing = false; // WebViewを表示しているかどうか。
+	private string m_lastUrl = null; // 最後にロードしたURL。
+	private bool m_lastUrlWithHeader = false; // 最後のロードでヘッダーを設定したかどうか。
 
 	// Use this for initialization
 	void Awake()
@@ -178,8 +180,10 @@ public class AppWebViewManager : MonoBehaviour
 	void OnDestroy()
 	{
 		_reset();
-		// The singleton is cleared even if this object was not the one registered.
-		s_instance = null;
+		// The singleton is cleared only if this object is the one registered.
+		if (s_instance == this) {
+			s_instance = null;
+		}
 	}
 
 	// Use this for initialization
@@ -229,6 +233,15 @@ public class AppWebViewManager : MonoBehaviour
 	{
 		if (m_hidingForSuspending) {
 			_webviewShow();
+			if (m_lastUrl != null && m_webview != null) {
+				if (m_lastUrlWithHeader) {
+					_urlLoad(m_lastUrl);
+				} else {
+					clearRequestHeader();
+					m_webview.Load(m_lastUrl);
+					toggleCircleLoading(true);
+				}
+			}
 		}
 	}
 
@@ -474,6 +487,8 @@ public class AppWebViewManager : MonoBehaviour
 		        _urlLoad(message.rawMessage);
 			} else {
 				clearRequestHeader();
+				m_lastUrl = message.rawMessage;
+				m_lastUrlWithHeader = false;
 				m_webview.Load(message.rawMessage);
 				toggleCircleLoading(true);
 			}
@@ -728,6 +743,8 @@ public class AppWebViewManager : MonoBehaviour
 			// back if the view could not be created.
 			bool result = false;					// 即時エラーページ表示またはOtherプロジェクトへの波及を防止する為にWebViewのロードは強制実行させ、結果を返す
 			setupRequestHeader ();
+			m_lastUrl = url;
+			m_lastUrlWithHeader = true;
 
 			// ローディング開始
 			m_webview.Load (url);
