@@ -341,6 +341,7 @@ public class ArbeitDataSpot
     {
         string path = AppSceneArbeit.Path.GetArea(m_areaId);
         var download = new List<string>();
+        var done = false;
         AppResourceManager.Download(path, m_tagName, (resourcePath) =>
         {
             var data = AppResourceManager.Load<ArbeitDataScriptableObject>(resourcePath, m_tagName);
@@ -372,11 +373,11 @@ public class ArbeitDataSpot
                     download.Add(prefabExt(paths.dataList[j].resourcePath));
                 }
             }
+            done = true;
             result_(download);
         });
-        // The wait ends once the callback has filled the list; if the area data yields no paths at
-        // all, the loop never ends.
-        while (download.Count < 1)
+        // The wait ends once the callback has run, even if the area data yields no paths at all.
+        while (!done)
         {
             yield return false;
         }
