@@ -492,7 +492,7 @@ public class ArbeitInGameData
                         {
                             item.name = pathData.dataList[idx].objectName;
                         }
-                        managedItem.Add(item.name, item);
+                        managedItem[item.name] = item;
                     }
                     else
                     {
