@@ -594,6 +594,7 @@ public class ArbeitMapMainCharactorMotion
         /// </summary>
         IEnumerator watchAnim(Animator anim_, Action result_)
         {
+            yield return 0;
             while (anim_ != null && anim_.GetCurrentAnimatorStateInfo(0).normalizedTime < 1.0f)
             {
                 yield return 0;
