@@ -148,14 +148,10 @@ public class ArbeitUnitSelItemManager : MonoSingleton<ArbeitUnitSelItemManager> 
 			if (num != 0) {
 				return;
 			}
-			// Only keys 0..Count-1 are visited, so if the registered indices are not contiguous
-			// from zero, the higher ones are skipped; for example, keys {5,6} give Count 2 and
-			// neither is refreshed.
-			int count = m_spotUpdate.Count;
-			for (int i = 0; i < count; i++) {
-				if (m_spotUpdate.TryGetValue(i, out Action action)) {
-					action.Invoke();
-				}
+			// Every registered callback is visited, whatever its index; a copy is iterated so a
+			// callback may change the registrations safely.
+			foreach (Action action in new List<Action>(m_spotUpdate.Values)) {
+				action.Invoke();
 			}
 		}
 
