@@ -314,12 +314,12 @@ public class ArbeitUnitSelMain : MonoBehaviour
         {
             SysUser.Instance.u_deck_workspot = new Comm.Core.Api.GenericObjects.User.UDeckWorkspot.UDeckWorkspotObject[1];
             SysUser.Instance.u_deck_workspot[0] = new Comm.Core.Api.GenericObjects.User.UDeckWorkspot.UDeckWorkspotObject();
-            // A new deck starts as number 1 with both card numbers 0; 0 is not -1, so isExistCard
-            // treats these slots as filled.
+            // A new deck starts as number 1 with both card numbers -1, so isExistCard
+            // treats these slots as empty.
             SysUser.Instance.u_deck_workspot[0].deck_no = 1;
             SysUser.Instance.u_deck_workspot[0].deck_name = "1";
-            SysUser.Instance.u_deck_workspot[0].card_no_1 = 0;
-            SysUser.Instance.u_deck_workspot[0].card_no_2 = 0;
+            SysUser.Instance.u_deck_workspot[0].card_no_1 = -1;
+            SysUser.Instance.u_deck_workspot[0].card_no_2 = -1;
 
         }
 
