@@ -425,6 +425,7 @@ public class CardIconManager : MonoSingleton<CardIconManager>
                 this.StartFinishedCallBack();
             }
             this.StartFinishedCallBack = null;
+            return;
         }
 
         this.m_currentLinkItem = linkItem;
