@@ -199,7 +199,7 @@ public class CardSortFilterManager : MonoBehaviour
 		m_filterTypeList = new List<FilterType>();
 		m_filterTypeList = filterTypeList;
 
-		return sortFilter(boostCardObjList_,null);
+		return sortFilter(boostCardObjList_,cardNumList);
 	}
 	//③：ソート+選択フィルター
 	public static List<long> SortFilter(List<OrderType> orderTypeList, List<SortType> sortTypeList, FilterType filterType, List<MEventBoostCardObject> boostCardObjList_ = null, List<long> cardNumList = null)
@@ -212,7 +212,7 @@ public class CardSortFilterManager : MonoBehaviour
 		createFilterTypeList (filterType);
 
 
-		return sortFilter(boostCardObjList_);
+		return sortFilter(boostCardObjList_,cardNumList);
 	}
 	//④：選択ソート＋選択フィルター、デフォルトはなし
 	public static List<long> SortFilter(OrderType orderType, SortType sortType, FilterType filterType = FilterType.None, List<MEventBoostCardObject> boostCardObjList_ = null, List<long> cardNumList = null)
@@ -220,7 +220,7 @@ public class CardSortFilterManager : MonoBehaviour
 		createSortTypeList (sortType, orderType);
 		createFilterTypeList (filterType);
 
-		return sortFilter(boostCardObjList_,null);
+		return sortFilter(boostCardObjList_,cardNumList);
 	}
 	//ユニット編成時の推奨値ソート処理
 	public static List<long> UnitRecommendedClassSort(SelectSeason selectSeason)
