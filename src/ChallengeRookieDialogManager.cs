@@ -18,6 +18,12 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
     /// <summary>同時報酬ダイアログのゲームオブジェクト.</summary>
     private UIDialog m_dialogRewardMany;
 
+    /// <summary>報酬ダイアログでプレゼントボックスが押されたか.</summary>
+    private bool m_flagToPresentReward;
+
+    /// <summary>同時報酬ダイアログでプレゼントボックスが押されたか.</summary>
+    private bool m_flagToPresentRewardMany;
+
     /// <summary>PrefabDialogContS_Text　path.</summary>
     private const string DialogContS_Text =
         "Prefab/UI/Dialog/DialogContS_Text.prefab";
@@ -32,7 +38,7 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
     /// <param name="item">Item.</param>
     public void InReward(Sys.RewardItem item)
     {
-        bool flagToPresent = false;
+        m_flagToPresentReward = false;
 
         // 共用リソースのため、
         // NOTIFY中が抜けた時に生成、IN、リセット、
@@ -51,7 +57,7 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
                 SysString.GetCommon(
                     FixedStringAppStringCmn.ID.Btn_Close),
                 (go) => {
-                            flagToPresent = false;
+                            m_flagToPresentReward = false;
                             // OnClose is invoked without a null check, so it must be assigned
                             // before the dialog can close.
                             m_dialogReward.Out(
@@ -62,7 +68,7 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
                     SysString.GetCommon(
                     FixedStringAppStringCmn.ID.ToPresent),
                 (go) => {
-                            flagToPresent = true;
+                            m_flagToPresentReward = true;
                             m_dialogReward.Out((outAnime) => {
                                         OnClose();
                                     }, null);
@@ -96,7 +102,7 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
         // finishes closing.
         m_dialogReward.FinishOut = () =>
         {
-            if (flagToPresent)
+            if (m_flagToPresentReward)
             {
                 // OnJump is invoked without a null check, so it must be assigned whenever the gift
                 // box button can be pressed.
@@ -112,7 +118,7 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
     /// <param name="itemArray">ItemArray.</param>
     public void InRewardMany(Sys.RewardItem[] itemArray)
     {
-        bool flagToPresent = false;
+        m_flagToPresentRewardMany = false;
 
         // 共用リソースのため、
         // NOTIFY中が抜けた時に生成、IN、リセット、
@@ -131,7 +137,7 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
                 SysString.GetCommon(
                     FixedStringAppStringCmn.ID.Btn_Close),
                 (go) => {
-                            flagToPresent = false;
+                            m_flagToPresentRewardMany = false;
                             // OnClose must be assigned here too, because it is called without a
                             // null check.
                             m_dialogRewardMany.Out(
@@ -142,7 +148,7 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
                 SysString.GetCommon(
                     FixedStringAppStringCmn.ID.ToPresent),
                 (go) => {
-                            flagToPresent = true;
+                            m_flagToPresentRewardMany = true;
                             m_dialogRewardMany.Out((outAnime) => {
                                         OnClose();
                                     }, null);
@@ -160,7 +166,7 @@ public class ChallengeRookieDialogManager : MonoSingleton<ChallengeRookieDialogM
         // Each call overwrites the previous FinishOut handler, as in InReward.
         m_dialogRewardMany.FinishOut = () =>
         {
-            if (flagToPresent)
+            if (m_flagToPresentRewardMany)
             {
                 // OnJump must be assigned before this runs, because it is called without a null
                 // check.
