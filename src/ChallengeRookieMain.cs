@@ -265,7 +265,7 @@ public class ChallengeRookieMain : MonoBehaviour {
 	/// </summary>
 	private void stopVoice(){
         
-		if( SysOption.IsOptionSystemVoice ){
+		if( SysOption.IsOptionSystemVoice && m_cueSheet != null ){
 
 			m_cueSheet.stop();
 		}
@@ -307,7 +307,7 @@ public class ChallengeRookieMain : MonoBehaviour {
 		// cleared. For example, 3 unclaimed plus 6 received makes 9, so the bonus is added.
 		int allNum = m_rewardList.Count + m_offCount;
 
-		if(allNum != ChallengeNum){
+		if(allNum != ChallengeNum || m_rewardList.Count == 0){
 			return;
 		}
 
