@@ -532,7 +532,7 @@ namespace Comm
 						// is a double, so any fraction is cut at the '.'. For example,
 						// "1500000000123.5" becomes "1500000000123".
 						TimeSpan unixEpoch = date - UNIX_EPOCH;
-						reqId = unixEpoch.TotalMilliseconds.ToString();
+						reqId = unixEpoch.TotalMilliseconds.ToString(System.Globalization.CultureInfo.InvariantCulture);
 						int idxWFloatingPoint = reqId.IndexOf('.');
 						if (idxWFloatingPoint >= 0)
 						{
@@ -545,7 +545,7 @@ namespace Comm
 
 				// The numeric value is kept so that the next call can increment it. long.Parse
 				// throws if the double ever formats in exponent form, which happens for very large
-				// values and depends on the current culture's format.
+				// values.
 				m_prevRequestIdAsLong = long.Parse(reqId);
 
 				return reqId;
@@ -2078,12 +2078,13 @@ namespace Comm
                         // On status 200 the store keeps the server response, but its master data
                         // is laid over the master data read from local files. The local file is
                         // merged first so that server values win on overlap. If
-                        // GMTools.GetStreamFromFiles returns null, m_dataStore.InfoBasic is never
-                        // assigned here, and the reads below use whatever value the store already
-                        // holds.
+                        // GMTools.GetStreamFromFiles returns null, the server response is stored
+                        // and only its own master data is merged.
                         if (infoBasic.status_code == 200)
                         {
                             var basicFromFile = GMTools.GetStreamFromFiles();
+
+                            m_dataStore.InfoBasic = infoBasic;
 
                             if (basicFromFile != null)
                             {
@@ -2098,6 +2099,10 @@ namespace Comm
                                 // server master data second, so entries present in both end up
                                 // with the server values, assuming MergeMasterData overwrites.
                                 m_dataStore.MergeMasterData(tb.body.master);
+                                m_dataStore.MergeMasterData(infoBasic.body.master);
+                            }
+                            else
+                            {
                                 m_dataStore.MergeMasterData(infoBasic.body.master);
                             }
                         }

@@ -18,9 +18,8 @@ public class ServerFeatureTests : IDisposable
 
     public void Dispose() { m_Game.Dispose(); }
 
-    // The name-entry dialog registers, then asks info/basic for the user record; info/basic takes it only over the master
-    // snapshot resource/string/infobasic.bin, downloaded with the resources (not here). The next answer here that carries the
-    // names is player/update's, sent when the profile or shop screen sets the birthday.
+    // The name-entry dialog registers, then asks info/basic for the user record. Here the names are read from the next
+    // answer that carries them, player/update's, sent when the profile or shop screen sets the birthday.
     [Fact]
     public void TheRegisteredNameIsTheNameTheGameReadsFromTheNextUserRecord()
     {
