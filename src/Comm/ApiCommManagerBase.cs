@@ -1065,9 +1065,12 @@ namespace Comm
 			
 			//レスポンスデータ解析
 			if( serializeType == enSerializeType.MsgPack ) {
-				// Only MsgPack bodies are parsed. For JSON, the status stays Unknown, so the task
-				// finishes as an error and the queue is cleared.
+				// MsgPack bodies return their status directly. A JSON body that fails to parse
+				// leaves the status Unknown, so the task finishes as an error and the queue is cleared.
 				statusCodeParsingResult = ParseRespBodyAsMsgPack( apiType, body );
+			}
+			else if( ParseRespBodyAsJson( apiType, Encoding.UTF8.GetString( body ) ) ) {
+				statusCodeParsingResult = Api.enStatusCode.OK;
 			}
 
 			return true;
@@ -1212,7 +1215,9 @@ namespace Comm
 						m_step = enStep.AwaitComm;
 					}
 					else {
-						m_result.StatusCode = Api.enStatusCode.PhysicalError_RequestProcessingTimedOut;
+						if( m_result.StatusCode == Api.enStatusCode.Unknown ) {
+							m_result.StatusCode = Api.enStatusCode.PhysicalError_RequestProcessingTimedOut;
+						}
 						m_step = enStep.Finish;
 					}
 					break;
