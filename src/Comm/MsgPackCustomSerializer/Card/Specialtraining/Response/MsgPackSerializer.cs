@@ -59,8 +59,8 @@ namespace Comm.MsgPackCustomSerializer.Card.Specialtraining.Response
             // The Main and Root serializers are registered after the shared User and Others object
             // serializers they contain. Together with that list, they cover the whole object graph
             // that Get walks.
-            context.Serializers.RegisterOverride(new MsgPack.Serialization.GeneratedSerializers.Comm_Core_Api_Card_Bloom_Response_MainSerializer(context));
-            context.Serializers.RegisterOverride(new MsgPack.Serialization.GeneratedSerializers.Comm_Core_Api_Card_Bloom_Response_RootSerializer(context));
+            context.Serializers.RegisterOverride(new MsgPack.Serialization.GeneratedSerializers.Comm_Core_Api_Card_Specialtraining_Response_MainSerializer(context));
+            context.Serializers.RegisterOverride(new MsgPack.Serialization.GeneratedSerializers.Comm_Core_Api_Card_Specialtraining_Response_RootSerializer(context));
             // Get must come after every RegisterOverride. Get looks the type up in this context,
             // so a registration added after this call would not be used by the returned
             // serializer. A type left off the list falls back to MsgPack building a serializer
