@@ -19,7 +19,8 @@ namespace Comm.MsgPackCustomSerializer.Shop.Zalrivancreateorder.Response
             // message type.
             var serializeContext = new SerializationContext();
             serializeContext.Serializers.RegisterOverride(new global::MsgPack.Serialization.GeneratedSerializers.Comm_Core_Api_Shop_Zalrivancreateorder_Response_MainSerializer(serializeContext));
-            // Root is resolved from this context, which holds only the Main serializer registered
+            serializeContext.Serializers.RegisterOverride(new global::MsgPack.Serialization.GeneratedSerializers.Comm_Core_Api_Shop_Zalrivancreateorder_Response_RootSerializer(serializeContext));
+            // Root is resolved from this context, which holds the Main and Root serializers registered
             // above.
             return MessagePackSerializer.Get<Root>(serializeContext);
         }
