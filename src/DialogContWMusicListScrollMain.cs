@@ -32,7 +32,7 @@ public class DialogContWMusicListScrollMain : MonoBehaviour {
     });
     MonoSingleton<MenuJukeboxSoundManager>.Instance.OnAwakeRustPlay(onPlayStart, onPlayEnd, onSyncPlay, onInvalidRight1);
     // The key list is snapshotted once here, so list index N maps to the Nth key in dictionary
-    // enumeration order; replacing MusicList later does not update this mapping.
+    // enumeration order; OnFilter takes a fresh snapshot when the list changes.
     this.m_musicKeyList = new List<int>((IEnumerable<int>) MonoSingleton<MenuJukeboxDataManager>.Instance.MusicList.Keys);
     // Touch starts disabled; a caller must call SetTouchEnable(true) before the list can be
     // scrolled or tapped.
@@ -41,6 +41,7 @@ public class DialogContWMusicListScrollMain : MonoBehaviour {
   }
 
   public void OnFilter() {
+    this.m_musicKeyList = new List<int>((IEnumerable<int>) MonoSingleton<MenuJukeboxDataManager>.Instance.MusicList.Keys);
     this.m_uIScrollViewCamera.OnFilter(MonoSingleton<MenuJukeboxDataManager>.Instance.MusicList.Count, true);
   }
 
@@ -54,7 +55,7 @@ public class DialogContWMusicListScrollMain : MonoBehaviour {
 
   /// <summary>
   /// Called by the scroll view for each item it fills; index must be below the key list count taken
-  /// in OnAwake.
+  /// in OnAwake or OnFilter.
   /// </summary>
   private void insideCallBack(int index, GameObject prefab) {
     int key = this.m_musicKeyList[index];
