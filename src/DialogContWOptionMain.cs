@@ -756,6 +756,10 @@ public class DialogContWOptionMain : MonoBehaviour
                     waitEndTime = 0f;
                 }
             }
+            else
+            {
+                _waitingSec = 0f;
+            }
         }
         else
         {
