@@ -55,7 +55,7 @@ public class DigestCLinkSkillPaneMain : MonoBehaviour
         break;
     }
     // The multiplier becomes a bonus percent, rounded down: 1.25 gives 25 and 1.0 gives 0.
-    double Percent = Math.Floor((mAttr * 100) - 100);
+    double Percent = Math.Floor(Math.Round((mAttr * 100) - 100, 4));
     text = Percent.ToString();
 
     m_labelSkillInfo.text = Sys.GetFixedString(m_labelSkillInfo, stringAttr, text);
