@@ -2,6 +2,7 @@ using Flux;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 
 public class DigestMainFluxManager : BaseFluxManager<DigestMainFluxManager> {
@@ -140,10 +141,10 @@ public class DigestMainFluxManager : BaseFluxManager<DigestMainFluxManager> {
                                                 null);    //ロード完了時に行う処理
         // Volume, fade and seek values are stored as strings and parsed here; a value float.Parse
         // cannot read throws and aborts setup.
-        appCueSheet.setStatus(float.Parse(digestSoundDataList[keysSound[i]].mVolume),   //ボリューム
-                                                          false, float.Parse(digestSoundDataList[keysSound[i]].mFadeInTime),  //フェードイン時間
-                                                          float.Parse(digestSoundDataList[keysSound[i]].mFadeOutTime));   //フェードアウト時間
-        appCueSheet.setSeek(float.Parse(digestSoundDataList[keysSound[i]].mSeekSecond));  //シーク
+        appCueSheet.setStatus(float.Parse(digestSoundDataList[keysSound[i]].mVolume, CultureInfo.InvariantCulture),   //ボリューム
+                                                          false, float.Parse(digestSoundDataList[keysSound[i]].mFadeInTime, CultureInfo.InvariantCulture),  //フェードイン時間
+                                                          float.Parse(digestSoundDataList[keysSound[i]].mFadeOutTime, CultureInfo.InvariantCulture));   //フェードアウト時間
+        appCueSheet.setSeek(float.Parse(digestSoundDataList[keysSound[i]].mSeekSecond, CultureInfo.InvariantCulture));  //シーク
         appCueSheetList.Add(digestSoundDataList[keysSound[i]].mSeq, appCueSheet);
       }
 
@@ -167,13 +168,13 @@ public class DigestMainFluxManager : BaseFluxManager<DigestMainFluxManager> {
         string tempCueName = digestSoundDataList[keysSound[i]].mCueName;
         // playList keeps each cue to a single play call even though the start condition stays true
         // on every later frame.
-        if (float.Parse(digestSoundDataList[keysSound[i]].mStartSecond) <= m_timer && !playList.Contains(digestSoundDataList[keysSound[i]].mSeq) == true) {
+        if (float.Parse(digestSoundDataList[keysSound[i]].mStartSecond, CultureInfo.InvariantCulture) <= m_timer && !playList.Contains(digestSoundDataList[keysSound[i]].mSeq) == true) {
           playList.Add(digestSoundDataList[keysSound[i]].mSeq);
           appCueSheetList[digestSoundDataList[keysSound[i]].mSeq].play(tempCueName, null);
         }
         // Once the end second passes, stop is called again on every frame; a cue whose end is
         // before its start is stopped each frame and still played once.
-        if (float.Parse(digestSoundDataList[keysSound[i]].mEndSecond) <= m_timer) {
+        if (float.Parse(digestSoundDataList[keysSound[i]].mEndSecond, CultureInfo.InvariantCulture) <= m_timer) {
           appCueSheetList[digestSoundDataList[keysSound[i]].mSeq].stop(tempCueName, false);
         }
       }
