@@ -128,12 +128,12 @@ public partial class DigestUnitSelCtrlBtnSet {
 			}
 		});
 
-		wkAscr = mMaybePtBtn.AddComponent<AnimationStateChecker>();
-		wkAscr.Initialize(() => {
+		AnimationStateChecker wkAscrEmo = mMaybePtBtn.AddComponent<AnimationStateChecker>();
+		wkAscrEmo.Initialize(() => {
 			if (null != a_endEmo)
 			{
 				a_endEmo(mMaybePtBtn);
-				UnityEngine.Object.Destroy(wkAscr);
+				UnityEngine.Object.Destroy(wkAscrEmo);
 			}
 		});
 
@@ -162,12 +162,12 @@ public partial class DigestUnitSelCtrlBtnSet {
 			}
 		});
 
-		wkAscr = mMaybePtBtn.AddComponent<AnimationStateChecker>();
-		wkAscr.Initialize(() => {
+		AnimationStateChecker wkAscrEmo = mMaybePtBtn.AddComponent<AnimationStateChecker>();
+		wkAscrEmo.Initialize(() => {
 			if (null != a_endEmo)
 			{
 				a_endEmo(mMaybePtBtn);
-				UnityEngine.Object.Destroy(wkAscr);
+				UnityEngine.Object.Destroy(wkAscrEmo);
 			}
 		});
 
