@@ -291,12 +291,15 @@ public partial class DigestUnitSelCtrlUnit : MonoBehaviour
         // The six satisfy points are reset to encrypted zero before any early return, so a deck
         // that cannot be computed shows zero at every boost level instead of a value left over
         // from a previous call.
-        AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].satisfyPoint = new Int64[]
+        if (AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_] != null)
         {
-            ((ProtectionSorceryDouble)0).OutputCrypted(),((ProtectionSorceryDouble)0).OutputCrypted(),
-            ((ProtectionSorceryDouble)0).OutputCrypted(),((ProtectionSorceryDouble)0).OutputCrypted(),
-            ((ProtectionSorceryDouble)0).OutputCrypted(),((ProtectionSorceryDouble)0).OutputCrypted()
-        };
+            AppScene<AppSceneDigest>.Instance.DigestDataInfo.DeckInfo[unitNo_].satisfyPoint = new Int64[]
+            {
+                ((ProtectionSorceryDouble)0).OutputCrypted(),((ProtectionSorceryDouble)0).OutputCrypted(),
+                ((ProtectionSorceryDouble)0).OutputCrypted(),((ProtectionSorceryDouble)0).OutputCrypted(),
+                ((ProtectionSorceryDouble)0).OutputCrypted(),((ProtectionSorceryDouble)0).OutputCrypted()
+            };
+        }
 
         // With no guest selected there is nothing to compute, so every boost level stays at zero.
         if (AppScene<AppSceneDigest>.Instance.DigestDataInfo.PlayInfo.GuestPlayerId == 0)
