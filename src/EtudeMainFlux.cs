@@ -442,10 +442,10 @@ public class EtudeMainFlux : BaseFluxManager<EtudeMainFlux>
         var battle020EnmIn04 = battle020EnmIn02.GetComponent<FSequence>();
         var battle020EnmIn05Syuden = createInstanceFSequence("Prefab/3D/EtudeMain/Sequence/Common/Battle_MyChr01_020_EnmIn.prefab");
         var battle020EnmIn06Syuden = createInstanceFSequence("Prefab/3D/EtudeMain/Sequence/Common/Battle_MyChr11_020_EnmIn.prefab");
-        var battle020EnmIn07Syuden = cloneFSequence(battle020EnmIn06Syuden, "Battle_EnmChr21_010_AllIn", syudenAdlibPath, string.Format(syudenPath, 21));
-        var battle020EnmIn08Syuden = cloneFSequence(battle020EnmIn06Syuden, "Battle_EnmChr31_010_AllIn", syudenAdlibPath, string.Format(syudenPath, 31));
-        var battle020EnmIn09Syuden = cloneFSequence(battle020EnmIn06Syuden, "Battle_EnmChr41_010_AllIn", syudenAdlibPath, string.Format(syudenPath, 41));
-        var battle020EnmIn07Kakuen = cloneFSequence(battle020EnmIn06Syuden, "Battle_EnmChr03_010_AllIn", syudenAdlibPath, string.Format(syudenPath, 3));
+        var battle020EnmIn07Syuden = cloneFSequence(battle020EnmIn06Syuden, "Battle_EnmChr21_010_AllIn", string.Format(syudenPath, 11), string.Format(syudenPath, 21));
+        var battle020EnmIn08Syuden = cloneFSequence(battle020EnmIn06Syuden, "Battle_EnmChr31_010_AllIn", string.Format(syudenPath, 11), string.Format(syudenPath, 31));
+        var battle020EnmIn09Syuden = cloneFSequence(battle020EnmIn06Syuden, "Battle_EnmChr41_010_AllIn", string.Format(syudenPath, 11), string.Format(syudenPath, 41));
+        var battle020EnmIn07Kakuen = cloneFSequence(battle020EnmIn06Syuden, "Battle_EnmChr03_010_AllIn", string.Format(syudenPath, 11), string.Format(syudenPath, 3));
         var battle020EnmIn08Enm = createInstanceFSequence("Prefab/3D/EtudeMain/Sequence/Common/Battle_EnmChr02_020_EnmIn.prefab");
         var battle020EnmIn09EnmCopy01 = createInstanceFSequence("Prefab/3D/EtudeMain/Sequence/Common/Battle_EnmChr12_020_EnmIn.prefab");
         var battle020EnmIn10EnmCopy02 = createInstanceFSequence("Prefab/3D/EtudeMain/Sequence/Common/Battle_EnmChr22_020_EnmIn.prefab");
