@@ -121,9 +121,9 @@ public class EtudePoint : MonoBehaviour
 				}
 				seTiming++;
 				effectRate = Mathf.Min(effectRate + Time.deltaTime, animeTime);
-				// The cast to int limits the in-progress value to the int range, so a getPoint
-				// above that range never satisfies the exit test.
-				int tmpTotalPt = (int)Mathf.Lerp(0f, getPoint, effectRate / animeTime);
+				// The in-progress value is held as a long and equals getPoint exactly once
+				// effectRate reaches animeTime.
+				long tmpTotalPt = (effectRate >= animeTime) ? getPoint : (long)(getPoint * (double)(effectRate / animeTime));
 				long addPoint = getPoint - tmpTotalPt;
 				long rnPoint = nowPoint + tmpTotalPt;
 				setPointSprite(m_numPt, rnPoint);
