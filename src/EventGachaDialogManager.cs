@@ -535,7 +535,7 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
         }
         // The dialog is created only once, so its create-time labels are stale on later results.
         // The retry label is re-applied on every show.
-        _playGachaResultDialog.button.btnCenterLabel.text = btnRightLabel;
+        _playGachaResultDialog.button.btnLeftLabel.text = btnRightLabel;
 
         EventGachaResultDialog dialog = _playGachaResultDialog.ui.GetComponent<EventGachaResultDialog>();
 
@@ -619,9 +619,12 @@ public class EventGachaDialogManager : MonoSingleton<EventGachaDialogManager>
                             {
                                 AppScene<AppSceneEventGacha>.Instance.boxAllCompleteFlag = false;
                                 boxRevival();
-                                // This is invoked without a null check, unlike the other call
+                                // This is invoked with a null check, like the other call
                                 // sites.
-                                m_dialogFinishDelegate();
+                                if (m_dialogFinishDelegate != null)
+                                {
+                                    m_dialogFinishDelegate();
+                                }
                                 BoxRevivalDialog();
                             }
                             // The complete flag is reset on the cached server response so that
