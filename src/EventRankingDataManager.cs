@@ -244,13 +244,18 @@ public class EventRankingDataManager : MonoSingleton<EventRankingDataManager>
 
         App.Log( "ranking search count:" + count );
 
+        if ( this.m_download.IsError )
+        {
+            this.m_download.Clear();
+        }
+
         for ( int i = 0 ;i < count ;++ i )
         {
             this.m_download.Add( this.m_searchs[ i ].Download() );
         }
 
-        // Clear runs only on success, after finish_. After an error, the queued requests and the
-        // error flag are kept.
+        // Clear runs on success, after finish_. After an error, the queued requests and the
+        // error flag are kept until the next search starts.
         IEnumerator download = this.m_download.Start( () =>
         {
             if ( finish_ != null )
