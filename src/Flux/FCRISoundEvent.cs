@@ -59,6 +59,9 @@ namespace Flux
 				// プレイヤー上か
 				TriggerInit();
 			}
+			if (m_soundData == null) {
+				return;
+			}
 			switch(m_data.m_action) {
 			case FCRISoundAction.Play:
 				m_soundData.Play(FluxCriBaseManager.FluxSoundData.PlayType.NONE);
@@ -92,7 +95,7 @@ namespace Flux
 		protected override void OnFinish() {
 			// ChangeVolume events never stop the sound at finish; Play and Stop events stop it
 			// only when m_finish is set.
-			if (m_data.m_action != FCRISoundAction.ChangeVolume) {
+			if (m_soundData != null && m_data.m_action != FCRISoundAction.ChangeVolume) {
 				if (m_data.m_finish) {
 					m_soundData.Stop(false);
 				}
@@ -101,7 +104,9 @@ namespace Flux
 
 		/// <summary>中断処理</summary>
 		protected override void OnStop() {
-			m_soundData.Stop(false);
+			if (m_soundData != null) {
+				m_soundData.Stop(false);
+			}
 		}
 
 		/// <summary>アップデート</summary>
