@@ -120,7 +120,7 @@ namespace Flux
 		protected override void OnFinish() {
 			// ChangeVolume events never stop the voice at finish; others stop it only when
 			// m_finish is set.
-			if (m_data.m_action != FCRISoundAction.ChangeVolume) {
+			if (m_voiceData != null && m_data.m_action != FCRISoundAction.ChangeVolume) {
 				if (m_data.m_finish) {
 					m_voiceData.Stop(false);
 				}
@@ -131,7 +131,9 @@ namespace Flux
 		/// 中断処理
 		/// </summary>
 		protected override void OnStop() {
-			m_voiceData.Stop(false);
+			if (m_voiceData != null) {
+				m_voiceData.Stop(false);
+			}
 		}
 
 		/// <summary>
