@@ -60,6 +60,7 @@ namespace Flux
         /// </summary>
         protected IEnumerator animationEndCall(Animator anime_, Action call_)
         {
+            yield return null;
             while(anime_!=null && anime_.GetCurrentAnimatorStateInfo(0).normalizedTime < 1f)
             {
                 yield return null;
