@@ -42,6 +42,7 @@ namespace Flux
 
         protected override void OnTrigger(float timeSinceTrigger)
         {
+            m_prevTime = 0f;
             if( MonoSingleton<FluxManager>.Instance == null) { return; }
 
             // The animation starts in the callback. script is the value GetScript returned and may
