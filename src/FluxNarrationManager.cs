@@ -33,10 +33,10 @@ public class FluxNarrationManager : MonoBehaviour {
 	 *  Update Script
 	 **/
 	public NarrationScript GetScript(FNarrationData narrationData_, Action result_ = null) {
-		// Font size is applied after the text is set, and only when a script is bound and data has
+		// Font size is applied before the text is set, and only when a script is bound and data has
 		// been loaded.
+		if (m_script != null && m_data != null) m_script.NarrationLabelFxText.fontSize = narrationData_.m_fontSize;
 		NarrationScript _return = getScript(narrationData_.m_narrationId, result_);
-		if (_return != null) _return.NarrationLabelFxText.fontSize = narrationData_.m_fontSize;
 		return _return;
 	}
 
