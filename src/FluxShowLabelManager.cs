@@ -42,7 +42,7 @@ public class FluxShowLabelManager : MonoBehaviour {
 		int count;
 		if(script != null) {
 			if(m_labelInfo == null) {
-				// The tag comes only from the first asset loaded by path and is then used for
+				// The tag comes from the first info asset loaded by path and is then used for
 				// every instance created in getScript.
 				m_tagName = tagName_;
 				m_labelInfo = new Dictionary<int, FluxShowLabelInfoLabel>();
@@ -70,7 +70,7 @@ public class FluxShowLabelManager : MonoBehaviour {
 		T script = AppResourceManager.Load<T>(resourcePath_, tagName_) as T;
 		if(script != null) {
 			if(m_textData == null) {
-				m_tagName = tagName_;
+				if(m_labelInfo == null) m_tagName = tagName_;
 				m_textData = new Dictionary<int, FluxShowLabelData>();
 			}
 			int count = script.dataList.Length;
@@ -134,9 +134,9 @@ public class FluxShowLabelManager : MonoBehaviour {
 		}
 		int count = poolList.Count;
 		for(int i = 0; i < count; ++i) {
-			// activeInHierarchy is also false when an ancestor is inactive, so a label under a
-			// hidden parent can be taken back from it.
-			if(!poolList[i].gameObject.activeInHierarchy) {
+			// activeSelf is false only for labels deactivated on return to the pool, so a label
+			// under a hidden parent stays with it.
+			if(!poolList[i].gameObject.activeSelf) {
 				poolList[i].gameObject.transform.parent = gameObject.transform;
 				poolList[i].gameObject.SetActive(true);
 				script = poolList[i];
