@@ -9,14 +9,14 @@ public class FluxSoundScriptableObject : ScriptableObject
 
     /// <summary>
     /// Fills the empty last slot, else grows by one and appends. A null dataList ignores the call;
-    /// a zero-length one throws.
+    /// a zero-length one grows by one to hold it.
     /// </summary>
     public void Add(FluxSoundScriptableData data_)
     {
         if (dataList != null)
         {
             int length = dataList.Length;
-            if (dataList[length - 1] != null)
+            if (length == 0 || dataList[length - 1] != null)
             {
                 Array.Resize<FluxSoundScriptableData>(ref dataList, length + 1);
                 dataList[length] = data_;
