@@ -211,11 +211,15 @@ public class GMToolPanel : MonoBehaviour
         Comm.Core.Api.Gmtool.Makemaster.Request.Main reqData = new Comm.Core.Api.Gmtool.Makemaster.Request.Main();
         reqData.make_master_time = MakeMasterTime;
         // Only an OK status changes taskCount and basicId. Any other status leaves them as they
-        // are and the next item is not started here.
+        // are, logs the error and lets the next Update start the following item.
         SysRequest.Request(Comm.Api.enApiType.GmtoolMakemaster, (Comm.Api.enStatusCode statusCode) =>
         {
             if (statusCode != Comm.Api.enStatusCode.OK)
             {
+                Debug.LogError("GmtoolMakemaster failed: " + statusCode);
+                listWarningTips.Add("[FF0000FF]发送时间{" + MakeMasterTime + "}失败：" + statusCode + "[-]");
+                MakeMasterTime = string.Empty;
+                bShowResult = true;
             
             }
             else
