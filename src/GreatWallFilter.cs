@@ -159,9 +159,13 @@ public class GreatWallFilter : MonoSingleton<GreatWallFilter>
         {
             if (str.IndexOf(listWordFilters[i], StringComparison.CurrentCultureIgnoreCase) >= 0)
             {
-                // Replace is case-sensitive, so a word found with different case is detected above
-                // but left in place here.
-                str = str.Replace(listWordFilters[i], replaceStr);
+                // Each occurrence is replaced regardless of case, matching the detection above.
+                int idx = str.IndexOf(listWordFilters[i], StringComparison.CurrentCultureIgnoreCase);
+                while (idx >= 0)
+                {
+                    str = str.Substring(0, idx) + replaceStr + str.Substring(Math.Min(str.Length, idx + listWordFilters[i].Length));
+                    idx = str.IndexOf(listWordFilters[i], idx + replaceStr.Length, StringComparison.CurrentCultureIgnoreCase);
+                }
             }
         }
         return str;
