@@ -16,6 +16,8 @@ public class HandoverDialogManager : MonoSingleton<HandoverDialogManager>
 
 	private UIDialog m_dialogWebView;
 
+	private Action m_okDel;
+
 	public void InWebViewTwitter(Action finishDel)
 	{
 		if (m_dialogWebView == null)
@@ -112,6 +114,7 @@ public class HandoverDialogManager : MonoSingleton<HandoverDialogManager>
 
 	private void inSimpleNePo(string titleText, string uiText, Action finishDel, Action okDel)
 	{
+		m_okDel = okDel;
 		if (m_dialogSimpleNePo == null)
 		{
 			// Only "No" closes the dialog; "Yes" runs okDel and leaves closing to the caller
@@ -121,9 +124,9 @@ public class HandoverDialogManager : MonoSingleton<HandoverDialogManager>
 				m_dialogSimpleNePo.Out();
 			}, SysString.GetCommon(FixedStringAppStringCmn.ID.Btn_Yes), delegate
 			{
-				if (okDel != null)
+				if (m_okDel != null)
 				{
-					okDel();
+					m_okDel();
 				}
 			}, App.UI.Front, "Handover");
 			// Gives the "No" button the close click sound.
