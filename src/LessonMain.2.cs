@@ -623,12 +623,12 @@ public partial class LessonMain : MonoBehaviour
      ********************/
 	void tensionGaugeUp()
 	{
-		// Runs only when add_point is non-zero. The stored tension is capped at 100.
+		// Runs only when add_tension is non-zero. The stored tension is capped at 100.
 		int tempValue			=	0;
 		int soto				=	0;
 		int uti					=	0;
 
-		if (AppScene<AppSceneLesson>.Instance.LessonStep.body.add_point	!=	0)
+		if (AppScene<AppSceneLesson>.Instance.LessonStep.body.add_tension	!=	0)
 		{
 			tempValue			=	_myTensionValue	+	AppScene<AppSceneLesson>.Instance.LessonStep.body.add_tension;
 			if (tempValue	>	100)
@@ -646,9 +646,21 @@ public partial class LessonMain : MonoBehaviour
 			}
 			uti		=	(soto	+	AppScene<AppSceneLesson>	.Instance.LessonStep.body.add_tension)/10;
 
-			_myTensionValue	=	tempValue;
-			StartCoroutine(tensionGaugeAnimation(uti));
+			StartCoroutine(tensionGaugeUpAnimation(uti, tempValue));
 		}		
+	}
+
+	/********************
+     * テンションゲージアニメーション後に値を確定する
+     * @param addLevel_		テンション追加分
+     * @param finalValue_	確定するテンション値
+     * @param initFlag_		テンション初期化フラグ
+     * @return IEnumerator
+     ********************/
+	private IEnumerator tensionGaugeUpAnimation(int addLevel_, int finalValue_, bool initFlag_ = false)
+	{
+		yield	return	StartCoroutine(tensionGaugeAnimation(addLevel_, initFlag_));
+		_myTensionValue	=	finalValue_;
 	}
 
 	/********************

@@ -654,7 +654,7 @@ public partial class LessonMain : MonoBehaviour {
         // テンションゲージのレベル（０〜４）表示
         int starCount = _myTensionValue  / 10;
         // テンションゲージアニメーションコルーチン
-        StartCoroutine (tensionGaugeAnimation (starCount, true));
+        StartCoroutine (tensionGaugeUpAnimation (starCount, _myTensionValue, true));
 
         // 親密度ゲージ初期設定
         if (_crosenessList [0] >= 30) {
