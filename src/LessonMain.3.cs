@@ -24,29 +24,29 @@ public partial class LessonMain : MonoBehaviour
         }
         
         // A card entry with no id makes ResourcesDownLoad use item id 0.
-        ResourcesDownLoad((int)PlayerAccountLesson.ItemType.CardID, null);
-        ResourcesDownLoad((int)PlayerAccountLesson.ItemType.Item, 81);
-        ResourcesDownLoad((int)PlayerAccountLesson.ItemType.Item, 78);
-        ResourcesDownLoad((int)PlayerAccountLesson.ItemType.Item, 80);
+        StartCoroutine(ResourcesDownLoad((int)PlayerAccountLesson.ItemType.CardID, null));
+        StartCoroutine(ResourcesDownLoad((int)PlayerAccountLesson.ItemType.Item, 81));
+        StartCoroutine(ResourcesDownLoad((int)PlayerAccountLesson.ItemType.Item, 78));
+        StartCoroutine(ResourcesDownLoad((int)PlayerAccountLesson.ItemType.Item, 80));
 
         // The extra item graphics are fetched only when the matching season or flag state is set
         // for this result.
         if (AppScene<AppSceneLesson>.Instance.IsSeasonWinner)
         {
-            ResourcesDownLoad((int)PlayerAccountLesson.ItemType.Item, 105);
+            StartCoroutine(ResourcesDownLoad((int)PlayerAccountLesson.ItemType.Item, 105));
         }
 
         if (SysHintable.AdvanceTermNewFlag > 0)
         {
-            ResourcesDownLoad((int)PlayerAccountLesson.ItemType.Item, 106);
+            StartCoroutine(ResourcesDownLoad((int)PlayerAccountLesson.ItemType.Item, 106));
         }
 
         if (SysHintable.RankUpFlag > 0)
         {
             // The rank-up pair uses the user's rank as the card record id for the material
             // profile.
-            ResourcesDownLoad((int)PlayerAccountLesson.ItemType.CardEvoMaterialID,   SysUser.GetUserRank());
-            ResourcesDownLoad((int)PlayerAccountLesson.ItemType.CardEvoMaterialIncID, null);
+            StartCoroutine(ResourcesDownLoad((int)PlayerAccountLesson.ItemType.CardEvoMaterialID,   SysUser.GetUserRank()));
+            StartCoroutine(ResourcesDownLoad((int)PlayerAccountLesson.ItemType.CardEvoMaterialIncID, null));
         }
 
         LiberPanelUIEffectPlay liberPanelUIEffectPlay =
