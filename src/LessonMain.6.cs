@@ -368,9 +368,9 @@ public partial class LessonMain : MonoBehaviour
         viewValue = 0;
         viewValueMax = 1;
 
-        // With _addExpValue 3, the loop draws values 1, 2, 3 and 4 before viewValue passes 3. The
-        // last step therefore goes one past the gain.
-        while (viewValue <= _addExpValue)
+        // With _addExpValue 3, the loop draws values 1, 2 and 3 and stops once viewValue reaches 3.
+        // The last step therefore matches the gain.
+        while (viewValue < _addExpValue)
         {
             for (int index = 1; index < count_; index++)
             {
