@@ -115,9 +115,9 @@ public partial class LessonMain{
                     // history dialog lists only messages already shown.
                     _displayLogCount++;
                     logContentAnimation(i);
-                    // The delay grows with speed. At speed 1 each message takes 0.4 seconds, and
-                    // at speed 2 it takes 0.8.
-                    yield return new WaitForSeconds(0.4f * speed);
+                    // The delay shrinks as speed grows. At speed 1 each message takes 0.4 seconds, and
+                    // at speed 2 it takes 0.2.
+                    yield return new WaitForSeconds(0.4f / speed);
                 }
 				yield return gameObjectUISpriteFadeIn(ctrlMemoChgtxtBase);
 
