@@ -220,7 +220,7 @@ public partial class  LessonMain : MonoBehaviour
       LessonResult.instance.ctrlCheBelt05CtrlInfoCtrlParamLabelSrNum.GetComponent<UILabel>().text = string.Format(LessonResult.instance.ctrlCheBelt05CtrlInfoCtrlParamLabelSrNum.GetComponent<UILabel>().text, statusBaseCard.serious, statusAfterCard.serious);
     }
 
-    if (!(_unitLevelUpFlag[0] == _unitLevelUpFlag[1] == _unitLevelUpFlag[2] == _unitLevelUpFlag[3] == _unitLevelUpFlag[4]))
+    if (!(_unitLevelUpFlag[0] || _unitLevelUpFlag[1] || _unitLevelUpFlag[2] || _unitLevelUpFlag[3] || _unitLevelUpFlag[4]))
     {
       wait = false;
     }
