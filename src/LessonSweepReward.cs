@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// This shows the items gained from a lesson sweep as up to eight icon slots, merging entries that
-/// share an option ID.
+/// share a type and an option ID.
 /// </summary>
 public class LessonSweepReward : MonoBehaviour {
 
@@ -124,7 +124,7 @@ public class LessonSweepReward : MonoBehaviour {
 		public int type;
 		public int num;
 		/// <summary>
-		/// Entries without an option ID are never shown, unless one happens to be the first entry.
+		/// Entries without an option ID are merged by type like the others.
 		/// </summary>
 		public int? optionId;
 	}
@@ -189,17 +189,16 @@ public class LessonSweepReward : MonoBehaviour {
 					//データ項目が0個ならそのまま追加
 					lessonClearItems.Add(item);
 				}
-				else if( item.optionId.HasValue == true )
+				else
 				{
 					//データ項目が一個もしくはそれ以上ある場合はダブリを整理しながらデータ格納
 					bool isData = false;
 
 					for( int index = 0 ; index < listNum ; index++ )
 					{
-						// Duplicates are found only by option ID, so two different item types that
-						// share an option ID are summed into one slot under the first type. For
-						// example, drops of 2 and 3 with option 5 show as a single slot with 5.
-						if( lessonClearItems[index].optionId == item.optionId)
+						// Duplicates are found by type and option ID, so two different item types that
+						// share an option ID keep separate slots.
+						if( lessonClearItems[index].type == item.type && lessonClearItems[index].optionId == item.optionId)
 						{
 							// isData ends as true only when no earlier entry matched, because any
 							// match breaks out of the loop with it set to false.
@@ -222,12 +221,6 @@ public class LessonSweepReward : MonoBehaviour {
 						lessonClearItems.Add(item);
 					}
 				}
-				else
-				{
-					// A later entry with a null option ID is dropped and only logged, so it never
-					// reaches a slot.
-					App.Log("lessonClearItem.optionId NULL");
-				}
 			}		
 		}
 		
@@ -238,10 +231,10 @@ public class LessonSweepReward : MonoBehaviour {
 		List<GameObject> dropItemIcons = new List<GameObject>();
 		List<GameObject> dropItemNums = new List<GameObject>();
 		
-		int itemsNum = lessonClearItems.Count;
+		int itemsNum = Mathf.Min(lessonClearItems.Count, 8);
 		
-		// Slots are filled in list order, from slot 1 upward. With more than eight merged entries,
-		// the ninth adds no slot, and dropItems[i - 1] then throws ArgumentOutOfRangeException.
+		// Slots are filled in list order, from slot 1 upward. Only the first eight merged entries
+		// are shown, one per slot.
 		for (int i = 1; i <= itemsNum; i++)
 		{
 			switch (i)
