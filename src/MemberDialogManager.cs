@@ -54,10 +54,12 @@ public class MemberDialogManager : MonoSingleton<MemberDialogManager>
 
     UIDialog            m_unitGenreRecommend;             string m_unitGenreRecommendTitle;
                                                          Action<MemberRecommendDigest.SelectParam, MemberRecommendDigest.SelectAttribute> m_genreRecommendDel;
+                                                         Action m_genreRecommendCancelDel;
                                                          MemberRecommendDigest m_memberRecommendDigest;
                                                          
     UIDialog            m_levelUpRecommended;            string m_levelUpRecommendedTitle;
                                                          MemberLevelUpRecommended m_memberLevleUpRecommended;
+                                                         Action<MemberLevelUpRecommended.ButtonType> m_levelUpRecommendedFinishDel;
 
     UIDialogContM_ItemInfo m_dialogContMItemInfo;
 
@@ -252,10 +254,12 @@ public class MemberDialogManager : MonoSingleton<MemberDialogManager>
     {
         if (m_profileDialog == null)
         {
-            // The album card view is built without a close callback. If the album overload opens
-            // it first, the user-card overload reuses it and profileDialogCallback never fires.
-            m_profileDialog = UIDialogManager.CreateCardDetail(null, App.UI.Fore, "Member");
+            // The album card view shares the dialog with the user-card view, so it is built with
+            // the same close callback.
+            m_profileDialog = UIDialogManager.CreateCardDetail(profileDialogCallback, App.UI.Fore, "Member");
         }
+        // An album card is no user card, so its close updates none.
+        m_cardNum = 0;
 
         m_profileDialog.InAlbumCard(cardId_);
     }
@@ -272,7 +276,7 @@ public class MemberDialogManager : MonoSingleton<MemberDialogManager>
 
     void profileDialogCallback()
     {
-        if (m_profileUpdateDel != null)
+        if (m_profileUpdateDel != null && m_cardNum != 0)
             m_profileUpdateDel(m_cardNum);
     }
     #endregion
@@ -509,13 +513,12 @@ public class MemberDialogManager : MonoSingleton<MemberDialogManager>
             }, 
             App.UI.Front, "Member");
 
-            // This assignment sits inside the creation block, so it runs once, and the saved name
-            // for a cancel to fall back to is only seeded here.
-            if (okDel != null)
-                m_unitNameOkDel = okDel;
-            m_rearUnitNameStr = unitName;
             m_unitNameDialog.ui.GetComponent<MemberInputUnit>().OnStart();
         }
+        // Set on every open, so the OK delegate and the saved name for a cancel to fall back to
+        // belong to the current caller.
+        m_unitNameOkDel = okDel;
+        m_rearUnitNameStr = unitName;
         // Runs before OnSet so the OK button state and any filtered text match the initial name.
         // An unchanged, empty or banned name leaves OK disabled.
         sameUnitNameCheck(unitName);
@@ -658,6 +661,7 @@ public class MemberDialogManager : MonoSingleton<MemberDialogManager>
             m_genreRecommendDel = null;
 
         m_genreRecommendDel = okDel;
+        m_genreRecommendCancelDel = cancelDel;
         if (m_unitGenreRecommend == null)
         {
             m_unitGenreRecommend = UIDialogManager.Create(
@@ -669,12 +673,11 @@ public class MemberDialogManager : MonoSingleton<MemberDialogManager>
             m_cancelStr,
             (obj) => 
             {
-                // cancelDel is captured from the first call only, because this lambda is built
-                // once. Later callers' cancel delegates are ignored.
+                // The cancel delegate is read from the field that each open sets.
                 m_unitGenreRecommend.Out((obj_2) => 
                 {
-                    if (cancelDel != null)
-                        cancelDel();
+                    if (m_genreRecommendCancelDel != null)
+                        m_genreRecommendCancelDel();
 
                     m_memberRecommendDigest.OnCancelButton();
                 }, null);
@@ -745,6 +748,7 @@ public class MemberDialogManager : MonoSingleton<MemberDialogManager>
 
     public void LevelUpRecommendedDialogOpen(Action<MemberLevelUpRecommended.ButtonType> finishDel_)
     {
+        m_levelUpRecommendedFinishDel = finishDel_;
         if (m_levelUpRecommended == null)
         {
             m_levelUpRecommended = UIDialogManager.Create(
@@ -767,10 +771,9 @@ public class MemberDialogManager : MonoSingleton<MemberDialogManager>
                 m_levelUpRecommended.Out((obj2) =>
                 {
                     m_memberLevleUpRecommended.OnOkButton();
-                    // finishDel_ is the delegate captured on first creation, so later calls'
-                    // delegates never run. OnOkButton runs first so SelectButtonType is set before
-                    // it is read.
-                    finishDel_(m_memberLevleUpRecommended.SelectButtonType);
+                    // The finish delegate is read from the field that each open sets. OnOkButton
+                    // runs first so SelectButtonType is set before it is read.
+                    m_levelUpRecommendedFinishDel(m_memberLevleUpRecommended.SelectButtonType);
                 }, null);
             }
             , App.UI.Front, "Member");
