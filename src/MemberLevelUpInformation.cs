@@ -255,7 +255,7 @@ public class LevelUpSelectData
         for (int i = count - 1; i >= 0; i--)
         {
             var selectCardData = selectCardDataList[i];
-            if (selectCardData.cardId == cardId_)
+            if (selectCardData.cardNum == -1 && selectCardData.cardId == cardId_)
             {
                 selectCardDataList.RemoveAt(i);
                 break;
