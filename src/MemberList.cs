@@ -356,8 +356,10 @@ public class MemberList : MemberSortBtn
         switch (AppScene<AppSceneMember>.Instance.listType)
         {
             case AppSceneMember.ListType.LevelUp:
-                defaultSelectSortType = CardSortFilterManager.SortType.CardLevel;
-                MonoSingleton<MemberManager>.Instance.levelUpSortType.TryGetValue(selectSortType_, out defaultSelectSortType);
+                if (!MonoSingleton<MemberManager>.Instance.levelUpSortType.TryGetValue(selectSortType_, out defaultSelectSortType))
+                {
+                    defaultSelectSortType = CardSortFilterManager.SortType.CardLevel;
+                }
                 break;
             case AppSceneMember.ListType.Evolution:
                 defaultSelectSortType = CardSortFilterManager.SortType.BloomCount;
