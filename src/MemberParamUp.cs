@@ -149,9 +149,9 @@ public class MemberParamUp : MemberSortBtn
 				// m_paramInfo is fetched inside the completion callback, so selectCard must not
 				// run before CreateCard finishes, since it calls m_paramInfo.SetInfo.
 				m_paramInfo.Init(m_buttonGroup.GrayedOut, m_buttonGroup.GrayedOutRelease);
-				// Info starts from card 0 rather than NonSelectNum, before any preselected card is
+				// Info starts from NonSelectNum, before any preselected card is
 				// applied.
-				m_paramInfo.SetInfo(0L);
+				m_paramInfo.SetInfo(NonSelectNum);
 				//特訓対象のカードを指定して遷移したとき
 				long _baseCardNum = AppScene<AppSceneMember>.Instance.GetBaseCardNum;
 				// Zero here means no card was handed over from the previous screen; the stored
