@@ -457,7 +457,7 @@ public class MemberUnitItem : MonoBehaviour
 
 					// The favourite deck's card_no_1 keeps -1 for empty instead of null, matching
 					// UnitClear.
-					if (m_cardNum[2] == -1)
+					if (m_cardNum[2] == -1 || m_cardNum[2] == null)
 						deckData.card_no_1 = -1;
 					else
 						deckData.card_no_1 = (long) m_cardNum[2];
