@@ -116,6 +116,7 @@ public class MemberUnitLesson : MemberUnitCommon {
             }
 
             // メインに設定中かのフラグ
+            m_continueDeckMainFlag = false;
             if (m_lessonMainSelectNum != -1 && LessonUnitData[m_lessonMainSelectNum].deck_no == ContinueDeckNo) {
                 m_continueDeckMainFlag = true;
             }
