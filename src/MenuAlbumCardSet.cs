@@ -80,12 +80,12 @@ public class MenuAlbumCardSet : MonoBehaviour
         List<int> tmpUMCardIdList = new List<int>();
         if (possessionOnly == AlbumSortFilterManager.PossessionOnlyType.ON)
         {
-            // Owned-only starts from the user list so unowned slots (0) are left out, then type-2
+            // Owned-only starts from the combined list; unowned slots (0) and type-2
             // cards are removed.
-            tmpUMCardIdList = new List<int>(m_userCardAlbumIdList);
+            tmpUMCardIdList = new List<int>(m_UMCardIdList);
             // With m_UMCardIdList = [5, 0, 7] and 7 of type 2, the OFF list is [5, 0, 7] and the
             // ON list is [5].
-            tmpUMCardIdList.RemoveAll(m_grayedOutList.Contains);
+            tmpUMCardIdList.RemoveAll(id => id == 0 || m_grayedOutList.Contains(id));
         }
         else if (possessionOnly == AlbumSortFilterManager.PossessionOnlyType.OFF)
         {
