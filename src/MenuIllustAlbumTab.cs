@@ -113,11 +113,24 @@ public class MenuIllustAlbumTab : UnityEngine.MonoBehaviour
         // Hiding tabs leaves gaps, so the grid is asked to lay out the remaining ones again.
         uiGrid.repositionNow = true;
 
-        // When neither part 1 nor other has content, no tab is selected and no list is loaded,
-        // even if part 2 or 3 has items.
-        if ( !enableTabList [0] && !enableTabList [3] )
-            return;
-        if ( !enableTabList [0] && enableTabList [3] ) {
+        // When neither part 1 nor other has content, part 2 or else part 3 is selected first.
+        if ( !enableTabList [0] && !enableTabList [3] ) {
+            if ( enableTabList [1] ) {
+                tabButton01.PushButton (false);
+                tabButton02.PushButton (true);
+                tabButton03.PushButton (false);
+                tabButton04.PushButton (false);
+                gameObject.GetComponent<MenuIllustAlbumItemSet> ().SecondPartSet (0);
+                m_currentSection = (int)Section.SecondPart;
+            } else if ( enableTabList [2] ) {
+                tabButton01.PushButton (false);
+                tabButton02.PushButton (false);
+                tabButton03.PushButton (true);
+                tabButton04.PushButton (false);
+                gameObject.GetComponent<MenuIllustAlbumItemSet> ().ThirdPartSet (0);
+                m_currentSection = (int)Section.ThirdPart;
+            }
+        } else if ( !enableTabList [0] && enableTabList [3] ) {
             tabButton01.PushButton (false);
             tabButton02.PushButton (false);
             tabButton03.PushButton (false);
