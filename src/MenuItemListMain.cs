@@ -405,26 +405,17 @@ public class MenuItemListMain : MonoBehaviour
 			}
 			else
 			{
-				// An owned entry with count 0 turns on all three blank texts, even if other
-				// entries later fill those tabs.
+				// An owned entry with count 0 turns on all three blank texts; the checks after
+				// the loop set their final state.
 				ctrlConsumptionBlankText.SetActive(true);
 				ctrlTrainingBlankText.SetActive(true);
 				ctrlOtherBlankText.SetActive(true);
 			}
 		}
 
-		if(!flag1)
-		{
-			ctrlConsumptionBlankText.SetActive(true);
-		}
-		if(!flag2)
-		{
-			ctrlTrainingBlankText.SetActive(true);
-		}
-		if(!flag3)
-		{
-			ctrlOtherBlankText.SetActive(true);
-		}
+		ctrlConsumptionBlankText.SetActive(!flag1);
+		ctrlTrainingBlankText.SetActive(!flag2);
+		ctrlOtherBlankText.SetActive(!flag3);
 
 
 	}//itemListInit
