@@ -24,6 +24,9 @@ public class MenuJukeboxDialogManager : MonoSingleton<MenuJukeboxDialogManager>
     System.Action m_downloadAction;
     System.Action m_downloadCancelAction;
     System.Action m_btn6ItemAction;
+    System.Action m_setMusicItemAction;
+    System.Action m_changeLabelAction;
+    System.Action m_setMarkAction;
 
     /// <summary>
     /// Choice made in the filter dialog but not yet committed; it is copied into
@@ -64,11 +67,11 @@ public class MenuJukeboxDialogManager : MonoSingleton<MenuJukeboxDialogManager>
                         // Commit the pending choice before refreshing the list and its label,
                         // which read the stored value.
                         MonoSingleton<MenuJukeboxDataManager>.Instance.FilterBtn6Value = m_filterBtn6Value;
-                        if(setMusicItem != null){
-                            setMusicItem();
+                        if(m_setMusicItemAction != null){
+                            m_setMusicItemAction();
                         }
-                        if(changeLabel != null){
-                            changeLabel();
+                        if(m_changeLabelAction != null){
+                            m_changeLabelAction();
                         }
                     });
                 }, 
@@ -113,6 +116,10 @@ public class MenuJukeboxDialogManager : MonoSingleton<MenuJukeboxDialogManager>
                 };
             };
         }
+
+        m_filterBtn6Value = MonoSingleton<MenuJukeboxDataManager>.Instance.FilterBtn6Value;
+        m_setMusicItemAction = setMusicItem;
+        m_changeLabelAction = changeLabel;
 
         // Light the button that matches the stored filter and arm the undo for it; a value outside
         // 0 to 2 lights nothing.
@@ -263,7 +270,9 @@ public class MenuJukeboxDialogManager : MonoSingleton<MenuJukeboxDialogManager>
                 (obj) => {
                     m_appDialogSetMusic.Out(obj_2 => {
                         MonoSingleton<MenuJukeboxDataManager>.Instance.SetLocalData();
-                        onSetMarkAction();
+                        if(m_setMarkAction != null){
+                            m_setMarkAction();
+                        }
                     });
                 }, 
                 App.UI.Front,
@@ -273,6 +282,8 @@ public class MenuJukeboxDialogManager : MonoSingleton<MenuJukeboxDialogManager>
             m_dialogContLSetMusicMain = m_appDialogSetMusic.ui.GetComponent<DialogContLSetMusicMain>();
             m_dialogContLSetMusicMain.OnAwake();
         }
+
+        m_setMarkAction = onSetMarkAction;
 
         // Cover art is refreshed on every opening, not only on creation.
         m_dialogContLSetMusicMain.SetJacket();
