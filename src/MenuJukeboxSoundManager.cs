@@ -171,11 +171,12 @@ public class MenuJukeboxSoundManager : MonoSingleton<MenuJukeboxSoundManager> {
 		if (null != m_appCueSheet) {
 			// 停止アクション
 			m_stopAction = ( action_ ) => {
+				AppCueSheet stoppedSheet = m_appCueSheet;
 				m_appCueSheet.stop();
 				m_appCueSheet.setPlayEndFunc(getNomalCueName(musicId_), () => {
 					// The sheet is kept when it is the same object as the list preview sheet, so
 					// the preview keeps its loaded data.
-					if(m_appCueSheet != m_appCueSheetRust) {
+					if(stoppedSheet != m_appCueSheetRust) {
 						MonoSingleton<AppCueSheetManager>.Instance.removeCueSheet(getCueSheetName(musicId_));
 					}
 					action_();
