@@ -28,6 +28,12 @@ public class MenuProfileCard : MonoBehaviour
     /// <param name="cardNum">カードナンバー</param>
     public void cardSet(long cardNum)
     {
+        if (cardNum == -1L)
+        {
+            plusMark.SetActive(false);
+            setTexture(cardNum);
+            return;
+        }
         var playerCard = SysUser.GetCardObject(cardNum);
         var playerMCard = SysMaster.GetCardObject(playerCard.card_id);
         var rarity = 0;
