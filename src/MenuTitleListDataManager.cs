@@ -213,6 +213,9 @@ public class MenuTitleListDataManager : MonoSingleton<MenuTitleListDataManager> 
 						// リストが取り出せたらチェック
 						if (req.IsError) {
 							isError = true;
+							if (null != finish_) {
+								finish_();
+							}
 							yield break;
 						}
 					}
