@@ -112,6 +112,10 @@ public class MypageMain : MonoBehaviour {
 
     void bannerScroll()
     {
+        if (_bannerList == null || _bannerList.Length == 0)
+        {
+            return;
+        }
         if (_bannerScrollNumber < 0)
         {
             App.Log("マイナス");
@@ -246,28 +250,35 @@ public class MypageMain : MonoBehaviour {
     {
         if (param_ != null)
         {
-            // The try only covers the switch on type_. int.Parse and the member default throw
-            // inside the delegates, which run after the Out animation, outside this catch.
+            // The param is parsed and checked before setBeginDelegate, so a bad value is caught
+            // here before input is blocked.
             try
             {
                 switch (type_)
                 {
                     case "event":
+                        int eventId = int.Parse(param_);
                         setBeginDelegate(() =>
                         {
-                            AppSceneEventPage.SceneNext(int.Parse(param_));
+                            AppSceneEventPage.SceneNext(eventId);
                         });
                         break;
                     case "scout":
+                        int scoutId = int.Parse(param_);
                         setBeginDelegate(() =>
                         {
                             KeyValuePair<string, object>[] scout_id = new[]
                             {
-                            new KeyValuePair<string, object>("scout_id", int.Parse(param_))};
+                            new KeyValuePair<string, object>("scout_id", scoutId)};
                             AppSceneManager.Next(AppScreen.GetScreen(screenId_), scout_id);
                         });
                         break;
                     case "member":
+                        int memberParam = int.Parse(param_);
+                        if (memberParam < 1 || memberParam > 6)
+                        {
+                            throw new Exception("対象のparamがありません");
+                        }
                         setBeginDelegate(() =>
                         {
                             object deck_val = null;
@@ -275,7 +286,7 @@ public class MypageMain : MonoBehaviour {
                             KeyValuePair<string, object>[] argsMemberType = null;
                             // For example, param "3" opens the screen with startScene 3 and
                             // listType 2. Values 5 and 6 pass only startScene.
-                            switch (int.Parse(param_))
+                            switch (memberParam)
                             {
                                 case 1:
                                     AppSceneManager.Next(AppScreen.GetScreen(screenId_));
@@ -571,6 +582,10 @@ public class MypageMain : MonoBehaviour {
         ctrlMainBannerScrollViewGrid.transform.gameObject.GetComponent<UICenterOnChild>().onCenter += scrollViewDragScrollNumberChange;
 
         _UICenterOnChild = ctrlMainBannerScrollViewGrid.transform.gameObject.GetComponent<UICenterOnChild>();
+        if (_bannerList == null || _bannerList.Length == 0)
+        {
+            return;
+        }
         //先頭のバナーを中央に持ってくる
         _UICenterOnChild.CenterOn(_bannerList[0].transform);
 
@@ -600,9 +615,9 @@ public class MypageMain : MonoBehaviour {
                     if (_mypageSubBannerObjList[i].transition_link == null)
                     {
                         string transition_link_str = transitionSearch(_mypageSubBannerObjList[i].url, "screen_id");
-                        // long.Parse throws on a url without a numeric screen_id. That exception
-                        // is not caught here and escapes from Start.
-                        checkId = long.Parse(transition_link_str);
+                        // A url without a numeric screen_id leaves checkId at 0, which matches no
+                        // screen.
+                        long.TryParse(transition_link_str, out checkId);
                     }
                     else
                     {
