@@ -27,13 +27,14 @@ public class PerformanceDownloadFacade {
   /// マスタのダウンロード
   /// </summary>
   public IEnumerator GetMaster() {
-    // Polls the request once per frame until done, then loads the master from it. LoadAsset runs
-    // even if the request failed, because only IsDone is checked.
+    // Polls the request once per frame until done, then loads the master from it. If the request
+    // failed, it stops without loading and without the final true.
     string sheetPath = m_data.GetPathMaster();
     AppResourceManager.Request request = download(sheetPath);
     while (request.IsDone == false) {
       yield return false;
     }
+    if (request.IsError) { yield break; }
 
     m_data.LoadAsset();
 
@@ -147,6 +148,7 @@ public class PerformanceDownloadFacade {
       var fileFlux = downloadFileFlux();
 
       while (sheetPlace.MoveNext()) { yield return sheetPlace.Current; }
+      if (m_request.IsError) { yield break; }
       while (fileFlux.MoveNext()) { yield return fileFlux.Current; }
       yield return true;
     }
@@ -173,7 +175,7 @@ public class PerformanceDownloadFacade {
         }
       );
       while (fileLoad.MoveNext()) { yield return fileLoad.Current; }
-      // On error this stops without the final true. GetResource still goes on to the flux
+      // On error this stops without the final true. GetResource then stops before the flux
       // downloads.
       if (m_request.IsError) { yield break; }
 
