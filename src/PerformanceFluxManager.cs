@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using System.IO;
 using System.Linq;
+using UnityEngine.Events;
 using Flux;
 
 /// <summary>
@@ -451,6 +452,8 @@ public class PerformanceFluxManager : BaseFluxManager<PerformanceFluxManager>
 
         float m_endTotalTime;
 
+        List<KeyValuePair<FSequence, UnityAction<FSequence>>> m_listeners = new List<KeyValuePair<FSequence, UnityAction<FSequence>>>();
+
         public FSequence Seq { get; private set; }
 
         public FluxSeqControlShow()
@@ -473,6 +476,11 @@ public class PerformanceFluxManager : BaseFluxManager<PerformanceFluxManager>
             {
                 App.Log("sequence list not set");
             }
+            foreach (var pair in m_listeners)
+            {
+                pair.Key.OnFinishedCallback.RemoveListener(pair.Value);
+            }
+            m_listeners.Clear();
             int max = m_seqList.Count;
             // Seq always starts at the first show; with an empty list this index throws, since the
             // count checks above only log.
@@ -481,12 +489,13 @@ public class PerformanceFluxManager : BaseFluxManager<PerformanceFluxManager>
             {
                 App.Log("seqList i:" + cnt);
                 int next = cnt + 1;
+                UnityAction<FSequence> onFinished;
                 if (next < max)
                 {
                     App.Log("AddListener next:" + next);
-                    // Listeners are added, never removed, so calling SetListener twice on the same
-                    // list makes every show transition run twice.
-                    m_seqList[cnt].OnFinishedCallback.AddListener(
+                    // Listeners from an earlier SetListener call are removed above, so each show
+                    // transition runs once per call.
+                    onFinished =
                         (seq_) =>
                         {
                             // Accumulates the finished show's duration in seconds as frame count
@@ -502,20 +511,20 @@ public class PerformanceFluxManager : BaseFluxManager<PerformanceFluxManager>
                             // ones.
                             Seq.Speed = seq_.Speed;
                             m_seqList[next].Play();
-                        }
-                        );
+                        };
                 }
                 else
                 {
                     // The last show in the list only calls finish_; it never fires once_ and never
                     // starts another sequence.
-                    m_seqList[cnt].OnFinishedCallback.AddListener(
+                    onFinished =
                         (seq_) =>
                         {
                             finish_();
-                        }
-                        );
+                        };
                 }
+                m_seqList[cnt].OnFinishedCallback.AddListener(onFinished);
+                m_listeners.Add(new KeyValuePair<FSequence, UnityAction<FSequence>>(m_seqList[cnt], onFinished));
             }
         }
     }

@@ -12,6 +12,7 @@ namespace Flux
 		private readonly List<UnityAction<FSequence>> _listeners = new List<UnityAction<FSequence>>();
 
 		public void AddListener(UnityAction<FSequence> call) { _listeners.Add(call); }
+		public void RemoveListener(UnityAction<FSequence> call) { _listeners.Remove(call); }
 		public void RemoveAllListeners() { _listeners.Clear(); }
 
 		public void Invoke(FSequence sequence)
