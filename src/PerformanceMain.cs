@@ -466,6 +466,14 @@ public class PerformanceMain : MonoBehaviour
 	void OnDisable()
 	{
 	}
+
+	void OnDestroy()
+	{
+		if(MonoSingleton<TouchManager>.Instance != null)
+		{
+			MonoSingleton<TouchManager>.Instance.OnPress -= onPress;
+		}
+	}
     /// <summary>
     /// While the user has paused or the skip dialog is open, the app returning to foreground must
     /// not resume playback, so those cases are left as they are.
