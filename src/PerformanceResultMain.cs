@@ -342,7 +342,7 @@ public class PerformanceResultMain : MonoBehaviour
                 break;
             }
 
-            if (_ptHave >= m_ptGet)
+            if (_ptHave >= m_ptGet || cnt >= t)
             {
                 break;
             }
