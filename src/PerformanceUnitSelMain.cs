@@ -1186,6 +1186,8 @@ public class PerformanceUnitSelMain : MonoBehaviour {
 	/// </summary>
 	public class UserDeck{
 		public long NoNumber{get;private set;}
+		/// <summary>ユーザのデッキが無い場合の代替デッキ.</summary>
+		Api.GenericObjects.User.UDeckTheater.UDeckTheaterObject m_fallbackDeck;
 		public UserDeck (){
 			this.NoNumber = -1;
 			this.create();
@@ -1196,10 +1198,10 @@ public class PerformanceUnitSelMain : MonoBehaviour {
 		/// </summary>
 		public Api.GenericObjects.User.UDeckTheater.UDeckTheaterObject	GetDeck(){
 			if(SysUser.Instance.u_deck_theater==null){
-				return null;
+				return this.m_fallbackDeck;
 			}
 			if(SysUser.Instance.u_deck_theater.Length<1){
-				return null;
+				return this.m_fallbackDeck;
 			}
 
 
@@ -1343,6 +1345,7 @@ public class PerformanceUnitSelMain : MonoBehaviour {
 				deckObject.card_no_4 = null;
 				deckObject.card_no_5 = null;
 				deckObject.card_no_6 = null;
+				this.m_fallbackDeck = deckObject;
 			}
 		}
 
