@@ -814,9 +814,10 @@ public class PresentItemManager : MonoSingleton<PresentItemManager> {
         while (download.MoveNext()) {
             yield return download.Current;
         }
-        // When the icon download fails, error_ is called and AppLoading.Off is never reached on
+        // When the icon download fails, the loading overlay is turned off and error_ is called on
         // this path.
         if(isFailed) {
+            AppLoading.Off();
             error_();
             yield break;
         }
