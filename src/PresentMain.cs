@@ -938,9 +938,13 @@ public class PresentMain : MonoBehaviour
 			yield return createItem.Current;
 		}
 
-		// On error the rest of the switch is skipped, including the tab change and the collider
-		// release.
-		if( isError == true ){ yield break; }
+		// On error the rest of the switch is skipped, including the tab change. The list type goes
+		// back to the present tab and the collider is released.
+		if( isError == true ){
+			MonoSingleton<PresentItemManager>.Instance.SetListTypePresent();
+			AppUICollider.Off( 1 );
+			yield break;
+		}
 
 		CommonExtensions.SetLayerChildren( listUI.history.ItemLink , LayerMask.NameToLayer("MainScrollView") , true );
 
