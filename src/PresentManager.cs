@@ -57,6 +57,7 @@ public class PresentManager : MonoSingleton<PresentManager>
         {
             if (statusCode_ != enStatusCode.OK)
             {
+                error_((int)statusCode_);
                 DialogNetworkError.OpenTop(statusCode_);
                 return;
             }
