@@ -274,7 +274,7 @@ namespace PrideRia
 				{
 					this.m_isPrevFilterOff = false;
 					int num = AdvancedDialogBase.s_dialogList.IndexOf(this) - 1;
-					bool flag2 = num > 0;
+					bool flag2 = num >= 0;
 					if (flag2)
 					{
 						AdvancedDialogBase.s_dialogList[num].FilterObj.SetActive(false);
