@@ -603,8 +603,8 @@ public class AdvancedDialogBox : AdvancedDialogBase
 
     /// <summary>
     /// Hides buttons by setting alpha to 0, so hidden ones are still active and still take clicks.
-    /// The index follows child order under BtnParent. Each button is expected to have a first child
-    /// with a UISprite, its tag. Extra flags beyond the child count are ignored.
+    /// The index follows child order under BtnParent. A button's first child, if any, is its tag
+    /// with a UISprite. Extra flags beyond the child count are ignored.
     /// </summary>
     public void SetVisibleBtns( bool[] isVisibleBtns )
     {
@@ -614,7 +614,8 @@ public class AdvancedDialogBox : AdvancedDialogBase
             if (BtnParent.childCount > j)
             {
                 BtnParent.GetChild(j).GetComponent<UISprite>().alpha = (isVisibleBtns[j])? 1.0f : 0.0f;
-                BtnParent.GetChild(j).GetChild(0).GetComponent<UISprite>().alpha = (isVisibleBtns[j]) ? 1.0f : 0.0f;
+                if (BtnParent.GetChild(j).childCount > 0)
+                    BtnParent.GetChild(j).GetChild(0).GetComponent<UISprite>().alpha = (isVisibleBtns[j]) ? 1.0f : 0.0f;
             }
         }
     }
