@@ -33,6 +33,8 @@ public class AdvancedDialogManager : MonoBehaviour
 
     // ハンドルとダイアログを格納するディクショナリ
     private Dictionary<int, AdvancedDialogBase> m_dictionaryDialog = null;
+    // 登録順のハンドル一覧
+    private List<int> m_handleOrder = new List<int>();
     
 
     public AdvancedDialogBox DialogBoxPrefab = null;
@@ -112,6 +114,10 @@ public class AdvancedDialogManager : MonoBehaviour
     {
         m_dictionaryDialog.Clear();
         m_dictionaryDialog = null;
+        if (m_instance == this)
+        {
+            m_instance = null;
+        }
     }
     #endregion
 
@@ -151,6 +157,7 @@ public class AdvancedDialogManager : MonoBehaviour
     /// </summary>
     public bool RemoveDialogInDictionaryDialog( int handle )
     {
+        m_handleOrder.Remove(handle);
         return m_dictionaryDialog.Remove(handle);
     }
 
@@ -195,6 +202,7 @@ public class AdvancedDialogManager : MonoBehaviour
                 dialogData.MakeHandle();
             }
         }
+        m_handleOrder.Add(dialogData.Handle);
 
         // 他のダイアログを考慮したdepth情報受け渡し
         dialogData.MaxDepthOtherDialog = GetMaxDepthValueForCurrentDialog();
@@ -304,18 +312,17 @@ public class AdvancedDialogManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Takes the last entry in enumeration order. Dictionary does not promise insertion order,
-    /// especially once entries have been removed.
+    /// Takes the most recently registered handle that is still in the dictionary.
     /// </summary>
     public bool GetLatestDialogHandle( out int handle)
     {
         AdvancedDialogBase latestDialog = null;
 
         // ダイアログ管理ディクショナリのリストから一番最後に生成されたダイアログオブジェクトを探す
-        // リストの順番は登録順番になっているらしいのでforeach文で取得
-        foreach (var valueDialog in m_dictionaryDialog.Values)
+        // 登録順のハンドル一覧の最後から取得
+        if (m_handleOrder.Count > 0)
         {
-            latestDialog = valueDialog;
+            m_dictionaryDialog.TryGetValue(m_handleOrder[m_handleOrder.Count - 1], out latestDialog);
         }
 
         if (latestDialog != null)
