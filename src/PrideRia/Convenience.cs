@@ -106,8 +106,9 @@ namespace PrideRia
         public static int GetFrameAtSec(float sec)
         {
             // Truncates toward zero. For example, 0.5 s at 30 fps gives 15 frames. When
-            // targetFrameRate is left at its default negative value, the result is negative.
-            return (int)(sec * Application.targetFrameRate);
+            // targetFrameRate is left at its default negative value, the display refresh rate is used.
+            int fps = Application.targetFrameRate > 0 ? Application.targetFrameRate : Screen.currentResolution.refreshRate;
+            return (int)(sec * fps);
         }
 
         // 範囲戻し関数

@@ -69,6 +69,7 @@ namespace UnityEngine
         public static bool autorotateToLandscapeLeft { get; set; } = true;
         public static bool autorotateToLandscapeRight { get; set; } = true;
         public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
+        public static Resolution currentResolution { get { return new Resolution { refreshRate = 60 }; } }
 
         // What the game sets; the size stays as the starter set it.
         internal static void Reset()
@@ -77,6 +78,11 @@ namespace UnityEngine
             autorotateToPortrait = autorotateToPortraitUpsideDown = autorotateToLandscapeLeft = autorotateToLandscapeRight = true;
             sleepTimeout = SleepTimeout.SystemSetting;
         }
+    }
+
+    public struct Resolution
+    {
+        public int refreshRate;
     }
 
     public sealed class SystemInfo
