@@ -119,6 +119,7 @@ namespace PrideRia
         public void FadeIn(int frame)
         {
             m_enFade = enFade.In;
+            m_guiTexture.enabled = true;
             // For example, 30 frames gives a step of about 0.0333 per frame. A frame count of 0
             // gives an infinite step, which ends the fade on the first Update.
             m_addAlphaPerFrame = 1f / frame;
@@ -130,6 +131,7 @@ namespace PrideRia
         public void FadeOut(int frame)
         {
             m_enFade = enFade.Out;
+            m_guiTexture.enabled = true;
             m_addAlphaPerFrame = 1f / frame;
             m_color.a = 0;
             m_guiTexture.color = m_color;
@@ -177,21 +179,23 @@ namespace PrideRia
         }
 
         /// <summary>
-        /// Only one callback runs, and the no-argument form takes priority. Both are then cleared,
-        /// so each callback fires once per fade. m_arg is kept.
+        /// Only one callback runs, and the no-argument form takes priority. Both are cleared before
+        /// it runs, so each callback fires once per fade. m_arg is kept.
         /// </summary>
         private void onFinished()
         {
-            if (m_onFinished != null)
-            {
-                m_onFinished();
-            }
-            else if (m_onFinishedArg != null)
-            {
-                m_onFinishedArg(m_arg);
-            }
-
+            OnFinished finished = m_onFinished;
+            OnFinishedArg finishedArg = m_onFinishedArg;
             SetFinished((OnFinished)null);
+
+            if (finished != null)
+            {
+                finished();
+            }
+            else if (finishedArg != null)
+            {
+                finishedArg(m_arg);
+            }
         }
     }
 }
