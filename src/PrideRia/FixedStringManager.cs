@@ -263,22 +263,28 @@ namespace PrideRia
             // The table becomes visible before the thread entry is removed on the next line.
             // IsLoaded checks the thread entry first, so callers never see a partially registered
             // category as loaded.
-            mappedStringTable.Add(categoryId, stringTable);
+            lock (m_lockerMappedStringTable)
+            {
+                mappedStringTable.Add(categoryId, stringTable);
 
-            categoryLoadingThreadDict.Remove(categoryId);
+                categoryLoadingThreadDict.Remove(categoryId);
+            }
         }
 
         private void loadCategoryAsyncMain(FixedStringAppCategory.ID categoryId)
         {
             // Skips the request if the category is already loading or already loaded, so repeated
             // requests start no second thread.
-            if (categoryLoadingThreadDict.ContainsKey(categoryId)) return;
-            if (mappedStringTable.ContainsKey(categoryId)) return;
+            lock (m_lockerMappedStringTable)
+            {
+                if (categoryLoadingThreadDict.ContainsKey(categoryId)) return;
+                if (mappedStringTable.ContainsKey(categoryId)) return;
 
-            Thread thread = new Thread(new ParameterizedThreadStart(this.LoadCategory));
-            // The entry is registered before Start, so the worker always finds it present.
-            categoryLoadingThreadDict.Add(categoryId, thread);
-            thread.Start(categoryId);
+                Thread thread = new Thread(new ParameterizedThreadStart(this.LoadCategory));
+                // The entry is registered before Start, so the worker always finds it present.
+                categoryLoadingThreadDict.Add(categoryId, thread);
+                thread.Start(categoryId);
+            }
         }
 
         public void LoadDB()
@@ -305,7 +311,11 @@ namespace PrideRia
                 App.LogError("FixedStringManager.GetString Error, Not Loaded Category ID:" + categoryId);
                 return null;
             }
-            StringTable stringTable = mappedStringTable[categoryId];
+            StringTable stringTable;
+            lock (m_lockerMappedStringTable)
+            {
+                stringTable = mappedStringTable[categoryId];
+            }
             if (!stringTable.IsGetString(enumString))
             {
                 string str = Enum.GetName(typeof(FixedStringAppCategory.ID), categoryId);
@@ -335,22 +345,28 @@ namespace PrideRia
         {
             // A category that is still loading counts as not loaded and is left alone, so its
             // thread will still add it later.
-            if (!IsLoaded(categoryId))
+            lock (m_lockerMappedStringTable)
             {
-                return;
+                if (!IsLoaded(categoryId))
+                {
+                    return;
+                }
+                mappedStringTable[categoryId].Clear();
+                mappedStringTable.Remove(categoryId);
             }
-            mappedStringTable[categoryId].Clear();
-            mappedStringTable.Remove(categoryId);
         }
 
         /// <summary>全カテゴリをアンロードします。(即時)</summary>
         public void Unload()
         {
-            foreach (StringTable st in mappedStringTable.Values)
+            lock (m_lockerMappedStringTable)
             {
-                st.Clear();
+                foreach (StringTable st in mappedStringTable.Values)
+                {
+                    st.Clear();
+                }
+                mappedStringTable.Clear();
             }
-            mappedStringTable.Clear();
         }
 
         /// <summary>
@@ -359,11 +375,14 @@ namespace PrideRia
         /// </summary>
         public bool IsLoaded(FixedStringAppCategory.ID categoryId)
         {
-            bool ret = false;
-            ret = categoryLoadingThreadDict.ContainsKey(categoryId);
-            if (ret) return false;
+            lock (m_lockerMappedStringTable)
+            {
+                bool ret = false;
+                ret = categoryLoadingThreadDict.ContainsKey(categoryId);
+                if (ret) return false;
 
-            return mappedStringTable.ContainsKey(categoryId);
+                return mappedStringTable.ContainsKey(categoryId);
+            }
         }
 
         #region 静的メソッド.
@@ -419,7 +438,7 @@ namespace PrideRia
 
         void OnDestroy()
         {
-            if (s_instance != null)
+            if (s_instance == this)
             {
                 // Uses the backing fields directly. Running workers are aborted before the tables
                 // and the database are torn down.
