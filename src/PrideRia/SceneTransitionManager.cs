@@ -264,6 +264,11 @@ namespace PrideRia
                             string sceneName = this.m_currentRequest.SceneNameList[i];
                             foreach (GameObject rootObj in this.m_listRootSceneObj)
                             {
+                                if (rootObj == null)
+                                {
+                                    continue;
+                                }
+
                                 if (rootObj.name == sceneName)
                                 {
                                     // 重複
