@@ -284,6 +284,10 @@ namespace PrideRia
 				if ( (pStr == null) ||
 				     (uSize >= U16_STRING_BUF_SIZE) )
 				{
+					if ( uSize >= U16_STRING_BUF_SIZE )
+					{
+						m_uAddress += uSize * 2;
+					}
 					return ( null );
 				}
 
@@ -490,7 +494,10 @@ namespace PrideRia
 			this.release();
 			IsAvailable = false;
 			
-			m_instance = null;
+			if( m_instance == this )
+			{
+				m_instance = null;
+			}
 		}
 		
 		/// <summary>
