@@ -116,8 +116,8 @@ public struct ProtectionSorceryDouble
     /// </summary>
     public static ProtectionSorceryDouble Mul(ProtectionSorceryDouble psd1, ProtectionSorceryDouble psd2)
     {
-        var ta = new ProtectionSorceryDouble(psd1.Minus, (short)(psd1.Exponent - 1), psd1.Mantissa);
-        var tb = new ProtectionSorceryDouble(psd2.Minus, (short)(psd2.Exponent - 1), psd2.Mantissa);
+        var ta = new ProtectionSorceryDouble(psd1.Minus, (short)(psd1.isZero() ? 0 : psd1.Exponent - 1), psd1.Mantissa);
+        var tb = new ProtectionSorceryDouble(psd2.Minus, (short)(psd2.isZero() ? 0 : psd2.Exponent - 1), psd2.Mantissa);
         var tc = new ProtectionSorceryDouble(Encrypt(ta.Summon() * tb.Summon()));
         tc.incrementExponent();
         tc.incrementExponent();
@@ -130,8 +130,8 @@ public struct ProtectionSorceryDouble
     /// </summary>
     public static ProtectionSorceryDouble Div(ProtectionSorceryDouble psd1, ProtectionSorceryDouble psd2)
     {
-        var ta = new ProtectionSorceryDouble(psd1.Minus, (short)(psd1.Exponent + 2), psd1.Mantissa);
-        var tb = new ProtectionSorceryDouble(psd2.Minus, (short)(psd2.Exponent + 2), psd2.Mantissa);
+        var ta = new ProtectionSorceryDouble(psd1.Minus, (short)(psd1.isZero() ? 0 : psd1.Exponent + 2), psd1.Mantissa);
+        var tb = new ProtectionSorceryDouble(psd2.Minus, (short)(psd2.isZero() ? 0 : psd2.Exponent + 2), psd2.Mantissa);
         var tc = new ProtectionSorceryDouble(Encrypt(ta.Summon() / tb.Summon()));
         return tc;
     }
@@ -216,7 +216,8 @@ public struct ProtectionSorceryDouble
 
     private void incrementExponent()
     {
-        ++m_exponent;
+        if (!isZero())
+            ++m_exponent;
     }
 
     private void decrementExponent()
@@ -241,10 +242,10 @@ public struct ProtectionSorceryDouble
 
 
     /// <summary>
-    /// Negative zero is not treated as zero here and goes through the general formula.
+    /// Negative zero, as from multiplying a negative value by zero, counts as zero too.
     /// </summary>
     private bool isZero()
     {
-        return (!m_minus) && (m_exponent == 0) && (m_mantissa == 0);
+        return (m_exponent == 0) && (m_mantissa == 0);
     }
 }
