@@ -250,7 +250,14 @@ using MsgPack;
             {
                 if (ipow)
                 {
-                    retVal[i + 1] = (byte)(retVal[i + 1] - 1);
+                    for (int k = i + 1; k < 8 && ps1[k] - ps2[k] >= 0; k++)
+                    {
+                        retVal[k] = (byte)(retVal[k] - 1);
+                        if (retVal[k] != 255)
+                        {
+                            break;
+                        }
+                    }
                     ipow = false;
                 }
                 retVal[i] = (byte)(255 - ps2[i] + ps1[i]);
@@ -258,7 +265,7 @@ using MsgPack;
                 {
                     retVal[i] = (byte)(retVal[i] + 1);
                 }
-                else if (ps1[i - 1] - ps2[i - 1] > 0)
+                else if (NoBorrowBelow(ps1, ps2, i))
                 {
                     retVal[i] = (byte)(retVal[i] + 1);
                 }
@@ -270,6 +277,19 @@ using MsgPack;
             }
         }
         return retVal;
+    }
+
+    // True when the bytes below position i of ps1 form a value not smaller than those of ps2.
+    private static bool NoBorrowBelow(ProtectionSorceryInt ps1, ProtectionSorceryInt ps2, int i)
+    {
+        for (int j = i - 1; j >= 0; j--)
+        {
+            if (ps1[j] != ps2[j])
+            {
+                return ps1[j] > ps2[j];
+            }
+        }
+        return true;
     }
 
     /// <summary>
