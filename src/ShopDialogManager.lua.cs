@@ -70,7 +70,7 @@ private void delBuyJewel()
 {
 	if (null != m_uiDialogBuyJewel)
 	{
-		UnityEngine.Object.Destroy(m_uiDialogBuyJewel);
+		UnityEngine.Object.Destroy(m_uiDialogBuyJewel.gameObject);
 		m_uiDialogBuyJewel = null;
 	}
 }
