@@ -57,8 +57,8 @@ class StoryCommandBg : StoryCommandBase {
 				
 				// レイヤーデータから座標設定する
 				if(_scenarioData.mArg4 != string.Empty || _scenarioData.mArg5 != string.Empty){
-					_x = float.Parse(_scenarioData.mArg4);
-					_y = float.Parse(_scenarioData.mArg5);
+					_x = _scenarioData.mArg4 != string.Empty ? float.Parse(_scenarioData.mArg4) : float.Parse(l_data.mX);
+					_y = _scenarioData.mArg5 != string.Empty ? float.Parse(_scenarioData.mArg5) : float.Parse(l_data.mY);
 				} else {
 					_x = float.Parse(l_data.mX);
 					_y = float.Parse(l_data.mY);
