@@ -148,8 +148,8 @@ class StoryCommandCharacter : StoryCommandBase {
 
 				// 座標取得
 				if(_scenarioData.mArg4 != string.Empty || _scenarioData.mArg5 != string.Empty){
-					_x = float.Parse(_scenarioData.mArg4);
-					_y = float.Parse(_scenarioData.mArg5);
+					_x = float.Parse(_scenarioData.mArg4 != string.Empty ? _scenarioData.mArg4 : l_data.mX);
+					_y = float.Parse(_scenarioData.mArg5 != string.Empty ? _scenarioData.mArg5 : l_data.mY);
 				} else {
 					_x = float.Parse(l_data.mX);
 					_y = float.Parse(l_data.mY);
