@@ -69,8 +69,8 @@ class StoryCommandStill : StoryCommandBase
 					_storyIllustMain.spriteTexture.Texture = this.StoryEngine.GetTexture(storyTextureData.mFileName);
 
 					if (_scenarioData.mArg4 != string.Empty || _scenarioData.mArg5 != string.Empty) {
-						_x = float.Parse(_scenarioData.mArg4);
-						_y = float.Parse(_scenarioData.mArg5);
+						_x = float.Parse(_scenarioData.mArg4 != string.Empty ? _scenarioData.mArg4 : storyLayerData.mX);
+						_y = float.Parse(_scenarioData.mArg5 != string.Empty ? _scenarioData.mArg5 : storyLayerData.mY);
 					} else {
 						_x = float.Parse(storyLayerData.mX);
 						_y = float.Parse(storyLayerData.mY);
