@@ -214,9 +214,9 @@ public class StoryCtrlEvent02 : StoryPanel02Base
                 //// 現在のストーリーに最も近いページ番号を保存
                 if (storyPageType == 8 && storyId == AppScene<AppSceneStory>.Instance.mEventStoryEpisodeInfo[m_eventId][i].eventId && storyEpisodeId == AppScene<AppSceneStory>.Instance.mEventStoryEpisodeInfo[m_eventId][i].eventepisodeId)
                 {
-                    // i counts hidden entries too, so with the filter on the page can differ from
-                    // the position in the shown list.
-                    m_pageNum = i;
+                    // The page is the position in the shown list, so hidden entries are not
+                    // counted.
+                    m_pageNum = m_scrollViewItemList.Count - 1;
                 }
             }
 
