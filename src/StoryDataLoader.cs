@@ -333,9 +333,8 @@ public class StoryDataLoader : MonoBehaviour
             string str2 = "Sound/" + this._storySoundData.mType + "/" + this._storySoundData.mCueSheet + ".awb";
             if (!this._downloadList.Contains(str1))
               this._downloadList.Add(str1);
-            // This branch tests the master's mStreaming, while the Sound004 branch above tests the
-            // story entry's value.
-            if (this.storyMasterBasicData.storySoundDataList[index].mStreaming && !this._downloadList.Contains(str2))
+            // This branch tests the story entry's mStreaming, like the Sound004 branch above.
+            if (this._storySoundData.mStreaming && !this._downloadList.Contains(str2))
               this._downloadList.Add(str2);
           }
         }
