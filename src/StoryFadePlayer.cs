@@ -31,6 +31,7 @@ public class StoryFadePlayer : MonoBehaviour {
 	Action<StoryFadePlayer> _callbackComplete = null;
 
 	string _fadeType = null;
+	IEnumerator _fadeRoutine = null;
 
 #endregion
 
@@ -56,14 +57,16 @@ public class StoryFadePlayer : MonoBehaviour {
 		_minimum = 1.0f;
 		_maximum = 0.0f;
 		_fadeType = "fadeOut";
-		StartCoroutine(CoFade("fadeOut"));
+		_fadeRoutine = CoFade("fadeOut");
+		StartCoroutine(_fadeRoutine);
 	}
 
 	public void fadeIn() {
 		_minimum = 0.0f;
 		_maximum = 1.0f;
 		_fadeType = "fadeIn";
-		StartCoroutine(CoFade("fadeIn"));
+		_fadeRoutine = CoFade("fadeIn");
+		StartCoroutine(_fadeRoutine);
 	}
 
 	public void fadeInforceEnd() {
@@ -152,12 +155,12 @@ public class StoryFadePlayer : MonoBehaviour {
 		_isPlaying = false;
 		_fadeType = null;
 
-		StopCoroutine(CoFade(_fadeType));
+		if( _fadeRoutine != null ) StopCoroutine(_fadeRoutine);
 	}
 
 	//FADE終了強制中断
 	public void fadeOnStop( string type_ ) {
-		StopCoroutine( CoFade(type_) );
+		if( _fadeRoutine != null ) StopCoroutine( _fadeRoutine );
 		_fadeType = null;
 		_isPlaying = false;
 	}
