@@ -247,7 +247,12 @@ public class StoryLimeManager : MonoBehaviour
 		{
 			m_limeStartStatus = LimeEffectStatus.End;
 		};
+		bool samePosition = m_storyEngine.storyLimeMain.LimePosition == scenarioData_.mArg1;
 		limeStart(scenarioData_.mArg1, scenarioData_.mArg4, finishDel);
+		if (samePosition)
+		{
+			m_limeStartStatus = LimeEffectStatus.End;
+		}
 	}
 
 	private void limeStart(string position, string anime, GameObjectDelegate finishDel = null)
