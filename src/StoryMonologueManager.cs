@@ -69,7 +69,7 @@ public class StoryMonologueManager : MonoBehaviour
             }
         }
 
-        getKeyList.Sort();
+        getKeyList.Sort((a, b) => int.Parse(a.Split('_')[1]).CompareTo(int.Parse(b.Split('_')[1])));
         for (int j = getKeyList.Count, n = 0; n < j; n++)
         {
             var data = list_[getKeyList[n]];
@@ -444,7 +444,7 @@ public class StoryMonologueManager : MonoBehaviour
             //ヒストリー
             App.Log("BACK");
             var getKeyList = new List<string>(this._uiLabelList.Keys);
-            getKeyList.Sort();
+            getKeyList.Sort((a, b) => int.Parse(a.Split('_')[1]).CompareTo(int.Parse(b.Split('_')[1])));
             var sortKey = getKeyList.Count - 1;
             if (sortKey >= 0)
             {
@@ -458,7 +458,12 @@ public class StoryMonologueManager : MonoBehaviour
                 {
                     this._fadeStatus = FadeStatus._kFadeEnd;
                     this._uiLabelList[getKeyList[sortKey]].uILabel.color = new Color(1.0f, 1.0f, 1.0f, 1.0f);
-                    this._uiLabelList[getKeyList[sortKey]].uILabel.text = scenarioData_.mText;
+                    string _userName = "ヒロイン";
+                    if (!AppScene<AppSceneStoryMain>.Instance.storyViewerFlag && SysUser.Instance != null && SysUser.Instance.heroine_name != null)
+                    {
+                        _userName = SysUser.Instance.heroine_name;
+                    }
+                    this._uiLabelList[getKeyList[sortKey]].uILabel.text = scenarioData_.mText.Replace("《User》", _userName);
 
                     storyEngine.historyManager.SetHistorySkipFlag(false);
                 }
