@@ -52,6 +52,9 @@ class StoryCommandTitle : StoryCommandBase
 			// surrounding text pieces are hidden.
 			if(_scenarioData.mArg5.Length > 0)
 			{
+				this.StoryEngine.storyMain.txtDai01.SetActive(true);
+				this.StoryEngine.storyMain.txtMaku.SetActive(true);
+				this.StoryEngine.storyMain.subTitleNum01UISprite.gameObject.SetActive(true);
 				this.StoryEngine.storyMain.subTitleNum01UISprite.spriteName = string.Format("SubNum01_{0:0}", _scenarioData.mArg5);
 			}else{
 				this.StoryEngine.storyMain.txtDai01.SetActive(false);
@@ -62,12 +65,16 @@ class StoryCommandTitle : StoryCommandBase
 			// the second digit, if present, goes to the third sprite with the "SubNum02_" set. For
 			// example, "12" gives "SubNum01_1" and "SubNum02_2". It must not be empty, or
 			// Substring throws.
+			this.StoryEngine.storyMain.txtDai02.SetActive(true);
+			this.StoryEngine.storyMain.txtWa.SetActive(true);
+			this.StoryEngine.storyMain.subTitleNum02UISprite.gameObject.SetActive(true);
 			this.StoryEngine.storyMain.subTitleNum02UISprite.spriteName = string.Format("SubNum01_{0:0}", _scenarioData.mArg6.Substring(0,1));
 
 			if(_scenarioData.mArg6.Length == 1)
 			{
 				this.StoryEngine.storyMain.subTitleNum03UISprite.gameObject.SetActive(false);
 			}else{
+				this.StoryEngine.storyMain.subTitleNum03UISprite.gameObject.SetActive(true);
 				this.StoryEngine.storyMain.subTitleNum03UISprite.spriteName = string.Format("SubNum02_{0:0}", _scenarioData.mArg6.Substring(1,1));
 			}
 			// The table is repositioned after the children are hidden so the remaining pieces
