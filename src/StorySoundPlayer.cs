@@ -52,10 +52,10 @@ public class StorySoundPlayer : MonoBehaviour
 			_label		= scenarioData_.mArg1;
 			// An empty argument keeps the default, but any other text that is not a number makes
 			// float.Parse throw.
-			if( scenarioData_.mArg2 != string.Empty ) _volume		= float.Parse( scenarioData_.mArg2 );
+			if( scenarioData_.mArg2 != string.Empty ) _volume		= float.Parse( scenarioData_.mArg2, System.Globalization.CultureInfo.InvariantCulture );
 			if( scenarioData_.mArg3 == "On" ) _loopFlg		= true;
-			if( scenarioData_.mArg5 != string.Empty ) _fadeInTime	= float.Parse( scenarioData_.mArg5 );
-			if( scenarioData_.mArg6 != string.Empty ) _fadeOutTime	= float.Parse( scenarioData_.mArg6 );
+			if( scenarioData_.mArg5 != string.Empty ) _fadeInTime	= float.Parse( scenarioData_.mArg5, System.Globalization.CultureInfo.InvariantCulture );
+			if( scenarioData_.mArg6 != string.Empty ) _fadeOutTime	= float.Parse( scenarioData_.mArg6, System.Globalization.CultureInfo.InvariantCulture );
 		}
 	}
 
