@@ -23,6 +23,10 @@ public class StoryUtil : MonoBehaviour {
 
 	//ソートボタン６個用Action
 	private Action<int> m_filterBtn6Action = delegate (int value) {};
+	//ソートボタン３個用Action
+	private Action<int> m_filterBtn3Action = delegate (int value) {};
+	private int m_filterBtn3nValue = 1;
+	private int m_filterBtn6Value = 1;
 
 	/// <summary>
 	/// Field initializers run when the component instance is created, so FixedStringManager must
@@ -518,9 +522,9 @@ public class StoryUtil : MonoBehaviour {
 		string title_, string subTitle_,
 		Action<int> sortAction_){
 
-		// This local is captured by the closures built on the first call only. Each later call
-		// gets a fresh local that those handlers never write to.
-		int m_filterBtn3nValue = 1;
+		// This field is shared by the closures built on the first call and by every later call.
+		m_filterBtn3nValue = 1;
+		m_filterBtn3Action = sortAction_;
 
 		// The dialog is built once and kept. Cancel and confirm only play Out, so the same
 		// instance is shown again with In on the next call.
@@ -549,7 +553,7 @@ public class StoryUtil : MonoBehaviour {
 						(GameObject obj_2)=>{
 							// The callback runs after the Out transition completes and passes the
 							// index of the lit button (1 to 3).
-							sortAction_(m_filterBtn3nValue);
+							m_filterBtn3Action(m_filterBtn3nValue);
 
 						},
 						null
@@ -618,16 +622,19 @@ public class StoryUtil : MonoBehaviour {
 		// Any value other than 2 or 3, including 0 or a negative number, lights button 1.
 		case 1: //初期状態
 		default:
+			m_filterBtn3nValue = 1;
 			m_dialogSortBtn3Item.SetFilterBtn1SpriteOn (true);
 			m_dialogSortBtn3Item.SetFilterBtn2SpriteOn (false);
 			m_dialogSortBtn3Item.SetFilterBtn3SpriteOn (false);
 			break;
 		case 2:
+			m_filterBtn3nValue = 2;
 			m_dialogSortBtn3Item.SetFilterBtn1SpriteOn (false);
 			m_dialogSortBtn3Item.SetFilterBtn2SpriteOn (true);
 			m_dialogSortBtn3Item.SetFilterBtn3SpriteOn (false);
 			break;
 		case 3:
+			m_filterBtn3nValue = 3;
 			m_dialogSortBtn3Item.SetFilterBtn1SpriteOn (false);
 			m_dialogSortBtn3Item.SetFilterBtn2SpriteOn (false);
 			m_dialogSortBtn3Item.SetFilterBtn3SpriteOn (true);
@@ -655,13 +662,12 @@ public class StoryUtil : MonoBehaviour {
 		string title_, string subTitle_,
 		Action<int> sortAction_){
 
-		// This local is captured only by the closures made on the build call. A value assigned
-		// here on later calls is not seen by handlers bound earlier.
-		int m_filterBtn6Value = 1;
+		// This field is shared by the closures made on the build call and by every later call.
+		m_filterBtn6Value = 1;
 
 		if (m_uiDialogBtn6 == null) {
 			// The click handlers and the confirm callback are attached only on the call that first
-			// builds this dialog, and each handler writes to that call's local selection. Every
+			// builds this dialog, and each handler writes to the shared selection field. Every
 			// later call reuses the same dialog, and the title passed on that first call stays as
 			// the title.
 			m_uiDialogBtn6 = UIDialogManager.Create( 
