@@ -41,7 +41,7 @@ public static class SysDownload {
 
 	public static void Download(Comm.Core.Api.GenericObjects.Others.ItemEventInfoRoot.ItemEventInfo.ItemEventInfoObject info,string tagName) {
 		string icon = SysPath.GetIcon(info.type,info.option_id);
-		Download(icon, TagName);
+		Download(icon, tagName);
 	}
 
 	/// <summary>
@@ -385,9 +385,9 @@ public static class SysDownload {
 	/// </summary>
 	public static void CreateGetEventRewardList(int event_id, string tagName)
 	{
-		SysDownload.Download("Prefab/UI/Event/DialogContL_Reward_Scroll.prefab", TagName);
-		SysDownload.Download("Prefab/UI/Event/DialogContL_Reward_Item01.prefab", TagName);
-		SysDownload.Download("Prefab/UI/Event/DialogContL_Reward_Item02.prefab", TagName);
+		SysDownload.Download("Prefab/UI/Event/DialogContL_Reward_Scroll.prefab", tagName);
+		SysDownload.Download("Prefab/UI/Event/DialogContL_Reward_Item01.prefab", tagName);
+		SysDownload.Download("Prefab/UI/Event/DialogContL_Reward_Item02.prefab", tagName);
 
 		// ポイント報酬
 		var EventPointRewardList = new List<MEventPointRewardObject>();
