@@ -2,6 +2,7 @@ using Comm;
 using Comm.Api;
 using LitJson;
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -28,11 +29,11 @@ public static class SysRequestNetWorkConfig
 		}
 		else
 		{
-			// If the read fails, str stays empty and is still handed to the JSON parser below.
+			// If the read fails, str stays empty and the JSON lookup below is skipped.
 			App.Assert(false, "file not found:" + url);
 		}
-		JsonData data = JsonMapper.ToObject(str);
-		JsonData data2 = data["address"];
+		JsonData data = string.IsNullOrEmpty(str) ? null : JsonMapper.ToObject(str);
+		JsonData data2 = ((data != null) && data.IsObject && ((IDictionary)data).Contains("address")) ? data["address"] : null;
 		if ((data2 != null) && (data2.Count > 0))
 		{
 			List<string> list = new List<string>();
