@@ -211,8 +211,8 @@ public class TitleMain : LoadingRequestObject
     }
     private void didCompleteBasicRequest(enStatusCode statusCode)
     {
-        // Set before the status check, so a failed request also counts as fetched; a later tap
-        // then goes to onScreen instead of retrying Basic.
+        // Set before the status check; a failed request clears it again so a later tap
+        // retries Basic.
         getBasic = true;
         switch (statusCode)
         {
@@ -230,6 +230,7 @@ public class TitleMain : LoadingRequestObject
                 onScreen();
                 break;
             default:
+                getBasic = false;
                 DialogNetworkError.OpenTop(statusCode);
                 break;
         }
