@@ -143,6 +143,7 @@ public class TouchManager : MonoSingleton<TouchManager>
 		OnDrag		= null;
 		OnDragOver	= null;
 		OnDragEnd	= null;
+		OnFlick		= null;
 	}
 
 	#region PRIVATE
