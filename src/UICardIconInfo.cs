@@ -318,8 +318,9 @@ public class UICardIconInfo : MonoBehaviour {
             // 格納したタイトルが更新されていたら、再度サイズ調整
             if (this.title.text != m_titleText)
             {
-                // Any text written to the title after Start is replaced by the stored value on the
-                // next frame. This runs each frame because UICardIconInfo.Update forwards to it.
+                // The stored title (the fixed string taken in Start, or the text given to SetTitle)
+                // is written back on the next frame. This runs each frame because
+                // UICardIconInfo.Update forwards to it.
                 this.title.text = m_titleText;
             }
         }
@@ -369,6 +370,7 @@ public class UICardIconInfo : MonoBehaviour {
         /// <param name="titleText">タイトル</param>
         public void SetTitle(string titleText)
         {
+            m_titleText = titleText;
             title.text = titleText;
         }
     }
