@@ -597,9 +597,12 @@ public class UIDialogRankUp : MonoBehaviour
 	}
 	private void dialog_05_In()
 	{
+		if ( this.m_count >= this.m_itemEventInfoObject.Length )
+		{
+			return;
+		}
 		var dialog = this.createRankRewardDialog();
-		// Assumes the array is non-empty when first reached; an empty array is not checked and
-		// would be indexed out of range.
+		// An empty array shows no reward notice and ends the chain here.
 		var obj = this.m_itemEventInfoObject[ this.m_count ];
 		var item = SysString.GetRewardItem( obj.type, obj.option_id );
 		var num  = SysString.GetRewardNum( obj.type, obj.num, obj.option_id );
