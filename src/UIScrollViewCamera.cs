@@ -751,7 +751,7 @@ public class UIScrollViewCamera : UIScrollViewCameraBase
 	{
 		// A single item disables both arrows. The first and last pages disable only the side that
 		// has nowhere to go.
-		if (m_itemList == null || m_itemList.Count == 1)
+		if (m_itemList == null || m_itemList.Count <= 1)
 		{
 			setArrow(false, false);
 		}
@@ -797,8 +797,8 @@ public class UIScrollViewCamera : UIScrollViewCameraBase
 			{
 	            for (int i = 0; i < currentChild; i++)
 	            {
-	                m_radioButton.table.transform.GetChild(i).gameObject.SetActive(false);
-					m_radioButton.table.transform.GetChild(i).parent = m_radioButtonCache.transform;
+	                m_radioButton.table.transform.GetChild(0).gameObject.SetActive(false);
+					m_radioButton.table.transform.GetChild(0).parent = m_radioButtonCache.transform;
 	            }
 			}
             return;
@@ -829,7 +829,7 @@ public class UIScrollViewCamera : UIScrollViewCameraBase
             // 配置物が持っているスプライトよりすくなかったら
             for (int i = 0; i < (currentChild - itemCount); i++)
             {
-                Transform cache = m_radioButton.table.transform.GetChild(i);
+                Transform cache = m_radioButton.table.transform.GetChild(0);
                 cache.gameObject.SetActive(false);
                 cache.parent = m_radioButtonCache.transform;
             }
@@ -902,8 +902,12 @@ public class UIScrollViewCamera : UIScrollViewCameraBase
     {
         m_radioButton.table.Reposition();
 
-        // This uses m_itemList unguarded. OnEnable calls it when radio buttons are set, so the
-        // item list must already exist by then.
+        // OnEnable calls this when radio buttons are set. The item list may not exist yet on the
+        // first enable, before Start has built it.
+        if (m_itemList == null)
+        {
+            return;
+        }
         int length = m_itemList.Count;
         for(int i = 0; i < length; i++)
         {
