@@ -426,6 +426,8 @@ public abstract class UIScrollViewCameraBase : MonoBehaviour {
 			GameObject go = m_linkItem.transform.GetChild(i).gameObject;
 			UIScrollViewItem scrollItem = go.GetComponent<UIScrollViewItem> ();
 
+			if (scrollItem == null) { continue; }
+
 			setUpItem(scrollItem);
 			setUpLoopAnimation(scrollItem);
 
@@ -1202,6 +1204,10 @@ public abstract class UIScrollViewCameraBase : MonoBehaviour {
 
 		m_itemSize = prefabSize;
 
+		m_ieRecycle = true;
+
+		disableGrid ();
+
 		insideCallBackRecycle = checkReserveRecycle;
 
 		InsideCallBackRecycle = insideCallBack;
@@ -1310,6 +1316,8 @@ public abstract class UIScrollViewCameraBase : MonoBehaviour {
 
             m_basisItem.SetActive(true);
 
+			m_basisItem.transform.parent = m_linkItem.transform;
+
 			setupItem(m_basisItem);
 		}
 
@@ -1373,6 +1381,7 @@ public abstract class UIScrollViewCameraBase : MonoBehaviour {
 		// Discards all earlier virtual entries; every index is recreated on the next inCheck.
 		m_virtualItemArray = null;
 		m_virtualItemArray = new VirtualItem[m_itemNum];
+		m_insideItemDict.Clear();
 	}
 
 	private void setupItem(GameObject go) {
@@ -1559,9 +1568,9 @@ public abstract class UIScrollViewCameraBase : MonoBehaviour {
 			
 			float camera_w = m_cameraRange.size.x;
 
-			float nearLeft = Mathf.Abs(m_currentBounds.max.x - transform.position.x) - camera_w;
+			float nearLeft = Mathf.Abs(transform.position.x - m_currentBounds.min.x) - camera_w;
 			
-			float nearRight = Mathf.Abs(m_currentBounds.max.x - transform.position.x) + camera_w;
+			float nearRight = Mathf.Abs(transform.position.x - m_currentBounds.min.x) + camera_w;
 			
 			// Estimates the visible index range by proportion of the scroll distance from the top
 			// edge. Example: 100 items in a content length of 5000, offset 1000, camera width 600
