@@ -110,7 +110,7 @@ public class UIScrollViewScaling : UIScrollViewCameraBase {
 		this.setItemList();
 		this.m_currentBounds = this.m_draggableCamera.GetSetBounds();
 		this.setupCameraRange();
-		this.m_pageNum = pageNum;
+		this.m_pageNum = Mathf.Min(pageNum, this.m_itemList.Count);
 		this.setCameraPosition(!this.IsReverse,this.m_pageNum);
 		if( this.isArrow ){
 			this.checkArrow();
@@ -258,11 +258,18 @@ public class UIScrollViewScaling : UIScrollViewCameraBase {
 
 	//アイテム番号のセット
 	protected override void setItemList(){
+		int colIndex = 0;
 		this.setItemListMain((item)=>{
 			UIScrollViewScalingItem vsItem = item.GetComponent<UIScrollViewScalingItem>();
-			// Appended, never cleared, so a second refresh would add entries beyond the first item
-			// count.
-			m_colLargeList.Add(vsItem.colItemL.size);
+			// Entries are kept across refreshes; an item that is already shrunk keeps its stored large size.
+			if( colIndex < m_colLargeList.Count ){
+				if( vsItem.colItemL.size != vsItem.colItemS.size ){
+					m_colLargeList[colIndex] = vsItem.colItemL.size;
+				}
+			}else{
+				m_colLargeList.Add(vsItem.colItemL.size);
+			}
+			colIndex++;
 			vsItem.colItemL.size = vsItem.colItemS.size;
 			vsItem.spriteItemL.SetActive(false);
 			vsItem.spriteItemL.transform.localScale = Vector3.zero;
