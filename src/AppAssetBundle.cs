@@ -108,9 +108,13 @@ public class AppAssetBundle : AppAsset
     public UnityEngine.Object Load()
     {
         // Load returns only the first asset in the bundle, so each bundle is treated as holding
-        // one main object. An empty bundle would fail on this index.
+        // one main object. A bundle that did not load, or an empty one, gives null.
+        if (m_assetBundle == null)
+        {
+            return null;
+        }
         var objs = m_assetBundle.LoadAllAssets();
-        return objs[0];
+        return objs.Length > 0 ? objs[0] : null;
     }
     /// <summary>
     /// 非同期ロード
