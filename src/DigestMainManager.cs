@@ -262,7 +262,7 @@ public class DigestMainManager : BaseFluxManager<DigestMainManager>
                     
                     // Start and end seconds are stored as strings and parsed every frame; a value
                     // float.Parse cannot read throws here, inside the sound update.
-                    if (float.Parse(AppScene<AppSceneDigestMain>.Instance.digestSoundDataList[_keysSound[i]].mStartSecond) <= m_timer)
+                    if (float.Parse(AppScene<AppSceneDigestMain>.Instance.digestSoundDataList[_keysSound[i]].mStartSecond, System.Globalization.CultureInfo.InvariantCulture) <= m_timer)
                     {
                         if (false == playList.Contains(AppScene<AppSceneDigestMain>.Instance.digestSoundDataList[_keysSound[i]].mSeq))
                         {
@@ -285,7 +285,7 @@ public class DigestMainManager : BaseFluxManager<DigestMainManager>
                     
                     // The stop call is repeated every frame once the end time has passed; the
                     // timer only grows, so this check stays true after that.
-                    if (float.Parse(AppScene<AppSceneDigestMain>.Instance.digestSoundDataList[_keysSound[i]].mEndSecond) <= m_timer)
+                    if (float.Parse(AppScene<AppSceneDigestMain>.Instance.digestSoundDataList[_keysSound[i]].mEndSecond, System.Globalization.CultureInfo.InvariantCulture) <= m_timer)
                     {
                         AppScene<AppSceneDigestMain>.Instance.appCueSheetList[AppScene<AppSceneDigestMain>.Instance.digestSoundDataList[_keysSound[i]].mSeq].stop(cueName, false);
                     }
