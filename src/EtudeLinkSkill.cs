@@ -73,7 +73,7 @@ public class EtudeLinkSkill : MonoBehaviour
 		}
 		// The rate is a multiplier shown as a bonus percentage: 1.25 gives floor(125 - 100) = 25,
 		// and a rate of 0 gives -100.
-		rateText = Math.Floor(rate * 100.0 - 100.0).ToString();
+		rateText = Math.Floor(Math.Round(rate * 100.0 - 100.0, 4)).ToString();
 		this.m_labelSkillInfo.text = Sys.GetFixedString(this.m_labelSkillInfo, new object[] { attrName, rateText });
 		this.m_labelSkillName.text = SysString.GetD_LinkSkill(this.m_innerEtudeLinkSkill.skillParamator.skillLinkName_id);
 		// The color indices are zero-based while attribute types start at 1, so type 1 picks color
