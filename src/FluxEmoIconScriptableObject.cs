@@ -9,14 +9,14 @@ public class FluxEmoIconScriptableObject : ScriptableObject
 
     /// <summary>
     /// Fills the last slot if it is empty, otherwise grows the array by one. Does nothing while
-    /// dataList is null, and fails on an empty array.
+    /// dataList is null; an empty array grows by one.
     /// </summary>
     public void Add(FluxEmoIconScriptableData data_)
     {
         if (dataList != null)
         {
             int length = dataList.Length;
-            if (dataList[length - 1] != null)
+            if (length == 0 || dataList[length - 1] != null)
             {
                 Array.Resize<FluxEmoIconScriptableData>(ref dataList, length + 1);
                 dataList[length] = data_;

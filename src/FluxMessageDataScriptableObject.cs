@@ -9,14 +9,14 @@ public class FluxMessageDataScriptableObject : ScriptableObject
 
     /// <summary>
     /// Fills an empty last slot or appends one element. A null list ignores the call; a zero-length
-    /// list throws.
+    /// list grows by one.
     /// </summary>
     public void Add(FluxMessageDataScriptableData data_)
     {
         if (dataList != null)
         {
             int length = dataList.Length;
-            if (dataList[length - 1] != null)
+            if (length == 0 || dataList[length - 1] != null)
             {
                 Array.Resize<FluxMessageDataScriptableData>(ref dataList, length + 1);
                 dataList[length] = data_;

@@ -8,15 +8,15 @@ public class FluxMessageInfoScriptableObject : ScriptableObject
     public FluxMessageInfoScriptableData[] dataList;
 
     /// <summary>
-    /// Writes into the empty last slot or grows by one. Skipped when dataList is null; throws on a
-    /// zero-length array.
+    /// Writes into the empty last slot or grows by one. Skipped when dataList is null; a
+    /// zero-length array grows by one.
     /// </summary>
     public void Add(FluxMessageInfoScriptableData data_)
     {
         if (dataList != null)
         {
             int length = dataList.Length;
-            if (dataList[length - 1] != null)
+            if (length == 0 || dataList[length - 1] != null)
             {
                 Array.Resize<FluxMessageInfoScriptableData>(ref dataList, length + 1);
                 dataList[length] = data_;

@@ -9,14 +9,14 @@ public class FluxNarrationScriptableObject : ScriptableObject
 
     /// <summary>
     /// Fills the empty last slot, or grows the array by one to append. Null lists are left alone;
-    /// empty arrays throw.
+    /// empty arrays grow by one.
     /// </summary>
     public void Add(FluxNarrationScriptableData data_)
     {
         if (dataList != null)
         {
             int length = dataList.Length;
-            if (dataList[length - 1] != null)
+            if (length == 0 || dataList[length - 1] != null)
             {
                 Array.Resize<FluxNarrationScriptableData>(ref dataList, length + 1);
                 dataList[length] = data_;

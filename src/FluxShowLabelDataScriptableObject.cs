@@ -9,14 +9,14 @@ public class FluxShowLabelDataScriptableObject : ScriptableObject
 
     /// <summary>
     /// Fills the last slot when empty, otherwise appends by growing. Ignored when null; an empty
-    /// array throws.
+    /// array grows by one.
     /// </summary>
     public void Add(FluxShowLabelData data_)
     {
         if (dataList != null)
         {
             int length = dataList.Length;
-            if (dataList[length - 1] != null)
+            if (length == 0 || dataList[length - 1] != null)
             {
                 Array.Resize<FluxShowLabelData>(ref dataList, length + 1);
                 dataList[length] = data_;

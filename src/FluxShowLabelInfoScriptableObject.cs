@@ -8,15 +8,15 @@ public class FluxShowLabelInfoScriptableObject : ScriptableObject
     public FluxShowLabelInfoLabel[] labelList;
 
     /// <summary>
-    /// Uses the empty last slot or grows by one. No effect while labelList is null, and an empty
-    /// array throws.
+    /// Uses the empty last slot or grows by one. No effect while labelList is null; an empty
+    /// array grows by one.
     /// </summary>
     public void AddLabel(FluxShowLabelInfoLabel data_)
     {
         if (labelList != null)
         {
             int length = labelList.Length;
-            if (labelList[length - 1] != null)
+            if (length == 0 || labelList[length - 1] != null)
             {
                 Array.Resize<FluxShowLabelInfoLabel>(ref labelList, length + 1);
                 labelList[length] = data_;

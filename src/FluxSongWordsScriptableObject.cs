@@ -9,14 +9,14 @@ public class FluxSongWordsScriptableObject : ScriptableObject
 
     /// <summary>
     /// Fills the last slot if empty, otherwise appends by resizing. Null lists are skipped; empty
-    /// arrays throw.
+    /// arrays grow by one.
     /// </summary>
     public void Add(FluxSongWordsScriptableData data_)
     {
         if (dataList != null)
         {
             int length = dataList.Length;
-            if (dataList[length - 1] != null)
+            if (length == 0 || dataList[length - 1] != null)
             {
                 Array.Resize<FluxSongWordsScriptableData>(ref dataList, length + 1);
                 dataList[length] = data_;
