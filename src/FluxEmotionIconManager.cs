@@ -354,9 +354,8 @@ public class FluxEmotionIconManager : MonoBehaviour
 		var cnt = this.m_iconObjectPoolList [iconKey].Count;
 		for (int i = 0; i < cnt; i++) 
 		{
-			// Inactive means free. An icon whose parent is inactive also counts as free and gets
-			// taken.
-			if (!this.m_iconObjectPoolList [iconKey] [i].activeInHierarchy) 
+			// Inactive itself means free. An icon whose parent is inactive stays with it.
+			if (!this.m_iconObjectPoolList [iconKey] [i].activeSelf) 
 			{
 				this.m_iconObjectPoolList [iconKey] [i].SetActive (true);
 				ret = this.m_iconObjectPoolList [iconKey] [i];

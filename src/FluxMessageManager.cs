@@ -172,7 +172,7 @@ public class FluxMessageManager : MonoBehaviour
         // ロードしたデータがinstanceを参照するのと以前参照したリソースパス・タグが違う場合は、イニシャライズする
         if (m_messageData == null)
         {
-            m_tagName = tagName_;
+            if (m_messageInfo == null) m_tagName = tagName_;
             m_messageData = new Dictionary<int, FluxMessageDataScriptableData>();
         }
 
@@ -282,10 +282,9 @@ public class FluxMessageManager : MonoBehaviour
         int pooledMsgObjListMax = m_messageObjectPoolList[messageType_].Count;
         for (int i = 0; i < pooledMsgObjListMax; ++i)
         {
-            // A pooled balloon is free while inactive in the hierarchy; Remove deactivates it to
-            // hand it back. If the link object is inactive, active balloons under it also look
-            // free.
-            if (!m_messageObjectPoolList[messageType_][i].messageObj.activeInHierarchy)
+            // A pooled balloon is free while inactive itself; Remove deactivates it to hand it
+            // back. Balloons under an inactive link object stay with it.
+            if (!m_messageObjectPoolList[messageType_][i].messageObj.activeSelf)
             {
                 m_messageObjectPoolList[messageType_][i].messageObj.transform.parent = gameObject.transform;
                 m_messageObjectPoolList[messageType_][i].messageObj.SetActive(true);
