@@ -136,12 +136,11 @@ public partial class LessonMain : MonoBehaviour
 				//既に格納してある際に合算する為
 				int listLength = lessonClearItemList.Count;
 				if(listLength != 0){
-					// After the first entry, an entry whose optionId is null is only logged and
-					// not shown.
-					if(lessonClearItemWork.optionId != null){
+					// Later entries are merged by type and optionId; a null optionId is merged
+					// by type alone.
 						bool opflag = false;
 						for(int listLengthCount =0; listLength > listLengthCount; listLengthCount++){
-							if(lessonClearItemList[listLengthCount].optionId == lessonClearItemWork.optionId){
+							if(lessonClearItemList[listLengthCount].type == lessonClearItemWork.type && lessonClearItemList[listLengthCount].optionId == lessonClearItemWork.optionId){
 								// A match leaves opflag false, so the matched entry is not
 								// appended a second time.
 								opflag = false;
@@ -159,9 +158,6 @@ public partial class LessonMain : MonoBehaviour
 						if(opflag){
 							lessonClearItemList.Add(lessonClearItemWork);
 						}
-					}else{
-						App.Log("lessonClearItem.optionId NULL");
-					}
 				}else{
 					lessonClearItemList.Add(lessonClearItemWork);
 				}
@@ -176,9 +172,10 @@ public partial class LessonMain : MonoBehaviour
 		List<GameObject> ctrlInfoBeltSetCtrlDropItemDropImgDrop = new List<GameObject>();
 		List<GameObject> ctrlInfoBeltSetCtrlDropItemDropLabelNum = new List<GameObject>();
 		
-		int lessonClearItemListLength = lessonClearItemList.Count;
+		int lessonClearItemListLength = Mathf.Min(lessonClearItemList.Count, 8);
 		
-		// Slot numbers 1 to 8 each map to a fixed set of result-screen objects, in list order.
+		// Slot numbers 1 to 8 each map to a fixed set of result-screen objects, in list order; only
+		// the first eight entries are shown.
 		for(int count =1; count <= lessonClearItemListLength; count++){
 			switch(count){
 			case 1:
