@@ -2118,7 +2118,7 @@ public class LessonUnitSelMain : MonoBehaviour
                 LessonSweepResult.instance.ctrlCheBelt05CtrlInfoCtrlParamLabelSrNum.GetComponent<UILabel>().text = System.String.Format(LessonSweepResult.instance.ctrlCheBelt05CtrlInfoCtrlParamLabelSrNum.GetComponent<UILabel>().text, beforeCardParamator_.serious, afterCardParamator_.serious);
 			}
 			//レベルの全項目の値に差異が無ければwaitにfalseを代入する
-			if (_unitLevelUpFlag[0] == _unitLevelUpFlag[1] == _unitLevelUpFlag[2] == _unitLevelUpFlag[3] != _unitLevelUpFlag[4])
+			if (!(_unitLevelUpFlag[0] || _unitLevelUpFlag[1] || _unitLevelUpFlag[2] || _unitLevelUpFlag[3] || _unitLevelUpFlag[4]))
 			{
 				wait = false;
 			}
@@ -2681,8 +2681,8 @@ public class LessonUnitSelMain : MonoBehaviour
 		uint num2 = 1;
 
 		// num2 grows by one each frame, so the bar fills one exp point per frame, for _addExpValue
-		// + 1 passes.
-		while (this._addExpValue >= num)
+		// passes.
+		while (this._addExpValue > num)
 		{
 			//回数分回している箇所で更新させる
 			for (int cont = 1; cont < count_; cont++)
