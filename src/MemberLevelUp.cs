@@ -1280,8 +1280,9 @@ public class MemberLevelUp : MemberSortBtn
         list.Remove(MonoSingleton<MemberManager>.Instance.LoadCardNum());
         var listMax = list.Count;
         var selectType = CardSortFilterManager.SortType.CardLevel;
-        if (MonoSingleton<MemberManager>.Instance.levelUpSortType.TryGetValue(selectSortType_, out selectType))
+        if (!MonoSingleton<MemberManager>.Instance.levelUpSortType.TryGetValue(selectSortType_, out selectType))
         {
+            selectType = CardSortFilterManager.SortType.CardLevel;
         }
 
         // At exactly MaxSelectCount selected cards, every owned card except the selected ones is
