@@ -192,7 +192,7 @@ public class CommonHeaderMypageManager : MonoBehaviour
     {
         if (m_uiDialogBuyJewel != null)
         {
-            UnityEngine.Object.Destroy(m_uiDialogBuyJewel);
+            UnityEngine.Object.Destroy(m_uiDialogBuyJewel.gameObject);
             m_uiDialogBuyJewel = null;
         }
     }

@@ -295,7 +295,7 @@ public class MypageHeader : MonoBehaviour
 	{
 		if (m_uiDialogBuyJewel != null)
 		{
-			UnityEngine.Object.Destroy(m_uiDialogBuyJewel);
+			UnityEngine.Object.Destroy(m_uiDialogBuyJewel.gameObject);
 			m_uiDialogBuyJewel = null;
 		}
 	}

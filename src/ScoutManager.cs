@@ -813,8 +813,7 @@ public class ScoutManager : MonoBehaviour
     {
         if (m_uiDialogBuyJewel != null)
         {
-            // This destroys the UIDialogBuy component only, not its GameObject.
-            Destroy(m_uiDialogBuyJewel);
+            Destroy(m_uiDialogBuyJewel.gameObject);
             m_uiDialogBuyJewel = null;
         }
     }

@@ -762,9 +762,8 @@ public class UIDialogRecoverManager : MonoSingleton<UIDialogRecoverManager>
     {
         if (uiDialogBuyJewel != null)
         {
-            // This destroys only the component, not its GameObject; the field is cleared so that
-            // openBuyJewel creates a fresh one.
-            GameObject.Destroy(uiDialogBuyJewel);
+            // The field is cleared so that openBuyJewel creates a fresh one.
+            GameObject.Destroy(uiDialogBuyJewel.gameObject);
             uiDialogBuyJewel = null;
         }
     }
