@@ -87,7 +87,7 @@ class StoryCommandBg : StoryCommandBase {
 			// フェードインさせる
 			float fade = 0.5f;
 			if (_scenarioData.mArg6 != string.Empty) {
-				fade = float.Parse(_scenarioData.mArg6);
+				fade = float.Parse(_scenarioData.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			StoryEngine.colorManager.fadeIn(_storyBgMain.spriteRenderer, fade, _scenarioData.mPageCtrl, () => { });
 		}

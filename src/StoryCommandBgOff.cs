@@ -29,7 +29,7 @@ class StoryCommandBgOff : StoryCommandBase {
 			
 			float fadeTime = 0.5f;
 			if(_scenarioData.mArg6 != string.Empty){
-				fadeTime = float.Parse(_scenarioData.mArg6);
+				fadeTime = float.Parse(_scenarioData.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			// Release and deactivation happen only after the fade ends, so the object stays
 			// visible while it fades.

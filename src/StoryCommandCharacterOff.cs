@@ -31,7 +31,7 @@ class StoryCommandCharacterOff : StoryCommandBase {
 			// フェードアウトさせる
 			float fade = 0.5f;
 			if(_scenarioData.mArg6 != string.Empty){
-				fade = float.Parse(_scenarioData.mArg6);
+				fade = float.Parse(_scenarioData.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 			}
 
 			// Fading out a hidden character would leave the wait hanging, so the page control is

@@ -45,7 +45,7 @@ public class StoryCommandFadeIn : StoryCommandBase {
 			
 			float fade = 0.5f;
 			if(_scenarioData.mArg6 != string.Empty){
-				fade = float.Parse(_scenarioData.mArg6);
+				fade = float.Parse(_scenarioData.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			// BoxColliderを有効にする
 			StoryEngine.storyFilterMain.filterBoxCollider.enabled = true;

@@ -31,7 +31,7 @@ public class StoryCommandFadeOut : StoryCommandBase {
 			
 			float fade = 0.5f;
 			if (_scenarioData.mArg6 != string.Empty) {
-				fade = float.Parse(_scenarioData.mArg6);
+				fade = float.Parse(_scenarioData.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 			}
 
 			UIWidget filterUIWidget = StoryEngine.storyFilterMain.filterUIWidget;

@@ -102,7 +102,7 @@ class StoryCommandObj : StoryCommandBase
 				float	time = 0.5f;
 				if (_scenarioData.mArg6 != string.Empty)
 				{
-					time = float.Parse(_scenarioData.mArg6);
+					time = float.Parse(_scenarioData.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 				}
 
 				this.StoryEngine.colorManager.fadeIn(_storyObjMain.spriteRenderer,time,_scenarioData.mPageCtrl , () => {});

@@ -27,7 +27,7 @@ class StoryCommandObjOff : StoryCommandBase
 			float	time = 0.5f;
 			if(_scenarioData.mArg6 != string.Empty)
 			{
-				time = float.Parse(_scenarioData.mArg6);
+				time = float.Parse(_scenarioData.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 			}
 
 			// Deactivation waits for the fade callback so the sprite stays visible for the whole

@@ -93,7 +93,7 @@ class StoryCommandStill : StoryCommandBase
 				float	time = 0.5f;
 				if (_scenarioData.mArg6 != string.Empty)
 				{
-					time = float.Parse(_scenarioData.mArg6);
+					time = float.Parse(_scenarioData.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 				}
 
 				this.StoryEngine.colorManager.fadeIn(_storyIllustMain.spriteRenderer,time,_scenarioData.mPageCtrl , () => {});

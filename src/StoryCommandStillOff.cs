@@ -28,7 +28,7 @@ class StoryCommandStillOff : StoryCommandBase
 			float	time = 0.5f;
 			if(_scenarioData.mArg6 != string.Empty)
 			{
-				time = float.Parse(_scenarioData.mArg6);
+				time = float.Parse(_scenarioData.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 			}
 
 			this.StoryEngine.colorManager.fadeOut(_storyIllustMain.spriteRenderer,time,_scenarioData.mPageCtrl ,() =>

@@ -34,8 +34,8 @@ internal class StoryCommandWait : StoryCommandBase
     {
         // The elapsed time is reset here so that a reused instance starts counting from zero.
         waitdeltaTime = 0.0f;
-        // float.Parse throws on an empty or non-numeric mArg6, and it reads the decimal separator
-        // from the current culture.
-        waitTime = float.Parse(_scenarioData.mArg6);
+        // float.Parse throws on an empty or non-numeric mArg6; the decimal point is read whatever
+        // the device's culture.
+        waitTime = float.Parse(_scenarioData.mArg6, System.Globalization.CultureInfo.InvariantCulture);
     }
 }

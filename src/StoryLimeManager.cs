@@ -278,7 +278,7 @@ public class StoryLimeManager : MonoBehaviour
 		{
 			// mArg6 must parse as a float or float.Parse throws; an empty value falls back to half
 			// a second.
-			m_waitReadTime = float.Parse(scenarioData_.mArg6);
+			m_waitReadTime = float.Parse(scenarioData_.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 		}
 		else
 		{
