@@ -57,8 +57,8 @@ class StoryCommandBg : StoryCommandBase {
 				
 				// レイヤーデータから座標設定する
 				if(_scenarioData.mArg4 != string.Empty || _scenarioData.mArg5 != string.Empty){
-					_x = float.Parse(_scenarioData.mArg4);
-					_y = float.Parse(_scenarioData.mArg5);
+					_x = _scenarioData.mArg4 != string.Empty ? float.Parse(_scenarioData.mArg4) : float.Parse(l_data.mX);
+					_y = _scenarioData.mArg5 != string.Empty ? float.Parse(_scenarioData.mArg5) : float.Parse(l_data.mY);
 				} else {
 					_x = float.Parse(l_data.mX);
 					_y = float.Parse(l_data.mY);
@@ -87,7 +87,7 @@ class StoryCommandBg : StoryCommandBase {
 			// フェードインさせる
 			float fade = 0.5f;
 			if (_scenarioData.mArg6 != string.Empty) {
-				fade = float.Parse(_scenarioData.mArg6);
+				fade = float.Parse(_scenarioData.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			StoryEngine.colorManager.fadeIn(_storyBgMain.spriteRenderer, fade, _scenarioData.mPageCtrl, () => { });
 		}

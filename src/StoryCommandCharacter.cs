@@ -148,8 +148,8 @@ class StoryCommandCharacter : StoryCommandBase {
 
 				// 座標取得
 				if(_scenarioData.mArg4 != string.Empty || _scenarioData.mArg5 != string.Empty){
-					_x = float.Parse(_scenarioData.mArg4);
-					_y = float.Parse(_scenarioData.mArg5);
+					_x = float.Parse(_scenarioData.mArg4 != string.Empty ? _scenarioData.mArg4 : l_data.mX);
+					_y = float.Parse(_scenarioData.mArg5 != string.Empty ? _scenarioData.mArg5 : l_data.mY);
 				} else {
 					_x = float.Parse(l_data.mX);
 					_y = float.Parse(l_data.mY);
@@ -163,7 +163,7 @@ class StoryCommandCharacter : StoryCommandBase {
 				// フェードインさせる
 				float fade = 0.5f;
 				if(_scenarioData.mArg6 != string.Empty){
-					fade = float.Parse(_scenarioData.mArg6);
+					fade = float.Parse(_scenarioData.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 				}
 				StoryEngine.colorManager.fadeIn(_storyChrMain.spriteRenderer, fade, _scenarioData.mPageCtrl, () => { });
 			}

@@ -247,7 +247,12 @@ public class StoryLimeManager : MonoBehaviour
 		{
 			m_limeStartStatus = LimeEffectStatus.End;
 		};
+		bool samePosition = m_storyEngine.storyLimeMain.LimePosition == scenarioData_.mArg1;
 		limeStart(scenarioData_.mArg1, scenarioData_.mArg4, finishDel);
+		if (samePosition)
+		{
+			m_limeStartStatus = LimeEffectStatus.End;
+		}
 	}
 
 	private void limeStart(string position, string anime, GameObjectDelegate finishDel = null)
@@ -273,7 +278,7 @@ public class StoryLimeManager : MonoBehaviour
 		{
 			// mArg6 must parse as a float or float.Parse throws; an empty value falls back to half
 			// a second.
-			m_waitReadTime = float.Parse(scenarioData_.mArg6);
+			m_waitReadTime = float.Parse(scenarioData_.mArg6, System.Globalization.CultureInfo.InvariantCulture);
 		}
 		else
 		{
