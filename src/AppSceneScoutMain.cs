@@ -1656,11 +1656,11 @@ public class AppSceneScoutMain : AppScene<AppSceneScoutMain>, IAppScene
         _linkEff01EffGlittergoldObj.transform.localScale = m_prefabLinkEff01EffGlittergold.transform.localScale;
         _linkEff01EffGlittergoldObj.name = m_prefabLinkEff01EffGlittergold.name;
 
-        GameObject _linkEff01EffGlittersilvertersilverObj = GameObject.Instantiate<GameObject>(m_prefabLinkEff01EffGlittersilver);
-        _linkEff01EffGlittersilvertersilverObj.transform.parent = _linkEff01Obj.transform;
-        _linkEff01EffGlittersilvertersilverObj.transform.localPosition = m_prefabLinkEff01EffGlittersilver.transform.localPosition;
-        _linkEff01EffGlittersilvertersilverObj.transform.localScale = m_prefabLinkEff01EffGlittersilver.transform.localScale;
-        _linkEff01EffGlittersilvertersilverObj.name = m_prefabLinkEff01EffGlittersilver.name;
+        GameObject _linkEff01EffGlittersilverObj = GameObject.Instantiate<GameObject>(m_prefabLinkEff01EffGlittersilver);
+        _linkEff01EffGlittersilverObj.transform.parent = _linkEff01Obj.transform;
+        _linkEff01EffGlittersilverObj.transform.localPosition = m_prefabLinkEff01EffGlittersilver.transform.localPosition;
+        _linkEff01EffGlittersilverObj.transform.localScale = m_prefabLinkEff01EffGlittersilver.transform.localScale;
+        _linkEff01EffGlittersilverObj.name = m_prefabLinkEff01EffGlittersilver.name;
 
         GameObject _linkEff01EffTornadoObj = GameObject.Instantiate<GameObject>(m_prefabLinkEff01EffTornado);
         _linkEff01EffTornadoObj.transform.parent = _linkEff01Obj.transform;

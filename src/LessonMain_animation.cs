@@ -11,7 +11,7 @@ public partial class LessonMain : MonoBehaviour
 	/// This plays the slide-in for the character chosen by _sileInChrNumber, sets its balloon text
 	/// and voice, and returns once the balloon is shown.
 	/// </summary>
-	IEnumerator connectBConstructSilhouetteAnimation()
+	IEnumerator characterSlideInAnimation()
 	{
 		bool wait = true;
 

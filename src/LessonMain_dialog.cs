@@ -167,7 +167,7 @@ public partial class LessonMain : MonoBehaviour
     /// <summary>
     /// ミッション情報.
     /// </summary>
-	private void _botInformation()
+	private void missionInformation()
 	{
 		// This dialog is a local with no out animation, so the close button destroys it at once.
 		UIDialog dialog = null;

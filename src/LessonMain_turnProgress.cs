@@ -365,7 +365,7 @@ public partial class LessonMain : MonoBehaviour
 		headerMasterButtonPress		(0);
 		AnimatorHelper	.Get(ctrlMaster)	.Play("Move_In",		ChangeState);
 		AppScene<AppSceneLesson>.Instance.lessonSeCueSheet	.playSe("se_Lesson04",	null);
-		yield	return	connectBConstructSilhouetteAnimation();
+		yield	return	characterSlideInAnimation();
 	}
 
 	/********************
