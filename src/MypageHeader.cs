@@ -66,7 +66,7 @@ public class MypageHeader : MonoBehaviour
     void Start()
 	{
 		// ここでprefabを表示する
-		//#8433の数値をマジックナンバーでなくマスタデータの情報を利用して表示する
+		//数値をマジックナンバーでなくマスタデータの情報を利用して表示する
 		int my_rank = SysUser.Instance.u_status.player_rank;
 		if (SysUser.NeedEXP  == 0)
         {
@@ -305,7 +305,6 @@ public class MypageHeader : MonoBehaviour
 		if (m_uiDialogBuyJewel == null)
 		{
 			m_uiDialogBuyJewel = UIDialogManager.CreateBuy(() => {
-				//#8446
 				MonoSingleton<StaticMenu>.Instance.Refresh();
 			}, App.UI.Front, "Mypage");
 		}

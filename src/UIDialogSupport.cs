@@ -3,7 +3,7 @@ using PrideRia;
 using XLua;
 using UnityEngine;
 /// <summary>
-/// #96 お問い合わせページ
+/// お問い合わせページ
 /// </summary>
 public class UIDialogSupport : UIDialog
 {
@@ -16,7 +16,7 @@ public class UIDialogSupport : UIDialog
     private UIDialogWebView m_webView2ndDialog;  //サポート　疑問を解決出来ますか　2nd
     private UIDialog m_dialogConfirm;
     /// <summary>
-    /// miniDialogなので別に定義（#2664）
+    /// miniDialogなので別に定義
     /// </summary>
     private UIDialogSimple m_dialogError;
     private string m_tagName;

@@ -4,7 +4,7 @@ using PrideRia;
 
 
 /// <summary>
-/// #[#1629]チュートリアル説明ダイアログ.
+/// チュートリアル説明ダイアログ.
 /// </summary>
 public class UIDialogTutorial : MonoBehaviour
 {

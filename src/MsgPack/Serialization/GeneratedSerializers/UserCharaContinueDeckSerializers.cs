@@ -252,7 +252,6 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                         nullableValue0 = this._serializer1.UnpackFrom(unpacker);
                     }
                     else {
-                        // BUG? https://github.com/msgpack/msgpack-cli/issues/51
                         // Without ReadSubtree(), it breaks the unpacking context when a member value is complex type.
                         MsgPack.Unpacker disposable0 = default(MsgPack.Unpacker);
                         disposable0 = unpacker.ReadSubtree();
@@ -299,7 +298,6 @@ namespace MsgPack.Serialization.GeneratedSerializers {
                             nullableValue1 = this._serializer1.UnpackFrom(unpacker);
                         }
                         else {
-                            // BUG? https://github.com/msgpack/msgpack-cli/issues/51
                             // Without ReadSubtree(), it breaks the unpacking context when a member value is complex type.
                             MsgPack.Unpacker disposable1 = default(MsgPack.Unpacker);
                             disposable1 = unpacker.ReadSubtree();
