@@ -73,7 +73,7 @@ namespace GameServer
                     catch (Exception e) when (m_Listener.IsListening)
                     {
                         Console.Error.WriteLine(e);
-                        context.Response.StatusCode = 500;
+                        context.Response.StatusCode = (int)HttpStatusCode.InternalServerError;
                     }
                     Console.WriteLine("{0} {1} -> {2}", context.Request.HttpMethod, context.Request.Url.AbsolutePath, context.Response.StatusCode);
                     context.Response.Close();

@@ -1,5 +1,6 @@
 using System.Buffers;
 using System.IO;
+using Comm.Api;
 using MessagePack;
 using Xunit;
 
@@ -30,7 +31,7 @@ public class WireTests
 
         var root = Comm.MsgPackCustomSerializer.Card.Lock.Response.MsgPackSerializer.GetSerializer().Unpack(new MemoryStream(buffer.WrittenSpan.ToArray()));
 
-        Assert.Equal(200, root.status_code);
+        Assert.Equal((int)enStatusCode.OK, root.status_code);
         Assert.Equal("OK", root.reason_phrase);
         Assert.Null(root.dialog_message);
         var card = root.body.item_save_info.u_card[0];

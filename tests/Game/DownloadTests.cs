@@ -46,7 +46,7 @@ public class DownloadTests : IDisposable
                     context.Response.ContentLength64 = _served.Length;
                     context.Response.OutputStream.Write(_served, 0, _served.Length);
                 }
-                else context.Response.StatusCode = 404;
+                else context.Response.StatusCode = (int)HttpStatusCode.NotFound;
                 context.Response.Close();
             }
         }

@@ -17,7 +17,7 @@ public class FluxSequenceTests : IDisposable
 
     static void Run(float seconds)
     {
-        for (int i = 0; i < (int)Math.Round(seconds * 60f); i++) EngineLoop.Step(1f / 60f);
+        for (int i = 0; i < (int)Math.Round(seconds * 60f); i++) EngineLoop.Step();
     }
 
     [Fact]

@@ -44,10 +44,10 @@ public class NGUIScreenTests : System.IDisposable
         bool done = false, acted = false;
         player.init(sprite, 0.5f, "", () => acted = true, p => done = true);
         player.fadeIn();
-        for (int i = 0; i < 15; i++) EngineLoop.Step(1f / 60f);
+        for (int i = 0; i < 15; i++) EngineLoop.Step();
         Assert.InRange(sprite.alpha, 0.4f, 0.6f);
         Assert.False(done);
-        for (int i = 0; i < 20; i++) EngineLoop.Step(1f / 60f);
+        for (int i = 0; i < 20; i++) EngineLoop.Step();
         Assert.Equal(1f, sprite.alpha);
         Assert.True(done && acted);
         Assert.False(player.isPlaying);

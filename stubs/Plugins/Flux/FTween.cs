@@ -51,12 +51,11 @@ namespace Flux
 		// easing for angles, moves as Linear does on a share.
 		protected float Ease(float t)
 		{
-			const float PI = (float)Math.PI;
 			switch (_easingType)
 			{
 			case FEasingType.Spring:
 				t = Mathf.Clamp01(t);
-				return (Mathf.Sin(t * PI * (0.2f + 2.5f * t * t * t)) * Mathf.Pow(1f - t, 2.2f) + t) * (1f + 1.2f * (1f - t));
+				return (Mathf.Sin(t * Mathf.PI * (0.2f + 2.5f * t * t * t)) * Mathf.Pow(1f - t, 2.2f) + t) * (1f + 1.2f * (1f - t));
 			case FEasingType.EaseInQuad: return t * t;
 			case FEasingType.EaseOutQuad: return -t * (t - 2f);
 			case FEasingType.EaseInOutQuad: return t < 0.5f ? 2f * t * t : -2f * t * t + 4f * t - 1f;
@@ -69,9 +68,9 @@ namespace Flux
 			case FEasingType.EaseInQuint: return t * t * t * t * t;
 			case FEasingType.EaseOutQuint: t -= 1f; return t * t * t * t * t + 1f;
 			case FEasingType.EaseInOutQuint: return t < 0.5f ? 16f * t * t * t * t * t : 1f + 16f * (t - 1f) * (t - 1f) * (t - 1f) * (t - 1f) * (t - 1f);
-			case FEasingType.EaseInSine: return 1f - Mathf.Cos(t * PI / 2f);
-			case FEasingType.EaseOutSine: return Mathf.Sin(t * PI / 2f);
-			case FEasingType.EaseInOutSine: return (1f - Mathf.Cos(t * PI)) / 2f;
+			case FEasingType.EaseInSine: return 1f - Mathf.Cos(t * Mathf.PI / 2f);
+			case FEasingType.EaseOutSine: return Mathf.Sin(t * Mathf.PI / 2f);
+			case FEasingType.EaseInOutSine: return (1f - Mathf.Cos(t * Mathf.PI)) / 2f;
 			case FEasingType.EaseInExpo: return t <= 0f ? 0f : Mathf.Pow(2f, 10f * (t - 1f));
 			case FEasingType.EaseOutExpo: return t >= 1f ? 1f : 1f - Mathf.Pow(2f, -10f * t);
 			case FEasingType.EaseInOutExpo:
@@ -91,15 +90,15 @@ namespace Flux
 				return t < 0.5f ? (2f * t) * (2f * t) * ((s + 1f) * 2f * t - s) / 2f : ((2f * t - 2f) * (2f * t - 2f) * ((s + 1f) * (2f * t - 2f) + s) + 2f) / 2f;
 			case FEasingType.EaseInElastic:
 				if (t <= 0f || t >= 1f) return t <= 0f ? 0f : 1f;
-				return -Mathf.Pow(2f, 10f * t - 10f) * Mathf.Sin((t * 10f - 10.75f) * 2f * PI / 3f);
+				return -Mathf.Pow(2f, 10f * t - 10f) * Mathf.Sin((t * 10f - 10.75f) * 2f * Mathf.PI / 3f);
 			case FEasingType.EaseOutElastic:
 				if (t <= 0f || t >= 1f) return t <= 0f ? 0f : 1f;
-				return Mathf.Pow(2f, -10f * t) * Mathf.Sin((t * 10f - 0.75f) * 2f * PI / 3f) + 1f;
+				return Mathf.Pow(2f, -10f * t) * Mathf.Sin((t * 10f - 0.75f) * 2f * Mathf.PI / 3f) + 1f;
 			case FEasingType.EaseInOutElastic:
 				if (t <= 0f || t >= 1f) return t <= 0f ? 0f : 1f;
 				return t < 0.5f
-					? -(Mathf.Pow(2f, 20f * t - 10f) * Mathf.Sin((20f * t - 11.125f) * 2f * PI / 4.5f)) / 2f
-					: Mathf.Pow(2f, -20f * t + 10f) * Mathf.Sin((20f * t - 11.125f) * 2f * PI / 4.5f) / 2f + 1f;
+					? -(Mathf.Pow(2f, 20f * t - 10f) * Mathf.Sin((20f * t - 11.125f) * 2f * Mathf.PI / 4.5f)) / 2f
+					: Mathf.Pow(2f, -20f * t + 10f) * Mathf.Sin((20f * t - 11.125f) * 2f * Mathf.PI / 4.5f) / 2f + 1f;
 			default: return t;
 			}
 		}

@@ -37,8 +37,7 @@ public static class NGUIMath
             any = true;
         }
         if (!any) return new Bounds(trans.position, Vector3.zero);
-        Bounds b = new Bounds((min + max) * 0.5f, max - min);
-        return b;
+        return new Bounds((min + max) * 0.5f, max - min);
     }
 
     // The box around every widget under the content, in the space of relativeTo.

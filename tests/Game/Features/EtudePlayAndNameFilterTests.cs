@@ -70,7 +70,7 @@ public class EtudeResultPointTests : IDisposable
         SetField(point, typeof(EtudePoint), "m_numPlusPt", gained);
 
         point.StartCoroutine(point.PointEffect(() => { }, 16777217L, 0L, 16777217L));
-        for (int i = 0; i < 4 * 60 && point.IsPointEffect; i++) EngineLoop.Step(1f / 60f);
+        for (int i = 0; i < 4 * 60 && point.IsPointEffect; i++) EngineLoop.Step();
 
         Assert.False(point.IsPointEffect);
         Assert.Equal("Num_Coin_7", total.m_numList[0].spriteName);

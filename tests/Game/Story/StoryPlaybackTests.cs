@@ -10,11 +10,6 @@ public class StoryPlaybackTests : IDisposable
     public StoryPlaybackTests() { EngineLoop.Reset(); }
     public void Dispose() { EngineLoop.Reset(); }
 
-    static void Run(float seconds)
-    {
-        for (int i = 0; i < (int)Math.Round(seconds * 60f); i++) EngineLoop.Step(1f / 60f);
-    }
-
     // A character shown again stops its running fade-out (fadeOnStop()), and a history jump stops every fade
     // (fadeOnStop(type)): the stopped fade leaves the alpha where it is and never finishes later.
     [Theory]
@@ -27,12 +22,12 @@ public class StoryPlaybackTests : IDisposable
         int actions = 0, completions = 0;
         player.init(sprite, 1f, string.Empty, () => actions++, p => completions++);
         player.fadeOut();
-        Run(0.5f);
+        TestGame.Run(0.5f);
 
         if (byType) player.fadeOnStop("fadeOut");
         else player.fadeOnStop();
         float alpha = sprite.color.a;
-        Run(1f);
+        TestGame.Run(1f);
 
         Assert.Equal(actionsAtStop, actions);
         Assert.Equal(0, completions);
