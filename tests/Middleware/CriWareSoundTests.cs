@@ -33,4 +33,26 @@ public class CriWareSoundTests : IDisposable
         AppCueSheet sheet = MonoSingleton<AppCueSheetManager>.Instance.getCueSheet("Sound003_001_001");
         Assert.Equal(CriAtomExPlayback.Status.Playing, sheet.getCueState("3"));
     }
+
+    // One screen's music, then the next screen's: when the second cue ends it starts again, once.
+    [Fact]
+    public void TheScreenBgmStartsAgainWhenItEndsAndPlaysOnceAfterASwitch()
+    {
+        new GameObject("SaveData").AddComponent<AppSaveDataManager>();
+        new GameObject("Sound").AddComponent<AppCueSheetManager>();
+        var bgm = new GameObject("Bgm").AddComponent<AppBgmManager>();
+        bgm.PlayStart(AppBgmManager.BgmType.Cue3);
+        EngineLoop.Step();
+        bgm.PlayStart(AppBgmManager.BgmType.Cue5);
+        EngineLoop.Step();
+        AppCueSheet sheet = MonoSingleton<AppCueSheetManager>.Instance.getCueSheet("Sound003_001_001");
+        CriAtomExAcb acb = CriAtom.GetAcb("Sound003_001_001");
+        Assert.Equal(1, acb.GetNumCuePlaying("5"));
+
+        sheet.stop();
+        EngineLoop.Step();
+
+        Assert.Equal(CriAtomExPlayback.Status.Playing, sheet.getCueState("5"));
+        Assert.Equal(1, acb.GetNumCuePlaying("5"));
+    }
 }
