@@ -52,9 +52,8 @@ public class AppValue
         {
             // Values are compared within 0.001, so 1.0 to 1.0005 is not a change, but 2.0 to
             // -2.0 is.
-            float abs_new_val = val;
-            float abs_old_val = m_floats[key];
-            if ((abs_old_val - 0.001f) <= abs_new_val && abs_new_val <= (abs_old_val + 0.001f)) { return; }
+            float old_val = m_floats[key];
+            if ((old_val - 0.001f) <= val && val <= (old_val + 0.001f)) { return; }
         }
         m_floats[key] = val;
         IsRenew = true;
