@@ -36,8 +36,8 @@ public class SqliteAccessor
     [DllImport ("sqlite3", EntryPoint="sqlite3_column_type")]
     private static extern int sqlite3_column_type(IntPtr stmtPtr, int iCol);
 	
-    [DllImport ("sqlite3", EntryPoint="sqlite3_column_int")]
-    private static extern int sqlite3_column_int(IntPtr stmtPtr, int iCol);
+    [DllImport ("sqlite3", EntryPoint="sqlite3_column_int64")]
+    private static extern long sqlite3_column_int64(IntPtr stmtPtr, int iCol);
 	
     [DllImport ("sqlite3", EntryPoint="sqlite3_column_text")]
     private static extern IntPtr sqlite3_column_text(IntPtr stmtPtr, int iCol);
@@ -236,10 +236,10 @@ IOErrConvPath				= (IOErr | (26<<8)),
 		// A length of -1 makes SQLite read the query up to its terminating NUL. With a null tail
 		// pointer only the first statement is compiled.
 		int status = sqlite3_prepare_v2(this.m_databaseHandle, query, -1, ref ptr, IntPtr.Zero);
-		// Any non-zero status yields IntPtr.Zero, and the caller gets no error text.
+		// Any non-zero status yields IntPtr.Zero; the error text goes to the log.
 		if (status != 0)
 		{
-			var errMsg = sqlite3_errmsg(this.m_databaseHandle);
+			UnityEngine.Debug.LogError(Marshal.PtrToStringAnsi(sqlite3_errmsg(this.m_databaseHandle)));
 			return IntPtr.Zero;
 		}
 		
@@ -304,13 +304,12 @@ IOErrConvPath				= (IOErr | (26<<8)),
 
 			// Only Done (101) counts as success; a statement that yields rows returns Row (100).
 			int execStatus	= sqlite3_step( stmtPtr );
-			if ( execStatus != (int)enResultCode.Done ) return false;
 
 
 			this.finalize( stmtPtr );
 			this.close();
 
-			return true;
+			return execStatus == (int)enResultCode.Done;
 		}
 		return false;
 	}
@@ -343,6 +342,9 @@ IOErrConvPath				= (IOErr | (26<<8)),
 				// rowIndex always names the record just added, so AddColumn fills the last row.
 				int rowIndex = 0;
 				
+				// A column name repeated in one row throws from AddColumn; the finally still
+				// finalizes the statement and closes the file.
+				try {
 				// Any code other than Row ends the loop, so an error part-way returns the rows
 				// read so far, as Done would.
 				while( ( sqlite3_step( stmtPtr ) == (int)enResultCode.Row ) )
@@ -358,8 +360,9 @@ IOErrConvPath				= (IOErr | (26<<8)),
 						switch( (enDatatype)sqlite3_column_type(stmtPtr, column) )
 						{
 						case enDatatype.Integer:
-							// sqlite3_column_int keeps only the low 32 bits of larger integers.
-							sqliteTable.AddColumn( rowIndex, columnName, sqlite3_column_int(stmtPtr, column) );
+							// Read as 64 bits; a value that fits in 32 bits stays int, as callers unbox it.
+							long integer = sqlite3_column_int64(stmtPtr, column);
+							sqliteTable.AddColumn( rowIndex, columnName, (integer >= int.MinValue && integer <= int.MaxValue) ? (object)(int)integer : integer );
 							break;
 						case enDatatype.Text:
 							string text = Marshal.PtrToStringAnsi(sqlite3_column_text(stmtPtr, column));
@@ -377,13 +380,14 @@ IOErrConvPath				= (IOErr | (26<<8)),
 					}
 					rowIndex++;
 				}
-				
+				} finally {
 				this.finalize( stmtPtr );
 				this.close();
+				}
 			}
 		}
 		// Returns null when the file was missing at construction or open failed, and an empty
-		// table when no rows matched.
+		// table when no rows matched or the query did not compile (its error is logged).
 		return sqliteTable;
 	}
 }
