@@ -73,11 +73,11 @@ public struct UniWebViewMessage
 			// On this path scheme, path and args stay null. A successful parse always leaves args
 			// non-null, though possibly empty.
 			Debug.LogError("Bad url scheme. Can not be parsed to UniWebViewMessage: " + rawMessage);
-			XLua.DelegateBridge delegateBridge = _c__Hotfix0_ctor;
-			if (delegateBridge != null)
-			{
-				delegateBridge.__Gen_Delegate_Imp1903(this, rawMessage);
-			}
+		}
+		XLua.DelegateBridge delegateBridge = _c__Hotfix0_ctor;
+		if (delegateBridge != null)
+		{
+			delegateBridge.__Gen_Delegate_Imp1903(this, rawMessage);
 		}
 	}
 

@@ -39,4 +39,20 @@ public class LuaSysTests : IDisposable
         }
         Assert.Equal(AppScreen.ScreenType.None_Debug, AppScreen.GetScreen(AppScreen.ScreenId_None_Debug));
     }
+
+    [Fact]
+    public void ConstructorHotfixSeesAWellFormedWebViewMessage()
+    {
+        var env = LuaSys.Instance.GlobalEnv;
+        env.DoString("xlua.hotfix(CS.UniWebViewMessage, '.ctor', function(self, raw) ctorSeen = raw end)");
+        try
+        {
+            new UniWebViewMessage("uniwebview://close?id=1");
+            Assert.Equal("uniwebview://close?id=1", env.Global.Get<string>("ctorSeen"));
+        }
+        finally
+        {
+            env.DoString("xlua.hotfix(CS.UniWebViewMessage, '.ctor', nil)");
+        }
+    }
 }
