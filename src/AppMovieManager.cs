@@ -28,8 +28,13 @@ public class AppMovieManager : MonoSingleton<AppMovieManager>
 
     public AppMoviePlayer CreatePlayer(string file_, GameObject targetObject_)
     {
-        // Reuses a player already on the object instead of adding a second component.
+        // Reuses a player already on the object instead of adding a second component. One that
+        // RemovePlayer released has no CRI Mana player left and is replaced by a new one.
         var player = targetObject_.GetComponent<AppMoviePlayer>();
+        if (player != null && player.Player == null)
+        {
+            DestroyImmediate(player);
+        }
         if (player == null)
         {
             player = targetObject_.AddComponent<AppMoviePlayer>();

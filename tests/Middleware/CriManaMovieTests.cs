@@ -36,4 +36,22 @@ public class CriManaMovieTests : IDisposable
         Assert.True(ended);
         Assert.Equal(CriMana.Player.Status.PlayEnd, player.Status());
     }
+
+    // RemovePlayer leaves the component on its object; a new player made there plays as the first did.
+    [Fact]
+    public void APlayerMadeAgainAfterItsRemovalPlays()
+    {
+        var manager = new GameObject("Movie").AddComponent<AppMovieManager>();
+        var screen = new GameObject("screen");
+        screen.AddComponent<MeshRenderer>();
+        manager.RemovePlayer(manager.CreatePlayer("movie/opening.mp4", screen));
+        bool ended = false;
+
+        AppMoviePlayer player = manager.CreatePlayer("movie/opening.mp4", screen);
+        player.Play(() => ended = true);
+        for (int i = 0; i < 5; i++) EngineLoop.Step();
+
+        Assert.True(ended);
+        Assert.Equal(CriMana.Player.Status.PlayEnd, player.Status());
+    }
 }
