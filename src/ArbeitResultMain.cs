@@ -298,7 +298,6 @@ public class ArbeitResultMain : UnityEngine.MonoBehaviour
         m_haveCoin = 0;
         m_getCoin = 0;
         m_getItemKindCount = 0;
-        m_endFlg = false;
     }
 
     /// <summary>

@@ -48,4 +48,27 @@ public class ArbeitTests : IDisposable
         back.SendMessage("OnClick");
         Assert.Equal(AppScreen.ScreenType.Arbeit_Top, AppSceneManager.NextScreen);
     }
+
+    // A run without coins to count (the balance capped) and without items: the "In" animation, the waits, then the end.
+    [Fact]
+    public void ARunOfTheResultEndsAsEnded()
+    {
+        m_Game.Boot();
+        new GameObject("App").AddComponent<AppCueSheetManager>();
+        var result = new GameObject("Result").AddComponent<ArbeitResultMain>();
+        Set(result, "m_ui", new ArbeitResultMain.UI
+        {
+            anim = result.gameObject.AddComponent<Animator>(),
+            getItem = new ArbeitResultMain.UI.DropItem[0],
+            getCoin = new ArbeitResultMain.UI.GetCoin { table = new GameObject().AddComponent<UITable>(), numList = new UISprite[0], commaList = new UISprite[0], colorContainer = new GameObject().AddComponent<PrideRia.WidgetColorContainerMaster>() },
+            haveCoin = new ArbeitResultMain.UI.HaveCoin { table = new GameObject().AddComponent<UITable>(), numList = new UISprite[0], commaList = new UISprite[0] },
+        });
+        bool ran = false;
+
+        result.SetCoin(100, 100, 0).SetGetItem(null, AppSceneArbeit.TagName).Run(() => ran = true);
+        TestGame.Run(3f);
+
+        Assert.True(ran);
+        Assert.True(result.IsEnd());
+    }
 }
