@@ -40,10 +40,8 @@ public class CommonAnimatorObject : MonoBehaviour
 
 	private void play( Action finishDel, string animeName, bool colliderOff = true )
 	{
-		m_colliderOff = colliderOff;
-
-		// An interrupted animation never reaches onFinish, so its block is released here before a
-		// new one is taken.
+		// An interrupted animation never reaches onFinish, so its block is released here, by its
+		// own call's flag, before a new one is taken.
 		if( Anime.IsPlay )
 		{
 			Anime.Stop();
@@ -53,6 +51,8 @@ public class CommonAnimatorObject : MonoBehaviour
 				AppUICollider.Off( 1 );
 			}
 		}
+
+		m_colliderOff = colliderOff;
 
 		AppUICollider.On();
 
