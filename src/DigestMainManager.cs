@@ -394,7 +394,7 @@ public class DigestMainManager : BaseFluxManager<DigestMainManager>
 		App.Log("sequence04Play");
 		
 		//　項目評価（得点獲得）アニメーション
-		m_digestMain.DigestGetScore02.setScoreSprite(AppScene<AppSceneDigestMain>.Instance.score05);
+		m_digestMain.DigestGetScore03.setScoreSprite(AppScene<AppSceneDigestMain>.Instance.score05);
 		m_digestMain.DigestGetScore02.setScoreSprite(AppScene<AppSceneDigestMain>.Instance.score04);
 		
 		// 宝箱の明るさを変更
