@@ -811,7 +811,7 @@ public class MemberLevelUp : MemberSortBtn
                 }
             }
 
-            if (buttonType_ >= MemberLevelUpRecommended.ButtonType.N
+            if (buttonType_ >= MemberLevelUpRecommended.ButtonType.R
                 && buttonType_ != MemberLevelUpRecommended.ButtonType.EXP
                 && buttonType_ != MemberLevelUpRecommended.ButtonType.SKILL)
             {
