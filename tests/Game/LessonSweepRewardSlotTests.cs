@@ -14,6 +14,7 @@ public class LessonSweepRewardSlotTests : IDisposable
     public LessonSweepRewardSlotTests()
     {
         EngineLoop.Reset();
+        Resources.placeholders[App.VersionAssetName] = ScriptableObject.CreateInstance<AppVersionData>();
         Type comm = typeof(Comm.DataStore).Assembly.GetType("Comm.ApiCommManager");
         Component manager = new GameObject("Comm").AddComponent(comm);
         m_Store = (Comm.DataStore)comm.GetProperty("DataStoreReader").GetValue(manager);

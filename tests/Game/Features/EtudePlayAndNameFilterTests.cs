@@ -9,7 +9,12 @@ using Xunit;
 // past the event to its end.
 public class CutSceneSoundWithoutManagerTests : IDisposable
 {
-    public CutSceneSoundWithoutManagerTests() { EngineLoop.Reset(); }
+    public CutSceneSoundWithoutManagerTests()
+    {
+        EngineLoop.Reset();
+        Resources.placeholders[App.VersionAssetName] = ScriptableObject.CreateInstance<AppVersionData>();
+    }
+
     public void Dispose() { EngineLoop.Reset(); }
 
     static T Child<T>(Component parent, string name) where T : Component

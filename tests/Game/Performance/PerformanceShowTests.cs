@@ -6,7 +6,12 @@ using Xunit;
 // The performance screens: the cast deck of the unit select screen and the show change of the flux manager.
 public class PerformanceShowTests : IDisposable
 {
-    public PerformanceShowTests() { EngineLoop.Reset(); }
+    public PerformanceShowTests()
+    {
+        EngineLoop.Reset();
+        Resources.placeholders[App.VersionAssetName] = ScriptableObject.CreateInstance<AppVersionData>();
+    }
+
     public void Dispose() { EngineLoop.Reset(); }
 
     // A new user has no theater deck yet; the screen's deck stands in an empty one, which takes the card set in a slot.
