@@ -21,30 +21,16 @@ public class CriManaMovieTests : IDisposable
         File.Delete(_usm);
     }
 
-    [Fact]
-    public void MovieOfTheManagersPlayerPlaysToItsEnd()
+    // madeAgain: RemovePlayer leaves the component on its object; a new player made there plays as the first did.
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void MovieOfTheManagersPlayerPlaysToItsEnd(bool madeAgain)
     {
         var manager = new GameObject("Movie").AddComponent<AppMovieManager>();
         var screen = new GameObject("screen");
         screen.AddComponent<MeshRenderer>();
-        bool ended = false;
-
-        AppMoviePlayer player = manager.CreatePlayer("movie/opening.mp4", screen);
-        player.Play(() => ended = true);
-        for (int i = 0; i < 5; i++) EngineLoop.Step();
-
-        Assert.True(ended);
-        Assert.Equal(CriMana.Player.Status.PlayEnd, player.Status());
-    }
-
-    // RemovePlayer leaves the component on its object; a new player made there plays as the first did.
-    [Fact]
-    public void APlayerMadeAgainAfterItsRemovalPlays()
-    {
-        var manager = new GameObject("Movie").AddComponent<AppMovieManager>();
-        var screen = new GameObject("screen");
-        screen.AddComponent<MeshRenderer>();
-        manager.RemovePlayer(manager.CreatePlayer("movie/opening.mp4", screen));
+        if (madeAgain) manager.RemovePlayer(manager.CreatePlayer("movie/opening.mp4", screen));
         bool ended = false;
 
         AppMoviePlayer player = manager.CreatePlayer("movie/opening.mp4", screen);
