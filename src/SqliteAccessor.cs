@@ -344,45 +344,48 @@ IOErrConvPath				= (IOErr | (26<<8)),
 				
 				// A column name repeated in one row throws from AddColumn; the finally still
 				// finalizes the statement and closes the file.
-				try {
-				// Any code other than Row ends the loop, so an error part-way returns the rows
-				// read so far, as Done would.
-				while( ( sqlite3_step( stmtPtr ) == (int)enResultCode.Row ) )
+				try
 				{
-					sqliteTable.AddRecord();
-					
-					for(int column = 0; column < columnCount; column++ )
+					// Any code other than Row ends the loop, so an error part-way returns the rows
+					// read so far, as Done would.
+					while( ( sqlite3_step( stmtPtr ) == (int)enResultCode.Row ) )
 					{
-						string columnName = Marshal.PtrToStringAnsi(sqlite3_column_name( stmtPtr, column ));
-						
-						// Types not listed here, such as Blob, add no entry, so that key is absent
-						// from the record rather than null.
-						switch( (enDatatype)sqlite3_column_type(stmtPtr, column) )
+						sqliteTable.AddRecord();
+					
+						for(int column = 0; column < columnCount; column++ )
 						{
-						case enDatatype.Integer:
-							// Read as 64 bits; a value that fits in 32 bits stays int, as callers unbox it.
-							long integer = sqlite3_column_int64(stmtPtr, column);
-							sqliteTable.AddColumn( rowIndex, columnName, (integer >= int.MinValue && integer <= int.MaxValue) ? (object)(int)integer : integer );
-							break;
-						case enDatatype.Text:
-							string text = Marshal.PtrToStringAnsi(sqlite3_column_text(stmtPtr, column));
-							
-							sqliteTable.AddColumn( rowIndex, columnName, text );
-							break;
-						case enDatatype.Float:
-							sqliteTable.AddColumn(rowIndex, columnName, sqlite3_column_double(stmtPtr, column));
-							break;
-						case enDatatype.Null:
-							sqliteTable.AddColumn(rowIndex, columnName, null);
-							break;
-						}
+							string columnName = Marshal.PtrToStringAnsi(sqlite3_column_name( stmtPtr, column ));
 						
+							// Types not listed here, such as Blob, add no entry, so that key is absent
+							// from the record rather than null.
+							switch( (enDatatype)sqlite3_column_type(stmtPtr, column) )
+							{
+							case enDatatype.Integer:
+								// Read as 64 bits; a value that fits in 32 bits stays int, as callers unbox it.
+								long integer = sqlite3_column_int64(stmtPtr, column);
+								sqliteTable.AddColumn( rowIndex, columnName, (integer >= int.MinValue && integer <= int.MaxValue) ? (object)(int)integer : integer );
+								break;
+							case enDatatype.Text:
+								string text = Marshal.PtrToStringAnsi(sqlite3_column_text(stmtPtr, column));
+							
+								sqliteTable.AddColumn( rowIndex, columnName, text );
+								break;
+							case enDatatype.Float:
+								sqliteTable.AddColumn(rowIndex, columnName, sqlite3_column_double(stmtPtr, column));
+								break;
+							case enDatatype.Null:
+								sqliteTable.AddColumn(rowIndex, columnName, null);
+								break;
+							}
+						
+						}
+						rowIndex++;
 					}
-					rowIndex++;
 				}
-				} finally {
-				this.finalize( stmtPtr );
-				this.close();
+				finally
+				{
+					this.finalize( stmtPtr );
+					this.close();
 				}
 			}
 		}
